@@ -1,0 +1,18 @@
+using Staticlink.Net.Repositories;
+using System;
+
+namespace BralaLor.Core.Models
+{
+    public interface ITwaKaMobileUnitOfWorkDbo : IDisposable
+    {
+        IGenericRepository<Location> LocationsRepository { get; }
+        IGenericRepository<IrUser> IrUsersRepository { get; }
+        IGenericRepository<IrJob> IrJobsRepository { get; }
+        IGenericRepository<BirthRegistration> BirthRegistrationsRepository { get; }
+
+        string Encrypt(string plaintText);
+        string Decrypt(string cipherText);
+
+        void Commit();
+    }
+}

@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using TwaKaCore.Models.CowTrade;
+
+namespace BralaLor.Core.Services
+{
+    public interface ICowTradeService
+    {
+        Task<DischargeAnimalsResultModel> DischargeAnimals(RvoAccount lnvAccount, List<AnimalInfo> animals);
+        Task<BarnListResultModel> GetBarnList(RvoAccount lnvAccount, int animalType = 1);
+    }
+}

@@ -1,0 +1,9 @@
+using TwaKaCore.Models.Debug;
+
+namespace BralaLor.Core.Services
+{
+    public interface IDebugService
+    {
+        void SaveException(LogExceptionRequestModel logExceptionRequestModel);
+    }
+}

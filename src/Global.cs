@@ -1,0 +1,29 @@
+using System.Configuration;
+
+namespace BralaLor
+{
+    public static class Global
+    {
+        private static int debuglevel_;
+
+        static Global()
+        {
+            if ( int.TryParse( ConfigurationManager.AppSettings["Debuglevel"] , out int x ) )
+            {
+                debuglevel_ = x;
+            }
+            else
+            {
+                debuglevel_ = 0;
+            }
+        }
+
+        public static int Debuglevel
+        {
+            get
+            {
+                return debuglevel_;
+            }
+        }
+    }
+}

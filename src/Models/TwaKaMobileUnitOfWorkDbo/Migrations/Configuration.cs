@@ -1,0 +1,19 @@
+namespace BralaLor.Core.TwaKaMobileDbo
+{
+    using System.Data.Entity;
+    using System.Data.Entity.Migrations;
+
+    public sealed class Configuration : DbMigrationsConfiguration<BralaLor.Core.Models.TwaKaMobileUnitOfWorkDbo>
+    {
+        public Configuration()
+        {
+            AutomaticMigrationsEnabled = true;
+            this.AutomaticMigrationDataLossAllowed = true;
+            base.MigrationsDirectory = "TwaKaMobileDbo";
+        }
+
+        protected override void Seed(BralaLor.Core.Models.TwaKaMobileUnitOfWorkDbo context)
+        {
+        }
+    }
+}
