@@ -8,11 +8,11 @@ using System.ServiceModel.Security;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using System.Net;
-using TwaKaCore.Extensions;
-using TwaKaCore.Models;
-using TwaKaCore.Models.CowTrade;
-using TwaKaCore.Models.Pocos;
-using TwaKaCore.Resources;
+using CalvaDorCore.Extensions;
+using CalvaDorCore.Models;
+using CalvaDorCore.Models.CowTrade;
+using CalvaDorCore.Models.Pocos;
+using CalvaDorCore.Resources;
 using BralaLor.Core.Models;
 using AuthHeader = BralaLor.Core.InfoRund.AuthHeader; //rund
 using dierenRequestType = BralaLor.Core.DierenWS_v2_0.dierenRequestType;
@@ -20,8 +20,8 @@ using dierenType = BralaLor.Core.DierenWS_v2_0.dierenType;
 using Levensnummer = BralaLor.Core.InfoGeit.Levensnummer; //geit
 using Levensnummer1 = BralaLor.Core.InfoRund.Levensnummer; //rund
 using Levensnummer2 = BralaLor.Core.InfoSchaap.Levensnummer; //schaap
-using LocationInfo = TwaKaCore.Models.LocationInfo;
-using Measure = TwaKaCore.Models.Measure;
+using LocationInfo = CalvaDorCore.Models.LocationInfo;
+using Measure = CalvaDorCore.Models.Measure;
 
 
 namespace BralaLor.Core.Services

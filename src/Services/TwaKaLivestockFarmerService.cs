@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
 
-using TwaKaCore.Models;
-using TwaKaCore.Models.LivestockFarmer;
+using CalvaDorCore.Models;
+using CalvaDorCore.Models.LivestockFarmer;
 
 using BralaLor.Core;
 using BralaLor.Core.VeehouderService;

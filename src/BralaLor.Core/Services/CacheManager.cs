@@ -1,5 +1,5 @@
 using System;
-using System.Web;
+using System.Runtime.Caching;
 
 namespace BralaLor.Core.Services
 {
@@ -7,12 +7,12 @@ namespace BralaLor.Core.Services
     {
         public void Insert(string key, object value, int expirationInMinutes)
         {
-            HttpRuntime.Cache.Insert(key, value, null, DateTime.Now.AddMinutes(expirationInMinutes), System.Web.Caching.Cache.NoSlidingExpiration);
+            MemoryCache.Default.Set(key, value, DateTimeOffset.Now.AddMinutes(expirationInMinutes));
         }
 
         public object Get(string key)
         {
-            return HttpRuntime.Cache.Get(key);
+            return MemoryCache.Default.Get(key);
         }
     }
 }

@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using TwaKaCore.Models;
-using TwaKaCore.Models.CompanyRegister;
+using CalvaDorCore.Models;
+using CalvaDorCore.Models.CompanyRegister;
 using BralaLor.Core.BedrijfsregisterService;
 
 namespace BralaLor.Core.Services

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using TwaKaCore.Models;
+using CalvaDorCore.Models;
 
 namespace BralaLor.Core.Services
 {

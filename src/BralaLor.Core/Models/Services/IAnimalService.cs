@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using TwaKaCore.Models;
-using TwaKaCore.Models.CowTrade;
+using CalvaDorCore.Models;
+using CalvaDorCore.Models.CowTrade;
 
 namespace BralaLor.Core.Services
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using TwaKaCore.Models;
-using TwaKaCore.Models.Pocos;
+using CalvaDorCore.Models;
+using CalvaDorCore.Models.Pocos;
 
 namespace BralaLor.Core.Services
 {

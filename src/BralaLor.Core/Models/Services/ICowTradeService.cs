@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using TwaKaCore.Models.CowTrade;
+using CalvaDorCore.Models.CowTrade;
 
 namespace BralaLor.Core.Services
 {

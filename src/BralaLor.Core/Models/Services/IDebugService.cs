@@ -1,4 +1,4 @@
-using TwaKaCore.Models.Debug;
+using CalvaDorCore.Models.Debug;
 
 namespace BralaLor.Core.Services
 {

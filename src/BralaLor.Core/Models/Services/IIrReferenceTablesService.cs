@@ -1,6 +1,6 @@
 using System.Collections.Generic;
-using TwaKaCore.Models.Pocos;
-using TwaKaCore.Models;
+using CalvaDorCore.Models.Pocos;
+using CalvaDorCore.Models;
 namespace BralaLor.Core.Services
 {
     public interface IIrReferenceTablesService

@@ -1,5 +1,5 @@
 using System.Threading.Tasks;
-using TwaKaCore.Models.Kvs;
+using CalvaDorCore.Models.Kvs;
 
 namespace BralaLor.Core.Services
 {

@@ -1,5 +1,5 @@
 using System.Threading.Tasks;
-using TwaKaCore.Models.KvsV3;
+using CalvaDorCore.Models.KvsV3;
 
 namespace BralaLor.Core.Services
 {

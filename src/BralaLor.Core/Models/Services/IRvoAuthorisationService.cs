@@ -1,6 +1,6 @@
 using System.Threading.Tasks;
-using TwaKaCore.Models;
-using TwaKaCore.Models.CowTrade;
+using CalvaDorCore.Models;
+using CalvaDorCore.Models.CowTrade;
 
 namespace BralaLor.Core.Services
 {

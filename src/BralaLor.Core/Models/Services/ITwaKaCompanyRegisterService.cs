@@ -1,4 +1,4 @@
-using TwaKaCore.Models.CompanyRegister;
+using CalvaDorCore.Models.CompanyRegister;
 
 namespace BralaLor.Core.Services
 {

@@ -1,4 +1,4 @@
-using TwaKaCore.Models.LivestockFarmer;
+using CalvaDorCore.Models.LivestockFarmer;
 
 namespace BralaLor.Core.Services
 {

@@ -1,0 +1,9 @@
+namespace CalvaDorCore.Models
+{
+    public class QueryResultModel
+    {
+        public QueryResult QueryResult { get; set; }
+
+        public string ErrorMessage { get; set; }
+    }
+}
