@@ -3,7 +3,7 @@ namespace BralaLor.Core.ReferentieWS_v2_0 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class ReferentieServiceClient : System.ServiceModel.ClientBase<ReferentieService>, ReferentieService
     {
-        public ReferentieServiceClient() {
+        public ReferentieServiceClient() : base(BralaLor.Core.Services.ServiceEndpoints.GetBinding("ReferentieWS_v2_0.ReferentieService"), BralaLor.Core.Services.ServiceEndpoints.GetAddress("ReferentieWS_v2_0.ReferentieService")) {
         }
         
         public ReferentieServiceClient(string endpointConfigurationName) 

@@ -54,7 +54,7 @@ namespace BralaLor.Core.InfoGeit {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public class infogeitWebserviceSoapClient : System.ServiceModel.ClientBase<BralaLor.Core.InfoGeit.infogeitWebserviceSoap>, BralaLor.Core.InfoGeit.infogeitWebserviceSoap {
         
-        public infogeitWebserviceSoapClient() {
+        public infogeitWebserviceSoapClient() : base(BralaLor.Core.Services.ServiceEndpoints.GetBinding("InfoGeit.infogeitWebserviceSoap"), BralaLor.Core.Services.ServiceEndpoints.GetAddress("InfoGeit.infogeitWebserviceSoap")) {
         }
         
         public infogeitWebserviceSoapClient(string endpointConfigurationName) : 

@@ -4,7 +4,7 @@ namespace BralaLor.Core.RsAnimalService
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class rsAnimalPortTypeClient : global::System.ServiceModel.ClientBase<rsAnimalPortType>, rsAnimalPortType
     {
-        public rsAnimalPortTypeClient()
+        public rsAnimalPortTypeClient() : base(BralaLor.Core.Services.ServiceEndpoints.GetBinding("RsAnimalService.rsAnimalPortType"), BralaLor.Core.Services.ServiceEndpoints.GetAddress("RsAnimalService.rsAnimalPortType"))
         {
         }
 

@@ -4,7 +4,6 @@ using System.ServiceModel.Security;
 using System.Threading.Tasks;
 using CalvaDorCore.Models;
 using BralaLor.Core.Models;
-using BralaLor.Core.VeeHandel.ServiceReference1;
 
 namespace BralaLor.Core.Services
 {

@@ -1,4 +1,4 @@
-namespace BralaLor.Core.CalvaDorMobileDbo
+namespace BralaLor.Core.TwaKaMobileDbo
 {
 	using System;
 	using System.Data.Entity.Migrations;

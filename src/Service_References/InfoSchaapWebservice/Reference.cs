@@ -594,7 +594,7 @@ namespace BralaLor.Core.InfoSchaap {
     public partial class infoschaapWebserviceSoapClient : System.ServiceModel.ClientBase<infoschaapWebserviceSoap>, infoschaapWebserviceSoap {
         
         /// <remarks/>
-        public infoschaapWebserviceSoapClient() {
+        public infoschaapWebserviceSoapClient() : base(BralaLor.Core.Services.ServiceEndpoints.GetBinding("InfoSchaap.infoschaapWebserviceSoap"), BralaLor.Core.Services.ServiceEndpoints.GetAddress("InfoSchaap.infoschaapWebserviceSoap")) {
         }
         
         /// <remarks/>

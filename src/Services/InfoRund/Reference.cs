@@ -3,7 +3,7 @@ namespace BralaLor.Core.InfoRund {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class InforundWebserviceSoapClient : System.ServiceModel.ClientBase<BralaLor.Core.InfoRund.InforundWebserviceSoap>, BralaLor.Core.InfoRund.InforundWebserviceSoap {
         
-        public InforundWebserviceSoapClient() {
+        public InforundWebserviceSoapClient() : base(BralaLor.Core.Services.ServiceEndpoints.GetBinding("InfoRund.InforundWebserviceSoap"), BralaLor.Core.Services.ServiceEndpoints.GetAddress("InfoRund.InforundWebserviceSoap")) {
         }
         
         public InforundWebserviceSoapClient(string endpointConfigurationName) : 

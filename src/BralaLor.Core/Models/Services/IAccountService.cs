@@ -15,8 +15,8 @@ namespace BralaLor.Core.Services
         bool IsUserAuthorizedForApp(AppUser appUser);
         void LogQueryRequest(EartagRequest earTagRequest, string ipAddress, AppUser appUser = null);
         bool UpdateUserAppDevices(string userId, UserDevicesModel userDevicesModel);
-        TwaKaUserAppsResultModel GetTwaKaUserApps(string userId);
-        TwaKaUserResultModel GetTwaKaUser(AppUser appUser);
+        CalvaDorUserAppsResultModel GetCalvaDorUserApps(string userId);
+        CalvaDorUserResultModel GetCalvaDorUser(AppUser appUser);
         UserAccountCheckResultModel CheckUserAccount(AppUser appUser);
         UserAccountCheckResultModel IsUserAuthenticated(AppUser appUser);
         void UpdateUserAndUserApp(AppUser appUser, int? administration);

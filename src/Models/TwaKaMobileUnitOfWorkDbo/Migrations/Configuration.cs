@@ -3,7 +3,7 @@ namespace BralaLor.Core.TwaKaMobileDbo
     using System.Data.Entity;
     using System.Data.Entity.Migrations;
 
-    public sealed class Configuration : DbMigrationsConfiguration<BralaLor.Core.Models.TwaKaMobileUnitOfWorkDbo>
+    public sealed class Configuration : DbMigrationsConfiguration<BralaLor.Core.Models.CalvaDorMobileUnitOfWorkDbo>
     {
         public Configuration()
         {
@@ -12,7 +12,7 @@ namespace BralaLor.Core.TwaKaMobileDbo
             base.MigrationsDirectory = "TwaKaMobileDbo";
         }
 
-        protected override void Seed(BralaLor.Core.Models.TwaKaMobileUnitOfWorkDbo context)
+        protected override void Seed(BralaLor.Core.Models.CalvaDorMobileUnitOfWorkDbo context)
         {
         }
     }

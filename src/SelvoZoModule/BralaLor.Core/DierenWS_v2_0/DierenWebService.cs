@@ -793,7 +793,7 @@ namespace BralaLor.Core.DierenWS_v2_0 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class DierenServiceClient : System.ServiceModel.ClientBase<DierenService>, DierenService {
 
-        public DierenServiceClient() {
+        public DierenServiceClient() : base(BralaLor.Core.Services.ServiceEndpoints.GetBinding("DierenWS_v2_0.DierenService"), BralaLor.Core.Services.ServiceEndpoints.GetAddress("DierenWS_v2_0.DierenService")) {
         }
         
         public DierenServiceClient(string endpointConfigurationName) : 

@@ -3,7 +3,7 @@ using System.Threading.Tasks;
 
 namespace BralaLor.Core.Models
 {
-    public interface ITwaKaMainUnitOfWork
+    public interface ICalvaDorMainUnitOfWork
     {
         IGenericRepository<Administration> AdministrationsRepository { get; }
         IGenericRepository<App> AppsRepository { get; }

@@ -3,7 +3,7 @@ using System;
 
 namespace BralaLor.Core.Models
 {
-    public interface ITwaKaMobileUnitOfWork : IDisposable
+    public interface ICalvaDorMobileUnitOfWork : IDisposable
     {
         IGenericRepository<BirthRegistration> BirthRegistrationsRepository { get; }
 

@@ -3,7 +3,7 @@ using System;
 
 namespace BralaLor.Core.Models
 {
-    public interface ITwaKaMobileUnitOfWorkDbo : IDisposable
+    public interface ICalvaDorMobileUnitOfWorkDbo : IDisposable
     {
         IGenericRepository<Location> LocationsRepository { get; }
         IGenericRepository<IrUser> IrUsersRepository { get; }
