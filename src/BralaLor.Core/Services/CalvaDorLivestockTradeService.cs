@@ -108,7 +108,7 @@ namespace BralaLor.Core.Services
             var animaltypes = dataSet.Tables.Cast<DataTable>().FirstOrDefault(i => i.TableName.Equals("Animaltype"));
             if (animaltypes != null)
             {
-                var ls = Utils.ToList<CalvaDorAnimalType>(animaltypes.Rows);
+                var ls = Utils.ToList<TwaKaAnimalType>(animaltypes.Rows);
                 foreach (var item in ls)
                 {
                     var betAniObj = new LivestockTradeAnimalTypeBase { Id = item.AnimalTypeId, Name = item.DierType, IrAnimalType = item.Ir_AnimalType };

@@ -5,5 +5,7 @@ namespace CalvaDorCore.Models
         public QueryResult QueryResult { get; set; }
 
         public string ErrorMessage { get; set; }
+
+        public string JsonData { get; set; }
     }
 }

@@ -9,6 +9,8 @@ namespace BralaLor.Core.Models
             : base("name=Entities")
         {
         }
+
+        public Entities(string nameOrConnectionString) : base(nameOrConnectionString) { }
     
         protected override void OnModelCreating(DbModelBuilder modelBuilder)
         {

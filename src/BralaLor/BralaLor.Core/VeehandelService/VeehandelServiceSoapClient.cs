@@ -5,7 +5,7 @@ namespace BralaLor.Core.VeehandelService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class VeehandelServiceSoapClient : System.ServiceModel.ClientBase<BralaLor.Core.VeehandelService.VeehandelServiceSoap>, BralaLor.Core.VeehandelService.VeehandelServiceSoap {
         
-        public VeehandelServiceSoapClient() {
+        public VeehandelServiceSoapClient() : base(BralaLor.Core.Services.ServiceEndpoints.GetBinding("VeehandelService.VeehandelServiceSoap"), BralaLor.Core.Services.ServiceEndpoints.GetAddress("VeehandelService.VeehandelServiceSoap")) {
         }
         
         public VeehandelServiceSoapClient(string endpointConfigurationName) : 

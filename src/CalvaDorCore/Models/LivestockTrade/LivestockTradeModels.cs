@@ -231,7 +231,7 @@ namespace CalvaDorCore.Models.LivestockTrade
         public string Groep { get; set; }
         public string Remark { get; set; }
         public DateTime ScanTime { get; set; }
-        public int RegistrationType { get; set; }
+        public BralaLor.Core.VeehandelService.StalAnimalAction RegistrationType { get; set; }
         public string Sexe { get; set; }
         public string MotherCountryCode { get; set; }
         public string MotherLifeCode { get; set; }

@@ -1,0 +1,11 @@
+namespace BralaLor.Core.Models
+{
+    public class Administration
+    {
+        public int Id { get; set; }
+        public string Name { get; set; }
+        public string AspNetUserId { get; set; }
+
+        public virtual AspNetUser AspNetUser { get; set; }
+    }
+}

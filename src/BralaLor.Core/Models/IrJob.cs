@@ -1,0 +1,11 @@
+namespace BralaLor.Core.Models
+{
+    public class IrJob
+    {
+        public int Id { get; set; }
+        public int Batchnumber { get; set; }
+        public string Status { get; set; }
+        public string Type { get; set; }
+        public string Description { get; set; }
+    }
+}

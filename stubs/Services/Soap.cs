@@ -1,0 +1,228 @@
+// Stand-in plumbing for all outside SOAP servers: a SOAP 1.1 dispatcher onto plain stand-in classes.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.ServiceModel.Description;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Xml;
+using System.Xml.Linq;
+using System.Xml.Serialization;
+using Microsoft.AspNetCore.Http;
+
+namespace BralaLor.Stubs.Services
+{
+    /// <summary>
+    /// Hosts stand-ins by path: finds the operation of the generated contract interface by SOAPAction (or by the
+    /// body's element where the Action is "" or "*"), reads the request into the contract's types, calls the
+    /// stand-in's method of the same name and writes its result back the same way. A stand-in method that throws
+    /// UnauthorizedAccessException gives HTTP 401; any other exception or an unknown operation gives a SOAP fault.
+    /// </summary>
+    public class SoapDispatcher
+    {
+        private static readonly AsyncLocal<NetworkCredential> caller = new AsyncLocal<NetworkCredential>();
+        private readonly Dictionary<string, List<Operation>> services = new Dictionary<string, List<Operation>>(StringComparer.OrdinalIgnoreCase);
+
+        /// <summary>User name and password of the current request (HTTP Basic or WS-Security UsernameToken), or null.</summary>
+        public static NetworkCredential Caller => caller.Value;
+
+        public SoapDispatcher Add(string path, Type contract, object standIn)
+        {
+            var sc = contract.GetCustomAttribute<ServiceContractAttribute>();
+            string ns = sc?.Namespace ?? "http://tempuri.org/", name = sc?.Name ?? contract.Name;
+            services[path.TrimEnd('/')] = contract.GetMethods()
+                .Where(m => !typeof(Task).IsAssignableFrom(m.ReturnType) || !m.Name.EndsWith("Async"))
+                .Select(m => new Operation(m, ns, name, standIn)).ToList();
+            return this;
+        }
+
+        public async Task Handle(HttpContext context)
+        {
+            if (!services.TryGetValue(context.Request.Path.Value.TrimEnd('/'), out var operations))
+            {
+                context.Response.StatusCode = 404;
+                return;
+            }
+            var body = new MemoryStream();
+            await context.Request.Body.CopyToAsync(body);
+            body.Position = 0;
+            var buffer = Message.CreateMessage(XmlReader.Create(body), int.MaxValue, MessageVersion.Soap11).CreateBufferedCopy(int.MaxValue);
+            var request = buffer.CreateMessage();
+            string action = context.Request.Headers["SOAPAction"].ToString().Trim('"'), element;
+            using (var reader = buffer.CreateMessage().GetReaderAtBodyContents())
+            {
+                element = "{" + reader.NamespaceURI + "}" + reader.LocalName;
+            }
+            caller.Value = GetCaller(context.Request, request);
+            var operation = operations.FirstOrDefault(o => action != "" && action != "*" && o.Action == action)
+                ?? operations.FirstOrDefault(o => o.Element == element);
+            Message reply;
+            try
+            {
+                if (operation == null)
+                {
+                    throw new FaultException("Unknown operation: SOAPAction '" + action + "', body " + element);
+                }
+                reply = operation.Invoke(request);
+            }
+            catch (Exception ex)
+            {
+                ex = ex is TargetInvocationException ? ex.InnerException : ex;
+                if (ex is UnauthorizedAccessException)
+                {
+                    context.Response.StatusCode = 401;
+                    return;
+                }
+                context.Response.StatusCode = 500;
+                reply = Message.CreateMessage(MessageVersion.Soap11, MessageFault.CreateFault(new FaultCode(operation == null ? "Client" : "Server"), ex.Message), null);
+            }
+            context.Response.ContentType = "text/xml; charset=utf-8";
+            var output = new MemoryStream();
+            using (var writer = XmlDictionaryWriter.CreateTextWriter(output, new UTF8Encoding(false), false))
+            {
+                reply.WriteMessage(writer);
+            }
+            await context.Response.Body.WriteAsync(output.ToArray());
+        }
+
+        private static NetworkCredential GetCaller(HttpRequest http, Message message)
+        {
+            string basic = http.Headers["Authorization"].ToString();
+            if (basic.StartsWith("Basic ", StringComparison.OrdinalIgnoreCase))
+            {
+                var pair = Encoding.UTF8.GetString(Convert.FromBase64String(basic.Substring(6))).Split(':', 2);
+                return new NetworkCredential(pair[0], pair.Length > 1 ? pair[1] : "");
+            }
+            int index = message.Headers.FindHeader("Security", "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-secext-1.0.xsd");
+            if (index < 0)
+            {
+                return null;
+            }
+            var token = XElement.Load(message.Headers.GetReaderAtHeader(index)).Descendants().ToList();
+            return new NetworkCredential(token.FirstOrDefault(e => e.Name.LocalName == "Username")?.Value,
+                token.FirstOrDefault(e => e.Name.LocalName == "Password")?.Value);
+        }
+
+        /// <summary>One operation of a contract: its request/reply formats and the stand-in method it calls.</summary>
+        private class Operation
+        {
+            public readonly string Action, Element;
+            private readonly string replyAction, ns, name;
+            private readonly MethodInfo contractMethod, standInMethod;
+            private readonly object standIn;
+            private readonly ParameterInfo[] parameters;
+            private readonly TypedMessageConverter requestConverter, replyConverter;
+            private readonly XmlSerializer requestSerializer, replySerializer;
+            private readonly bool xmlFormat;
+
+            public Operation(MethodInfo method, string contractNs, string contractName, object standIn)
+            {
+                var oc = method.GetCustomAttribute<OperationContractAttribute>();
+                contractMethod = method;
+                name = oc.Name ?? method.Name;
+                ns = contractNs;
+                Action = oc.Action ?? contractNs.TrimEnd('/') + "/" + contractName + "/" + name;
+                replyAction = oc.ReplyAction == "*" || oc.ReplyAction == null ? Action + "Response" : oc.ReplyAction;
+                this.standIn = standIn;
+                standInMethod = standIn.GetType().GetMethod(method.Name);
+                parameters = method.GetParameters();
+                var xml = method.GetCustomAttribute<XmlSerializerFormatAttribute>() ?? method.DeclaringType.GetCustomAttribute<XmlSerializerFormatAttribute>();
+                xmlFormat = xml != null;
+                var dc = new DataContractFormatAttribute();
+                if (parameters.Length == 1 && parameters[0].ParameterType.GetCustomAttribute<MessageContractAttribute>() != null)
+                {
+                    requestConverter = xmlFormat ? TypedMessageConverter.Create(parameters[0].ParameterType, Action, ns, xml) : TypedMessageConverter.Create(parameters[0].ParameterType, Action, ns, dc);
+                    replyConverter = xmlFormat ? TypedMessageConverter.Create(method.ReturnType, replyAction, ns, xml) : TypedMessageConverter.Create(method.ReturnType, replyAction, ns, dc);
+                    Element = BodyElement(parameters[0].ParameterType);
+                    return;
+                }
+                Element = "{" + ns + "}" + name;
+                if (xmlFormat)
+                {
+                    var importer = new XmlReflectionImporter(ns);
+                    requestSerializer = XmlSerializer.FromMappings(new[] { importer.ImportMembersMapping(name, ns, parameters.Select(p => Member(p.Name, p.ParameterType, p)).ToArray(), true) })[0];
+                    replySerializer = method.ReturnType == typeof(void) ? null : XmlSerializer.FromMappings(new[] { importer.ImportMembersMapping(name + "Response", ns, new[] { Member(name + "Result", method.ReturnType, method.ReturnParameter) }, true) })[0];
+                }
+            }
+
+            private string BodyElement(Type messageContract)
+            {
+                var mc = messageContract.GetCustomAttribute<MessageContractAttribute>();
+                if (mc.IsWrapped)
+                {
+                    return "{" + (mc.WrapperNamespace ?? ns) + "}" + (mc.WrapperName ?? messageContract.Name);
+                }
+                var first = messageContract.GetMembers().Select(m => (Member: m, Body: m.GetCustomAttribute<MessageBodyMemberAttribute>()))
+                    .Where(m => m.Body != null).OrderBy(m => m.Body.Order).First();
+                return "{" + (first.Body.Namespace ?? ns) + "}" + (first.Body.Name ?? first.Member.Name);
+            }
+
+            private static XmlReflectionMember Member(string memberName, Type type, ParameterInfo parameter)
+            {
+                return new XmlReflectionMember { MemberName = ParameterName(parameter) ?? memberName, MemberType = type, XmlAttributes = new XmlAttributes(parameter) };
+            }
+
+            private static string ParameterName(ParameterInfo parameter)
+            {
+                return parameter.GetCustomAttribute<MessageParameterAttribute>()?.Name;
+            }
+
+            public Message Invoke(Message request)
+            {
+                if (standInMethod == null)
+                {
+                    throw new FaultException("Operation " + name + " is not implemented by the stand-in.");
+                }
+                object result;
+                if (requestConverter != null)
+                {
+                    result = standInMethod.Invoke(standIn, new[] { requestConverter.FromMessage(request) });
+                    return replyConverter.ToMessage(result, MessageVersion.Soap11);
+                }
+                using (var reader = request.GetReaderAtBodyContents())
+                {
+                    object[] args;
+                    if (xmlFormat)
+                    {
+                        args = (object[])requestSerializer.Deserialize(reader);
+                    }
+                    else
+                    {
+                        reader.ReadStartElement();
+                        args = parameters.Select(p => new DataContractSerializer(p.ParameterType, ParameterName(p) ?? p.Name, ns).ReadObject(reader)).ToArray();
+                    }
+                    result = standInMethod.Invoke(standIn, args);
+                }
+                var body = new XDocument();
+                using (var writer = body.CreateWriter())
+                {
+                    if (xmlFormat && replySerializer != null)
+                    {
+                        replySerializer.Serialize(writer, new[] { result });
+                    }
+                    else
+                    {
+                        writer.WriteStartElement(name + "Response", ns);
+                        if (contractMethod.ReturnType != typeof(void))
+                        {
+                            new DataContractSerializer(contractMethod.ReturnType, ParameterName(contractMethod.ReturnParameter) ?? name + "Result", ns).WriteObject(writer, result);
+                        }
+                        writer.WriteEndElement();
+                    }
+                }
+                if (body.Root == null)
+                {
+                    body.Add(new XElement(XName.Get(name + "Response", ns)));
+                }
+                return Message.CreateMessage(MessageVersion.Soap11, replyAction, body.Root.CreateReader());
+            }
+        }
+    }
+}
