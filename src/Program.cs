@@ -39,7 +39,7 @@ namespace BralaLor
             ["IrReferenceTablesService"] = () => new IrReferenceTablesService(new IrUnitOfWork("ir")),
             ["BirthRegistrationService"] = () => new BirthRegistrationService(new CalvaDorMobileUnitOfWorkDbo("twakamobilecore", Setting("CalvaDorAesKey"))),
             ["KvsService"] = () => new KvsService(CreateKvsAccount()),
-            ["KvsServiceV3"] = () => new KvsServiceV3(CreateKvsAccount(), CreateKvsTokenManager()),
+            ["KvsServiceV3"] = () => new KvsServiceV3(CreateKvsAccount(), CreateKvsTokenManager(), new KvsLogger(), Setting("KvsUserUbn")),
             ["CalvaDorLivestockTradeService"] = () => new CalvaDorLivestockTradeService(new LivestockTradeUnitOfWork("veehandel")),
             ["CalvaDorLivestockTransportService"] = () => new CalvaDorLivestockTransportService(new LivestockTransportUnitOfWork("veetransport")),
             ["TwaKaCompanyRegisterService"] = () => new TwaKaCompanyRegisterService(),
