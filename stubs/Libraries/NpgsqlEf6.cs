@@ -64,7 +64,7 @@ namespace Npgsql.Ef6
 <ProviderManifest Namespace=""Npgsql"" xmlns=""http://schemas.microsoft.com/ado/2006/04/edm/providermanifest""><Types>
 <Type Name=""bool"" PrimitiveTypeKind=""Boolean"" /><Type Name=""int2"" PrimitiveTypeKind=""Int16"" /><Type Name=""int4"" PrimitiveTypeKind=""Int32"" />
 <Type Name=""int8"" PrimitiveTypeKind=""Int64"" /><Type Name=""float4"" PrimitiveTypeKind=""Single"" /><Type Name=""float8"" PrimitiveTypeKind=""Double"" />
-<Type Name=""uuid"" PrimitiveTypeKind=""Guid"" /><Type Name=""timestamp"" PrimitiveTypeKind=""DateTime"" />
+<Type Name=""uuid"" PrimitiveTypeKind=""Guid"" /><Type Name=""timestamp"" PrimitiveTypeKind=""DateTime""><FacetDescriptions><Precision Minimum=""0"" Maximum=""6"" DefaultValue=""6"" Constant=""false"" /></FacetDescriptions></Type>
 <Type Name=""numeric"" PrimitiveTypeKind=""Decimal""><FacetDescriptions><Precision Minimum=""1"" Maximum=""1000"" DefaultValue=""18"" Constant=""false"" /><Scale Minimum=""0"" Maximum=""1000"" DefaultValue=""0"" Constant=""false"" /></FacetDescriptions></Type>
 <Type Name=""varchar"" PrimitiveTypeKind=""String""><FacetDescriptions><MaxLength Minimum=""1"" Maximum=""10485760"" DefaultValue=""4000"" Constant=""false"" /><Unicode DefaultValue=""true"" Constant=""true"" /><FixedLength DefaultValue=""false"" Constant=""true"" /></FacetDescriptions></Type>
 <Type Name=""text"" PrimitiveTypeKind=""String""><FacetDescriptions><MaxLength DefaultValue=""1073741823"" Constant=""true"" /><Unicode DefaultValue=""true"" Constant=""true"" /><FixedLength DefaultValue=""false"" Constant=""true"" /></FacetDescriptions></Type>
@@ -185,24 +185,22 @@ namespace Npgsql.Ef6
                     return r.Explicit ? r.Sql : "SELECT " + string.Join(", ", r.Cols.Select(c => "\"t\"." + Q(c.Value))) + " FROM " + r.From + " AS \"t\"";
                 case DbInsertCommandTree i:
                     modification = true;
-                    var into = "INSERT INTO " + Target(i.Target) + (i.SetClauses.Count == 0 ? " DEFAULT VALUES"
+                    var into = "INSERT INTO " + Bind(i.Target) + (i.SetClauses.Count == 0 ? " DEFAULT VALUES"
                         : " (" + string.Join(", ", i.SetClauses.Cast<DbSetClause>().Select(s => Q(((DbPropertyExpression)s.Property).Property.Name)))
                         + ") VALUES (" + string.Join(", ", i.SetClauses.Cast<DbSetClause>().Select(s => Scalar(s.Value))) + ")");
                     return into + Returning(i.Returning);
                 case DbUpdateCommandTree u:
                     modification = true;
-                    var target = Target(u.Target);
+                    var target = Bind(u.Target);
                     var sets = u.SetClauses.Count == 0 ? new[] { Q(vars[u.Target.VariableName].Value[0].Value) + " = " + Q(vars[u.Target.VariableName].Value[0].Value) }
                         : u.SetClauses.Cast<DbSetClause>().Select(s => Q(((DbPropertyExpression)s.Property).Property.Name) + " = " + Scalar(s.Value));
                     return "UPDATE " + target + " SET " + string.Join(", ", sets) + " WHERE " + Scalar(u.Predicate) + Returning(u.Returning);
                 case DbDeleteCommandTree d:
                     modification = true;
-                    return "DELETE FROM " + Target(d.Target) + " WHERE " + Scalar(d.Predicate);
+                    return "DELETE FROM " + Bind(d.Target) + " WHERE " + Scalar(d.Predicate);
                 default: throw new NotSupportedException("Npgsql.Ef6: " + tree.GetType().Name);
             }
         }
-
-        string Target(DbExpressionBinding b) => TableName(((DbScanExpression)b.Expression).Target) + " AS " + Bind(b.Expression, b.VariableName).Substring(b.Expression is DbScanExpression s ? TableName(s.Target).Length + 4 : 0);
 
         string Returning(DbExpression e)
         {
@@ -212,11 +210,15 @@ namespace Npgsql.Ef6
             return " RETURNING " + string.Join(", ", l.Select(c => c.Value + " AS " + Q(c.Key)));
         }
 
-        string Bind(DbExpressionBinding b) => Bind(b.Expression, b.VariableName);
+        string Bind(DbExpressionBinding b) => Bind(b.Expression, b.VariableName, out _);
 
-        string Bind(DbExpression e, string name)
+        string Bind(DbExpressionBinding b, out Rel r) => Bind(b.Expression, b.VariableName, out r);
+
+        string Bind(DbExpression e, string name) => Bind(e, name, out _);
+
+        string Bind(DbExpression e, string name, out Rel r)
         {
-            var r = Relation(e);
+            r = Relation(e);
             vars[name] = new KeyValuePair<string, List<KeyValuePair<string, string>>>(name, r.Cols);
             return r.From + " AS " + Q(name);
         }
@@ -250,11 +252,11 @@ namespace Npgsql.Ef6
             switch (e)
             {
                 case DbScanExpression s:
-                    return new Rel { Table = TableName(s.Target), Cols = Props(s.Target.ElementType.GetCollectionType().TypeUsage).Select(p => KV(p.Name, p.Name)).ToList() };
+                    return new Rel { Table = TableName(s.Target), Cols = s.Target.ElementType.Members.OfType<EdmProperty>().Select(p => KV(p.Name, p.Name)).ToList() };
                 case DbFilterExpression f:
                 {
-                    var from = Bind(f.Input);
-                    return Star(Relation(f.Input.Expression, f.Input.VariableName), "SELECT * FROM " + from + " WHERE " + Scalar(f.Predicate));
+                    var from = Bind(f.Input, out var r);
+                    return Star(r, "SELECT * FROM " + from + " WHERE " + Scalar(f.Predicate));
                 }
                 case DbProjectExpression p:
                 {
@@ -272,13 +274,13 @@ namespace Npgsql.Ef6
                 }
                 case DbSortExpression so:
                 {
-                    var from = Bind(so.Input);
-                    return Star(Relation(so.Input.Expression, so.Input.VariableName), "SELECT * FROM " + from + OrderBy(so.SortOrder));
+                    var from = Bind(so.Input, out var r);
+                    return Star(r, "SELECT * FROM " + from + OrderBy(so.SortOrder));
                 }
                 case DbSkipExpression sk:
                 {
-                    var from = Bind(sk.Input);
-                    return Star(Relation(sk.Input.Expression, sk.Input.VariableName), "SELECT * FROM " + from + OrderBy(sk.SortOrder) + " OFFSET " + Scalar(sk.Count));
+                    var from = Bind(sk.Input, out var r);
+                    return Star(r, "SELECT * FROM " + from + OrderBy(sk.SortOrder) + " OFFSET " + Scalar(sk.Count));
                 }
                 case DbLimitExpression li:
                 {
@@ -326,14 +328,6 @@ namespace Npgsql.Ef6
                 default: throw new NotSupportedException("Npgsql.Ef6: relational " + e.ExpressionKind);
             }
         }
-
-        // The columns of a bound input as the binding's variable sees them (already registered by Bind).
-        Rel Relation(DbExpression e, string variable) => new Rel { Cols = vars[variable].Value, Explicit = !(e is DbScanExpression) && IsExplicit(e) };
-
-        static bool IsExplicit(DbExpression e) =>
-            e is DbFilterExpression f ? IsExplicit(f.Input.Expression) : e is DbSortExpression s ? IsExplicit(s.Input.Expression)
-            : e is DbSkipExpression k ? IsExplicit(k.Input.Expression) : e is DbLimitExpression l ? IsExplicit(l.Argument)
-            : e is DbDistinctExpression d ? IsExplicit(d.Argument) : !(e is DbScanExpression);
 
         static IEnumerable<KeyValuePair<string, TypeUsage>> Leaves(TypeUsage t, string path) =>
             Structured(t) ? Props(t).SelectMany(p => Leaves(p.TypeUsage, P(path, p.Name))) : new[] { new KeyValuePair<string, TypeUsage>(path, t) };
@@ -425,7 +419,7 @@ namespace Npgsql.Ef6
                 case DbCaseExpression c:
                     return "CASE" + string.Concat(c.When.Select((w, i) => " WHEN " + Scalar(w) + " THEN " + Scalar(c.Then[i]))) + " ELSE " + Scalar(c.Else) + " END";
                 case DbCastExpression c: return "CAST(" + Scalar(c.Argument) + " AS " + StoreName(c.ResultType) + ")";
-                case DbExistsExpression x: return "EXISTS (SELECT 1 FROM " + Relation(x.Argument).From + " AS \"t\")";
+                case DbIsEmptyExpression x: return "(NOT EXISTS (SELECT 1 FROM " + Relation(x.Argument).From + " AS \"t\"))";
                 case DbElementExpression el:
                     var r = Relation(el.Argument);
                     return "(SELECT \"t\"." + Q(r.Cols.Single().Value) + " FROM " + r.From + " AS \"t\" LIMIT 1)";
@@ -438,19 +432,22 @@ namespace Npgsql.Ef6
         string Function(DbFunctionExpression f)
         {
             var a = f.Arguments.Select(Scalar).ToList();
+            const string D = " COLLATE \"default\""; // substring search also on case-insensitive (nondeterministic) columns
             if (f.Function.NamespaceName != "Edm") return f.Function.Name + "(" + string.Join(", ", a) + ")";
             switch (f.Function.Name)
             {
-                case "Contains": return "(strpos(" + a[0] + ", " + a[1] + ") > 0)";
-                case "StartsWith": return "starts_with(" + a[0] + ", " + a[1] + ")";
-                case "EndsWith": return "(right(" + a[0] + ", length(" + a[1] + ")) = " + a[1] + ")";
-                case "IndexOf": return "strpos(" + a[1] + ", " + a[0] + ")";
+                case "Contains": return "(strpos(" + a[0] + D + ", " + a[1] + ") > 0)";
+                case "StartsWith": return "starts_with(" + a[0] + D + ", " + a[1] + ")";
+                case "EndsWith": return "(right(" + a[0] + D + ", length(" + a[1] + ")) = " + a[1] + ")";
+                case "IndexOf": return "strpos(" + a[1] + D + ", " + a[0] + ")";
                 case "Concat": return "(" + a[0] + " || " + a[1] + ")";
                 case "Length": return "char_length(" + a[0] + ")";
                 case "Substring": return "substr(" + string.Join(", ", a) + ")";
                 case "ToLower": return "lower(" + a[0] + ")";
                 case "ToUpper": return "upper(" + a[0] + ")";
                 case "Trim": return "btrim(" + a[0] + ")";
+                case "CurrentDateTime": return "LOCALTIMESTAMP";
+                case "CurrentUtcDateTime": return "CAST(now() AT TIME ZONE 'UTC' AS timestamp)";
                 case "LTrim": case "RTrim": case "Left": case "Right": case "Replace": case "Reverse":
                     return f.Function.Name.ToLowerInvariant() + "(" + string.Join(", ", a) + ")";
                 default: throw new NotSupportedException("Npgsql.Ef6: function " + f.Function.Name);

@@ -71,6 +71,7 @@ namespace BralaLor.Stubs.Services
                     throw new FaultException("Unknown operation: SOAPAction '" + action + "', body " + element);
                 }
                 reply = operation.Invoke(request);
+                reply.Headers.RemoveAll("Action", "http://schemas.microsoft.com/ws/2005/05/addressing/none");
             }
             catch (Exception ex)
             {
@@ -78,10 +79,13 @@ namespace BralaLor.Stubs.Services
                 if (ex is UnauthorizedAccessException)
                 {
                     context.Response.StatusCode = 401;
+                    context.Response.Headers["WWW-Authenticate"] = "Basic realm=\"" + context.Request.Path + "\"";
                     return;
                 }
                 context.Response.StatusCode = 500;
-                reply = Message.CreateMessage(MessageVersion.Soap11, MessageFault.CreateFault(new FaultCode(operation == null ? "Client" : "Server"), ex.Message), null);
+                var fault = new XElement(XName.Get("Fault", "http://schemas.xmlsoap.org/soap/envelope/"),
+                    new XElement("faultcode", "s:" + (operation == null ? "Client" : "Server")), new XElement("faultstring", ex.Message));
+                reply = Message.CreateMessage(MessageVersion.Soap11, null, fault.CreateReader());
             }
             context.Response.ContentType = "text/xml; charset=utf-8";
             var output = new MemoryStream();
@@ -216,10 +220,6 @@ namespace BralaLor.Stubs.Services
                         }
                         writer.WriteEndElement();
                     }
-                }
-                if (body.Root == null)
-                {
-                    body.Add(new XElement(XName.Get(name + "Response", ns)));
                 }
                 return Message.CreateMessage(MessageVersion.Soap11, replyAction, body.Root.CreateReader());
             }

@@ -11,11 +11,19 @@ namespace BralaLor.Core.Services
     /// </summary>
     public static class ServiceEndpoints
     {
+        /// <summary>The contracts whose callers send the account as user name and password.</summary>
+        private static readonly string[] userNameContracts =
+        {
+            "DierenWS_v2_0.DierenService", "MeldingenWS_v2_0.MeldingenService", "MachtigingenWS_v2_0.MachtigingenService", "RsAnimalService.rsAnimalPortType"
+        };
+
         public static Binding GetBinding(string configurationName)
         {
+            // https: the user name in the message; http (the local stand-ins): the user name as HTTP Basic
             var binding = new BasicHttpBinding(GetAddress(configurationName).Uri.Scheme == "https"
                 ? BasicHttpSecurityMode.TransportWithMessageCredential
-                : BasicHttpSecurityMode.None);
+                : Array.IndexOf(userNameContracts, configurationName) >= 0 ? BasicHttpSecurityMode.TransportCredentialOnly : BasicHttpSecurityMode.None);
+            binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.Basic;
             binding.MaxReceivedMessageSize = int.MaxValue;
             binding.SendTimeout = binding.ReceiveTimeout = TimeSpan.FromMinutes(1);
             return binding;
