@@ -409,7 +409,7 @@ namespace BralaLor.Core.Services
             }
             PostgreSqlService postgreSqlService = new PostgreSqlService(dbName);
 
-            var postgreSqlUser = postgreSqlService.GetUser(appUser.UserName, noPasswordCheck ? string.Empty : appUser.Password);
+            var postgreSqlUser = postgreSqlService.GetUser(appUser.UserName, noPasswordCheck ? string.Empty : DecryptAppUserPassword(appUser.Password));
 
             return postgreSqlUser;
         }
