@@ -180,7 +180,7 @@ namespace BralaLor.Core.Services
                         selMeldingeenheid = irCbdCrvAccount_.Ubn,
                         requestID = DateTime.Now.Ticks.ToString(CultureInfo.InvariantCulture),
                         indExportwaardigheid = "EXP",
-                        indNakomelingen = "N"
+                        indNakomelingen = "J"
                     }
                 };
                 var response = await dierenServiceClient_.raadplegenDierDetailsAsync(request4.raadplegenDierDetailsRequest1);
@@ -301,7 +301,7 @@ namespace BralaLor.Core.Services
                             irAnimalResultModel.Descendants.Add(descendant);
 
                             DateTime currentGeboorteDatum;
-                            DateTime.TryParse(nakomeling.geboorteDatum, out currentGeboorteDatum);
+                            currentGeboorteDatum = nakomeling.geboorteDatum.FromShortLocalDate();
                             if (currentGeboorteDatum > birthdateLastChild)
                             {
                                 birthdateLastChild = currentGeboorteDatum;
@@ -473,7 +473,7 @@ namespace BralaLor.Core.Services
         private string AgeDescription(string geboortedatum, string eindDatum)
         {
             CalcAge calcAge = new CalcAge();
-            return calcAge.GetAgeInMonthsAndDays(geboortedatum, eindDatum);
+            return calcAge.GetAgeInMonthsAndDays(geboortedatum.FromShortLocalDate(), string.IsNullOrEmpty(eindDatum) ? DateTime.Today : eindDatum.FromShortLocalDate());
         }
 
         string RemoveCentury(string dateString)
@@ -717,7 +717,7 @@ namespace BralaLor.Core.Services
                         selMeldingeenheid = irCbdCrvAccount_.Ubn,
                         requestID = DateTime.Now.Ticks.ToString(CultureInfo.InvariantCulture),
                         indExportwaardigheid = "EXP",
-                        indNakomelingen = "N"
+                        indNakomelingen = "J"
                     }
                 };
                 var response = await dierenServiceClient_.raadplegenDierDetailsAsync(request4.raadplegenDierDetailsRequest1);
@@ -838,7 +838,7 @@ namespace BralaLor.Core.Services
                             irAnimalResultModel.Descendants.Add(descendant);
 
                             DateTime currentGeboorteDatum;
-                            DateTime.TryParse(nakomeling.geboorteDatum, out currentGeboorteDatum);
+                            currentGeboorteDatum = nakomeling.geboorteDatum.FromShortLocalDate();
                             if (currentGeboorteDatum > birthdateLastChild)
                             {
                                 birthdateLastChild = currentGeboorteDatum;

@@ -44,7 +44,7 @@ namespace BralaLor.Stubs.Services
             }
         }
 
-        /// <summary>One animal with its stays, flags, offspring and export remarks (each unless its indicator is N).</summary>
+        /// <summary>One animal with its stays (the current one first), flags, offspring and export remarks (each unless its indicator is N).</summary>
         public raadplegenDierDetailsResponse raadplegenDierDetails(raadplegenDierDetailsRequest request)
         {
             var q = request.dierDetailsRequest;
@@ -60,7 +60,7 @@ namespace BralaLor.Stubs.Services
                 if (error == null)
                 {
                     response.dierDetails = animal.Dier;
-                    response.dierDetailsVerblijfplaatsen = q.indVerblijfplaatsen == "N" ? null : animal.Verblijfplaatsen.ToArray();
+                    response.dierDetailsVerblijfplaatsen = q.indVerblijfplaatsen == "N" ? null : animal.Verblijfplaatsen.AsEnumerable().Reverse().ToArray();
                     response.dierVlaggen = q.indVlaggen == "N" ? null : animal.Vlaggen.ToArray();
                     response.opmerkingenExportwaardigheid = q.indExportwaardigheid == "N" ? null : animal.Exportwaardigheid.ToArray();
                     response.dierNakomelingen = q.indNakomelingen == "N" ? null : register.Dieren

@@ -31,6 +31,7 @@ namespace BralaLor.Stubs.Services
             builder.WebHost.UseUrls(url ?? builder.Configuration["Url"]);
             var app = builder.Build();
             var register = Register.Load(Path.Combine(AppContext.BaseDirectory, "data.json"));
+            var kvs = KvsState.Load(Path.Combine(AppContext.BaseDirectory, "data.json"));
             var dispatcher = new SoapDispatcher()
                 .Add("/DierenWS_v2_0", typeof(Core.DierenWS_v2_0.DierenService), new Dieren(register))
                 .Add("/MeldingenWS_v2_0", typeof(Core.MeldingenWS_v2_0.MeldingenService), new Meldingen(register))
@@ -39,7 +40,9 @@ namespace BralaLor.Stubs.Services
                 .Add("/InfoRund", typeof(Core.InfoRund.InforundWebserviceSoap), new InfoRund(register))
                 .Add("/InfoGeit", typeof(Core.InfoGeit.infogeitWebserviceSoap), new InfoGeit(register))
                 .Add("/InfoSchaap", typeof(Core.InfoSchaap.infoschaapWebserviceSoap), new InfoSchaap(register))
-                .Add("/RsAnimalService", typeof(Core.RsAnimalService.rsAnimalPortType), new RsAnimal(register));
+                .Add("/RsAnimalService", typeof(Core.RsAnimalService.rsAnimalPortType), new RsAnimal(register))
+                .Add("/KvsService", typeof(Core.KvsService.IService), new Kvs(kvs, typeof(Core.KvsService.IService)))
+                .Add("/KvsServiceV3", typeof(Core.KvsServiceV3.IService), new Kvs(kvs, typeof(Core.KvsServiceV3.IService)));
             app.Run(dispatcher.Handle);
             app.Start();
             return app;

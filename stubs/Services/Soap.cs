@@ -28,10 +28,14 @@ namespace BralaLor.Stubs.Services
     public class SoapDispatcher
     {
         private static readonly AsyncLocal<NetworkCredential> caller = new AsyncLocal<NetworkCredential>();
+        private static readonly AsyncLocal<IHeaderDictionary> headers = new AsyncLocal<IHeaderDictionary>();
         private readonly Dictionary<string, List<Operation>> services = new Dictionary<string, List<Operation>>(StringComparer.OrdinalIgnoreCase);
 
         /// <summary>User name and password of the current request (HTTP Basic or WS-Security UsernameToken), or null.</summary>
         public static NetworkCredential Caller => caller.Value;
+
+        /// <summary>HTTP headers of the current request.</summary>
+        public static IHeaderDictionary Headers => headers.Value;
 
         public SoapDispatcher Add(string path, Type contract, object standIn)
         {
@@ -61,6 +65,7 @@ namespace BralaLor.Stubs.Services
                 element = "{" + reader.NamespaceURI + "}" + reader.LocalName;
             }
             caller.Value = GetCaller(context.Request, request);
+            headers.Value = context.Request.Headers;
             var operation = operations.FirstOrDefault(o => action != "" && action != "*" && o.Action == action)
                 ?? operations.FirstOrDefault(o => o.Element == element);
             Message reply;

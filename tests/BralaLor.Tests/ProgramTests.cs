@@ -41,11 +41,11 @@ namespace BralaLor.Tests
         [Fact]
         public async Task RouteRunsTheServiceMethodAndReturnsItsResult()
         {
-            // no KVS server is listening at this address: the service ends in its connection branch
-            var response = await Post("KvsService", "GetActiveKvsRide", "{}");
+            StandInsHost.Start();
+            var response = await Post("KvsService", "GetRejectedHealtCodes", "{}");
             Assert.Equal(HttpStatusCode.OK, response.StatusCode);
             var result = JObject.Parse(await response.Content.ReadAsStringAsync());
-            Assert.NotEqual(0, (int)result["QueryResult"]);
+            Assert.Equal((0, 3), ((int)result["QueryResult"], (int)result["NumberOfCodes"]));
         }
     }
 }

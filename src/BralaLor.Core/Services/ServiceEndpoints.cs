@@ -14,7 +14,7 @@ namespace BralaLor.Core.Services
         /// <summary>The contracts whose callers send the account as user name and password.</summary>
         private static readonly string[] userNameContracts =
         {
-            "DierenWS_v2_0.DierenService", "MeldingenWS_v2_0.MeldingenService", "MachtigingenWS_v2_0.MachtigingenService", "RsAnimalService.rsAnimalPortType"
+            "DierenWS_v2_0.DierenService", "MeldingenWS_v2_0.MeldingenService", "MachtigingenWS_v2_0.MachtigingenService", "ReferentieWS_v2_0.ReferentieService", "RsAnimalService.rsAnimalPortType", "KvsService.IService"
         };
 
         public static Binding GetBinding(string configurationName)
