@@ -4,6 +4,7 @@ set -euo pipefail
 prefix=${1:-bralalor_}
 cd "$(dirname "$0")/.."
 if ! command -v pg_ctlcluster >/dev/null; then
+  export DEBIAN_FRONTEND=noninteractive
   apt-get install -y -q postgresql >/dev/null || { apt-get update -q >/dev/null && apt-get install -y -q postgresql >/dev/null; }
 fi
 cluster=$(pg_lsclusters -h | awk 'NR==1 {print $1" "$2}')
@@ -13,5 +14,5 @@ psql_() { su postgres -c "psql -q -v ON_ERROR_STOP=1 $*"; }
 psql_ "-c \"ALTER USER postgres PASSWORD 'postgres'\""
 for db in main ir mobile veehandel veetransport veehouder; do
   su postgres -c "dropdb --if-exists ${prefix}${db}" && su postgres -c "createdb ${prefix}${db}"
-  if [ -f src/Database/$db.sql ]; then psql_ "-d ${prefix}${db} -f src/Database/$db.sql" >/dev/null; fi
+  if [ -f src/Database/$db.sql ]; then psql_ "-d ${prefix}${db}" < src/Database/$db.sql >/dev/null; fi
 done
