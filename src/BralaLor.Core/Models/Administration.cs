@@ -6,6 +6,7 @@ namespace BralaLor.Core.Models
         public string Name { get; set; }
         public string AspNetUserId { get; set; }
 
+        [Newtonsoft.Json.JsonIgnore]
         public virtual AspNetUser AspNetUser { get; set; }
     }
 }
