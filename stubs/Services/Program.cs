@@ -32,6 +32,7 @@ namespace BralaLor.Stubs.Services
             var app = builder.Build();
             var register = Register.Load(Path.Combine(AppContext.BaseDirectory, "data.json"));
             var kvs = KvsState.Load(Path.Combine(AppContext.BaseDirectory, "data.json"));
+            var trade = TradeRegister.Load(Path.Combine(AppContext.BaseDirectory, "data.json"));
             var dispatcher = new SoapDispatcher()
                 .Add("/DierenWS_v2_0", typeof(Core.DierenWS_v2_0.DierenService), new Dieren(register))
                 .Add("/MeldingenWS_v2_0", typeof(Core.MeldingenWS_v2_0.MeldingenService), new Meldingen(register))
@@ -42,7 +43,11 @@ namespace BralaLor.Stubs.Services
                 .Add("/InfoSchaap", typeof(Core.InfoSchaap.infoschaapWebserviceSoap), new InfoSchaap(register))
                 .Add("/RsAnimalService", typeof(Core.RsAnimalService.rsAnimalPortType), new RsAnimal(register))
                 .Add("/KvsService", typeof(Core.KvsService.IService), new Kvs(kvs, typeof(Core.KvsService.IService)))
-                .Add("/KvsServiceV3", typeof(Core.KvsServiceV3.IService), new Kvs(kvs, typeof(Core.KvsServiceV3.IService)));
+                .Add("/KvsServiceV3", typeof(Core.KvsServiceV3.IService), new Kvs(kvs, typeof(Core.KvsServiceV3.IService)))
+                .Add("/VeehandelService", typeof(Core.VeehandelService.VeehandelServiceSoap), new Veehandel(trade))
+                .Add("/BedrijfsregisterService", typeof(Core.BedrijfsregisterService.BedrijfsregisterServiceSoap), new Bedrijfsregister(trade))
+                .Add("/VeetransportService", typeof(Core.VeetransportService.VeetransportWebserviceSoap), new Veetransport(trade))
+                .Add("/VeehouderService", typeof(Core.VeehouderService.VeehouderServiceSoap), new Veehouder(trade));
             app.Run(dispatcher.Handle);
             app.Start();
             return app;

@@ -461,7 +461,7 @@ namespace BralaLor.Core.Services
                 resultOk.Animals = result.Scans.Select(i => new LivestockTradeAnimalResponse
                 {
                     IdCode = i.Countrycode + " " + i.Lifecode,
-                    Success = result.Succes
+                    Success = i.Succes ?? result.Succes
                 }).ToList();
 
                 resultOk.QueryResult = QueryResult.Ok;
@@ -621,7 +621,7 @@ namespace BralaLor.Core.Services
                 resultOk.Animals = result.Scans.Select(i => new LivestockTradeAnimalResponse
                 {
                     IdCode = i.CountryCode + " " + i.Lifecode,
-                    Success = result.Success
+                    Success = i.RegisterInformationID != null
                 }).ToList();
 
                 resultOk.QueryResult = QueryResult.Ok;

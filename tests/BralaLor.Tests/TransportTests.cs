@@ -1,0 +1,111 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using BralaLor.Core.Services;
+using CalvaDorCore.Models;
+using CalvaDorCore.Models.LivestockTransport;
+using Xunit;
+
+namespace BralaLor.Tests
+{
+    /// <summary>The livestock transport service against the VeetransportService stand-in (administration 3001 of data.json) and the veetransport database.</summary>
+    public class TransportTests
+    {
+        public TransportTests()
+        {
+            StandInsHost.Start();
+        }
+
+        private static CalvaDorLivestockTransportService Transport() => (CalvaDorLivestockTransportService)Program.Services["CalvaDorLivestockTransportService"]();
+
+        private static Ride NewRide(DateTime date) => Transport().CreateRides(3001, new List<Ride> { new Ride { ExternalIdentifier = 1, LicensePlateId = 41, TransporterId = 1, RideDate = date } }).CreatedRides.Single();
+
+        private static TransportOrderBase NewOrder(int rideId) =>
+            Transport().CreateTransportOrders(3001, new List<TransportOrderCreateModel> { new TransportOrderCreateModel { ExternalIdentifier = 5, RideId = rideId, AnimalTypeId = 1, HerkomstId = 801, BestemmingId = 801, OrderDate = DateTime.Today } }).CreatedTransportOrders.Single();
+
+        private static TransportAnimal Animal(int orderId) => new TransportAnimal { ExternalID = 3, TransportOrderID = orderId, IDCountry = "NL", IDLifecode = "300000001", Scantime = DateTime.Now, Latitude = 52.1 };
+
+        [Fact]
+        public void GetReferenceTablesModelReadsTheTables()
+        {
+            var result = Transport().GetReferenceTablesModel(3001);
+            Assert.Equal(QueryResult.Success, result.QueryResult);
+            Assert.Equal(new[] { 2, 1, 1, 1 }, new[] { result.AnimalTypes.Count, result.LicensePlates.Count, result.Drivers.Count, result.Organisations.Count });
+            var unknown = Transport().GetReferenceTablesModel(3999);
+            Assert.Equal((QueryResult.Failed, "Onbekende administratie 3999"), (unknown.QueryResult, unknown.ErrorMessage));
+        }
+
+        [Fact]
+        public void CreateRidesReturnsTheServerRides()
+        {
+            var rides = new List<Ride> { new Ride { ExternalIdentifier = 1, LicensePlateId = 41, TransporterId = 1 }, new Ride { ExternalIdentifier = 2, LicensePlateId = 41, TransporterId = 1 } };
+            var result = Transport().CreateRides(3001, rides);
+            Assert.Equal(QueryResult.Success, result.QueryResult);
+            Assert.Equal(new[] { 1, 2 }, result.CreatedRides.Select(r => r.ExternalIdentifier));
+            Assert.Equal(result.CreatedRides[0].ServerRideId + 1, result.CreatedRides[1].ServerRideId);
+            Assert.Equal(result.CreatedRides[0].UserRideId + 1, result.CreatedRides[1].UserRideId);
+            Assert.Equal(QueryResult.Failed, Transport().CreateRides(3999, rides).QueryResult);
+        }
+
+        [Fact]
+        public void CreateTransportOrdersNeedAKnownRide()
+        {
+            var ride = NewRide(DateTime.Today);
+            var order = NewOrder(ride.ServerRideId);
+            Assert.Equal((5, ride.ServerRideId, 1), (order.ExternalIdentifier, order.RideId, order.SequenceNumber));
+            Assert.Equal(order.SequenceNumber + 1, NewOrder(ride.ServerRideId).SequenceNumber);
+            var unknown = Transport().CreateTransportOrders(3001, new List<TransportOrderCreateModel> { new TransportOrderCreateModel { RideId = -1 } });
+            Assert.Equal((QueryResult.Failed, 0), (unknown.QueryResult, unknown.CreatedTransportOrders.Single().ServerOrderId));
+        }
+
+        [Fact]
+        public void SaveTransportAnimalsSavesAnimalsOfKnownOrders()
+        {
+            var order = NewOrder(NewRide(DateTime.Today).ServerRideId);
+            var result = Transport().SaveTransportAnimals(3001, new List<TransportAnimal> { Animal(order.ServerOrderId), Animal(-1) });
+            Assert.Equal(QueryResult.Success, result.QueryResult);
+            Assert.Equal(new[] { true, false }, result.Animals.Select(a => a.ServerID != null));
+            Assert.Equal("300000001 52.1", FormattableString.Invariant($"{result.Animals[0].IDLifecode} {result.Animals[0].Latitude}"));
+        }
+
+        [Fact]
+        public void UpdateRideInfoAndModifyTransportOrderNeedKnownIds()
+        {
+            var ride = NewRide(DateTime.Today);
+            var order = NewOrder(ride.ServerRideId);
+            Assert.Equal(QueryResult.Success, Transport().UpdateRideInfo(new UpdateRideInfoRequestModel { AdminiStrationId = 3001, RideId = ride.ServerRideId, StartMileage = 10, EndMileage = 90 }).QueryResult);
+            Assert.Equal(QueryResult.Failed, Transport().UpdateRideInfo(new UpdateRideInfoRequestModel { AdminiStrationId = 3001, RideId = -1 }).QueryResult);
+            var modify = new ModifyTransportOrderRequestModel { AdminiStrationId = 3001, ModifiedTransportOrder = new ModifiedTransportOrderModel { LocalOrderId = order.ServerOrderId, AnimalsExpected = 8 } };
+            Assert.Equal(QueryResult.Success, Transport().ModifyTransportOrder(modify).QueryResult);
+            modify.ModifiedTransportOrder.LocalOrderId = -1;
+            Assert.Equal(QueryResult.Failed, Transport().ModifyTransportOrder(modify).QueryResult);
+        }
+
+        [Fact]
+        public void GetWorkdayReadsTheRidesOrdersAndScansOfTheDay()
+        {
+            var day = new DateTime(2030, 3, 4, 12, 0, 0);
+            var order = NewOrder(NewRide(day).ServerRideId);
+            Transport().SaveTransportAnimals(3001, new List<TransportAnimal> { Animal(order.ServerOrderId) });
+            var result = Transport().GetWorkday(3001, day);
+            Assert.Equal(QueryResult.Success, result.QueryResult);
+            Assert.Equal(new[] { 1, 1, 1, 1 }, new[] { result.Rides.Count, result.Routes.Count, result.Scans.Count, result.Organisations.Count });
+            Assert.Empty(Transport().GetWorkday(3001, day.AddDays(1)).Rides);
+        }
+
+        [Fact]
+        public void GetLivestockTransportDriverReadsTheKvsAccounts()
+        {
+            var type = TradeTests.Sql("veetransport", "INSERT INTO kvs_accounttype (description) VALUES ('Vervoerder') RETURNING kvs_accounttypeid");
+            var id = TradeTests.Sql("veetransport", "INSERT INTO administrations (kvs_userubn) VALUES ('1') RETURNING administrationid");
+            var account = TradeTests.Sql("veetransport", $"INSERT INTO kvs_account (administrationid, username, password, kvsaccounttypeid) VALUES ({id}, 'kvsvervoer', 'kvsww', {type}) RETURNING kvs_accountid");
+            TradeTests.Sql("veetransport", $"UPDATE administrations SET kvs_useraccount = {account} WHERE administrationid = {id}");
+            TradeTests.Sql("veetransport", $"INSERT INTO chauffeur (name, administrationid, deleted, kvs_accountid) VALUES ('Jan', {id}, false, {account}) RETURNING chauffeurid");
+            var administration = Transport().GetLivestockTransportDriver(id);
+            Assert.Equal("kvsvervoer kvsww Vervoerder", $"{administration.KvsUserName} {administration.KvsPassword} {administration.AccountType}");
+            var driver = Transport().GetLivestockTransportDriver(id, "Jan");
+            Assert.Equal("kvsvervoer kvsww Vervoerder", $"{driver.KvsUserName} {driver.KvsPassword} {driver.AccountType}");
+            Assert.Null(Transport().GetLivestockTransportDriver(id, "Onbekend").KvsUserName);
+        }
+    }
+}
