@@ -33,7 +33,7 @@ namespace BralaLor.Tests
         private static string Signed(int year, int month, int day) => "Ja, ondertekend " + new DateTime(year, month, day).ToShortDateString();
 
         /// <summary>Registers born cattle (no work number) at Jansen's UBN 1234568 through the program's generated I&amp;R client.</summary>
-        public static async Task Born(DateTime date, params string[] lifeNumbers)
+        private static async Task Born(DateTime date, params string[] lifeNumbers)
         {
             var client = new MeldingenServiceClient();
             client.ClientCredentials.UserName.UserName = Jansen.UserName;
