@@ -1,6 +1,5 @@
 namespace BralaLor.Core.Resources
 {
-    using System.Globalization;
     using System.Resources;
 
     /// <summary>
@@ -11,14 +10,12 @@ namespace BralaLor.Core.Resources
         private static readonly ResourceManager resourceManager_ =
             new ResourceManager("BralaLor.Core.Resources.Messages", typeof(Messages).Assembly);
 
-        internal static CultureInfo Culture { get; set; }
-
-        internal static string ErrMsgUnauthorized => resourceManager_.GetString("ErrMsgUnauthorized", Culture);
-        internal static string ErrMsgUnauthorizedApp => resourceManager_.GetString("ErrMsgUnauthorizedApp", Culture);
-        internal static string ErrMsgNoIrUserAccount => resourceManager_.GetString("ErrMsgNoIrUserAccount", Culture);
-        internal static string ErrMsgIrTimeout => resourceManager_.GetString("ErrMsgIrTimeout", Culture);
-        internal static string ErrMsgIrRetry => resourceManager_.GetString("ErrMsgIrRetry", Culture);
-        internal static string ErrMsgIrReceiveFailure => resourceManager_.GetString("ErrMsgIrReceiveFailure", Culture);
-        internal static string ErrMsgIrUnauthorized => resourceManager_.GetString("ErrMsgIrUnauthorized", Culture);
+        internal static string ErrMsgUnauthorized => resourceManager_.GetString("ErrMsgUnauthorized");
+        internal static string ErrMsgUnauthorizedApp => resourceManager_.GetString("ErrMsgUnauthorizedApp");
+        internal static string ErrMsgNoIrUserAccount => resourceManager_.GetString("ErrMsgNoIrUserAccount");
+        internal static string ErrMsgIrTimeout => resourceManager_.GetString("ErrMsgIrTimeout");
+        internal static string ErrMsgIrRetry => resourceManager_.GetString("ErrMsgIrRetry");
+        internal static string ErrMsgIrReceiveFailure => resourceManager_.GetString("ErrMsgIrReceiveFailure");
+        internal static string ErrMsgIrUnauthorized => resourceManager_.GetString("ErrMsgIrUnauthorized");
     }
 }

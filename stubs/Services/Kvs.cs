@@ -2,15 +2,13 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Text.Json;
 
 namespace BralaLor.Stubs.Services
 {
-    public class KvsAccount
+    public class KvsAccount : Account
     {
-        public string UserName, Password, Naam;
+        public string Naam;
     }
 
     public class KvsKalf
@@ -53,12 +51,6 @@ namespace BralaLor.Stubs.Services
         public long LastRitNummer = 1000;
         public List<KvsRit> Ritten = new List<KvsRit>();
         public Dictionary<string, (string User, DateTime Expires)> Tokens = new Dictionary<string, (string, DateTime)>();
-
-        public static KvsState Load(string path)
-        {
-            return JsonDocument.Parse(File.ReadAllText(path)).RootElement.GetProperty("kvs")
-                .Deserialize<KvsState>(new JsonSerializerOptions { IncludeFields = true, PropertyNameCaseInsensitive = true });
-        }
     }
 
     /// <summary>
@@ -84,7 +76,7 @@ namespace BralaLor.Stubs.Services
             lock (state)
             {
                 string user = q.GebruikerUsername, password = q.GebruikerPassword, supplier = q.ManagementPakketUsername, supplierPassword = q.ManagementPakketPassword;
-                if (!state.Accounts.Any(a => a.UserName == user && a.Password == password) || !state.Suppliers.Any(a => a.UserName == supplier && a.Password == supplierPassword))
+                if (Account.Find(state.Accounts, user, password) == null || Account.Find(state.Suppliers, supplier, supplierPassword) == null)
                 {
                     return Fail("AuthenticatieResponse", "KVS-001", "Gebruiker of managementpakket onbekend of wachtwoord onjuist.");
                 }
@@ -279,7 +271,7 @@ namespace BralaLor.Stubs.Services
                 return state.Tokens.TryGetValue(token, out var t) && t.Expires > DateTime.Now ? t.User : throw new UnauthorizedAccessException();
             }
             var caller = SoapDispatcher.Caller;
-            return state.Accounts.FirstOrDefault(a => a.UserName == caller?.UserName && a.Password == caller?.Password)?.UserName ?? throw new UnauthorizedAccessException();
+            return Account.Find(state.Accounts, caller?.UserName, caller?.Password)?.UserName ?? throw new UnauthorizedAccessException();
         }
 
         private object NewRit(string user, string bestemming, string kenteken, string opmerkingen)

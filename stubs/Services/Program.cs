@@ -1,7 +1,7 @@
 // Stand-ins for the outside SOAP servers: hosts each on its path of one local address (Url in appsettings.json).
 using System;
 using System.IO;
-using System.Linq;
+using System.Text.Json;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.Extensions.Hosting;
@@ -30,9 +30,11 @@ namespace BralaLor.Stubs.Services
             builder.Logging.ClearProviders();
             builder.WebHost.UseUrls(url ?? builder.Configuration["Url"]);
             var app = builder.Build();
-            var register = Register.Load(Path.Combine(AppContext.BaseDirectory, "data.json"));
-            var kvs = KvsState.Load(Path.Combine(AppContext.BaseDirectory, "data.json"));
-            var trade = TradeRegister.Load(Path.Combine(AppContext.BaseDirectory, "data.json"));
+            var data = JsonDocument.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "data.json"))).RootElement;
+            var json = new JsonSerializerOptions { IncludeFields = true, PropertyNameCaseInsensitive = true };
+            var register = data.Deserialize<Register>(json);
+            var kvs = data.GetProperty("kvs").Deserialize<KvsState>(json);
+            var trade = data.GetProperty("trade").Deserialize<TradeRegister>(json);
             var dispatcher = new SoapDispatcher()
                 .Add("/DierenWS_v2_0", typeof(Core.DierenWS_v2_0.DierenService), new Dieren(register))
                 .Add("/MeldingenWS_v2_0", typeof(Core.MeldingenWS_v2_0.MeldingenService), new Meldingen(register))

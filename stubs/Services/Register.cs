@@ -2,9 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using System.IO;
 using System.Linq;
-using System.Text.Json;
 using BralaLor.Core.DierenWS_v2_0;
 using BralaLor.Core.MachtigingenWS_v2_0;
 using BralaLor.Core.MeldingenWS_v2_0;
@@ -15,6 +13,12 @@ namespace BralaLor.Stubs.Services
     public class Account
     {
         public string UserName, Password, Relatienummer;
+
+        /// <summary>The account with that user name and password, or null.</summary>
+        public static T Find<T>(IEnumerable<T> accounts, string userName, string password) where T : Account
+        {
+            return accounts.FirstOrDefault(a => a.UserName == userName && a.Password == password);
+        }
     }
 
     /// <summary>An animal in I&R: its details, stays (one per UBN), flags and export remarks.</summary>
@@ -54,17 +58,11 @@ namespace BralaLor.Stubs.Services
         public Dictionary<string, List<VkiEntry>> Vki = new Dictionary<string, List<VkiEntry>>();
         public long LastMeldingnummer = 100000000;
 
-        public static Register Load(string path)
-        {
-            return JsonSerializer.Deserialize<Register>(File.ReadAllText(path), new JsonSerializerOptions { IncludeFields = true, PropertyNameCaseInsensitive = true });
-        }
-
         /// <summary>The I&R account of the current request; HTTP 401 when there is none or the password is wrong.</summary>
         public Account Login()
         {
             var caller = SoapDispatcher.Caller;
-            return Accounts.FirstOrDefault(a => a.UserName == caller?.UserName && a.Password == caller?.Password)
-                ?? throw new UnauthorizedAccessException();
+            return Account.Find(Accounts, caller?.UserName, caller?.Password) ?? throw new UnauthorizedAccessException();
         }
 
         /// <summary>Null when the account may act for the holder (itself or authorised) at the UBN (if given), else the error.</summary>

@@ -2,9 +2,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.IO;
 using System.Linq;
 using System.Text.Json;
+using System.Text.Json.Serialization;
 using H = BralaLor.Core.VeehandelService;
 using B = BralaLor.Core.BedrijfsregisterService;
 using T = BralaLor.Core.VeetransportService;
@@ -46,7 +46,7 @@ namespace BralaLor.Stubs.Services
     /// (column types from the JSON values: whole numbers Int32, others Double), preferences, stocks, farmers with their RVO accounts and
     /// barn lists per UBN, and what the servers save.
     /// </summary>
-    public class TradeRegister
+    public class TradeRegister : IJsonOnDeserialized
     {
         public Dictionary<int, Dictionary<string, List<Dictionary<string, JsonElement>>>> Veehandel, Bedrijfsregister, Veetransport;
         public Dictionary<int, H.LoginResponse> Preferences = new Dictionary<int, H.LoginResponse>();
@@ -59,14 +59,11 @@ namespace BralaLor.Stubs.Services
         public List<TransportRide> Rides = new List<TransportRide>();
         public List<TransportOrder> Orders = new List<TransportOrder>();
 
-        public static TradeRegister Load(string path)
+        public void OnDeserialized()
         {
-            var trade = JsonDocument.Parse(File.ReadAllText(path)).RootElement.GetProperty("trade")
-                .Deserialize<TradeRegister>(new JsonSerializerOptions { IncludeFields = true, PropertyNameCaseInsensitive = true });
-            trade.HandelBase = trade.Veehandel.ToDictionary(a => a.Key, a => DataSet(a.Value));
-            trade.RegisterBase = trade.Bedrijfsregister.ToDictionary(a => a.Key, a => DataSet(a.Value));
-            trade.TransportBase = trade.Veetransport.ToDictionary(a => a.Key, a => DataSet(a.Value));
-            return trade;
+            HandelBase = Veehandel.ToDictionary(a => a.Key, a => DataSet(a.Value));
+            RegisterBase = Bedrijfsregister.ToDictionary(a => a.Key, a => DataSet(a.Value));
+            TransportBase = Veetransport.ToDictionary(a => a.Key, a => DataSet(a.Value));
         }
 
         private static DataSet DataSet(Dictionary<string, List<Dictionary<string, JsonElement>>> tables)

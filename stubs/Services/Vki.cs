@@ -23,7 +23,7 @@ namespace BralaLor.Stubs.Services
             lock (register)
             {
                 string user = auth?.Username, password = auth?.Password;
-                bool login = register.CbdAccounts.Any(a => a.UserName == user && a.Password == password);
+                bool login = Account.Find(register.CbdAccounts, user, password) != null;
                 return (numbers ?? new dynamic[0]).Select(n =>
                 {
                     string landcode = n.Dierlandcode, levensnummer = n.Dierlevensnummer;
@@ -96,7 +96,7 @@ namespace BralaLor.Stubs.Services
             var response = new Core.RsAnimalService.getFoodChainInfoAvailableResponse();
             lock (register)
             {
-                if (!register.CrvAccounts.Any(a => a.UserName == q.contextMessage?.username && a.Password == q.contextMessage?.password))
+                if (Account.Find(register.CrvAccounts, q.contextMessage?.username, q.contextMessage?.password) == null)
                 {
                     response.serviceMessage = new Core.RsAnimalService.serviceMessage { messageText = "Gebruikersnaam of wachtwoord is onjuist." };
                 }
