@@ -4,10 +4,8 @@ using System.Collections.Generic;
 namespace CalvaDorCore.Models.CompanyRegister
 {
     /// <summary>Request and result models of the company register service (BedrijfsregisterService).</summary>
-    public class ReferenceTablesResultModel : QueryResultModel
+    public class ReferenceTablesResultModel : LivestockTrade.ReferenceTablesResultModel
     {
-        public List<LivestockTradeAnimalTypeBase> AnimalTypes { get; set; }
-        public AccountInfoBase AccountInfo { get; set; }
     }
 
     public class ReferenceTablesPlusResultModel : ReferenceTablesResultModel
@@ -38,9 +36,8 @@ namespace CalvaDorCore.Models.CompanyRegister
         public int ServerRideId { get; set; }
     }
 
-    public class SendTradeAnimalsResultModel : QueryResultModel
+    public class SendTradeAnimalsResultModel : LivestockTrade.SendTradeAnimalsResultModel
     {
-        public List<LivestockTradeAnimalResponse> Animals { get; set; }
     }
 
     public class CompanyRegisterAnimalBase

@@ -23,12 +23,8 @@ namespace CalvaDorCore.Models.LivestockFarmer
         public int AdministrationId { get; set; }
     }
 
-    public class RvoAccountBase
+    public class RvoAccountBase : CowTrade.RvoAccount
     {
-        public string UserName { get; set; }
-        public string Password { get; set; }
-        public string RelationNumber { get; set; }
-        public string Ubn { get; set; }
     }
 
     public class SaveRvoAccountRequestModel

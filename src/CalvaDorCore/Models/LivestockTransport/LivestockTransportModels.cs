@@ -125,10 +125,7 @@ namespace CalvaDorCore.Models.LivestockTransport
         public ModifiedTransportOrderModel ModifiedTransportOrder { get; set; }
     }
 
-    public class LivestockTransportDriver
+    public class LivestockTransportDriver : LivestockTrade.LivestockTradeDriver
     {
-        public string KvsUserName { get; set; }
-        public string KvsPassword { get; set; }
-        public string AccountType { get; set; }
     }
 }
