@@ -19,3 +19,8 @@ CREATE TABLE "dbo"."HairColours" (
     "Description" text,
     PRIMARY KEY ("Code")
 );
+
+-- Start data: RVO's codes, as the I&R stand-ins use them.
+INSERT INTO "dbo"."AnimalTypes" VALUES (1, 'Rund'), (2, 'Varken'), (3, 'Schaap'), (4, 'Geit');
+INSERT INTO "dbo"."Countries" VALUES ('BE', 'België'), ('DE', 'Duitsland'), ('NL', 'Nederland');
+INSERT INTO "dbo"."HairColours" VALUES ('RB', 'Roodbont'), ('ZB', 'Zwartbont');

@@ -160,3 +160,7 @@ ALTER TABLE "dbo"."UserAdministrations" ADD FOREIGN KEY ("AspNetUserId") REFEREN
 ALTER TABLE "dbo"."Administrations" ADD FOREIGN KEY ("AspNetUserId") REFERENCES "dbo"."AspNetUsers" ("Id");
 ALTER TABLE "dbo"."IrQueryLogs" ADD FOREIGN KEY ("AspNetUserId") REFERENCES "dbo"."AspNetUsers" ("Id");
 ALTER TABLE "dbo"."KvsRegisterCalfRequests" ADD FOREIGN KEY ("KvsRideId") REFERENCES "dbo"."KvsCreatedRides" ("Id") ON DELETE CASCADE;
+
+-- Start data: the apps (AppIds).
+INSERT INTO "dbo"."Apps" ("Id", "Name", "DefaultMaxDevices") VALUES (1, 'CowTrade', 2), (2, 'Geboortemelding', 2), (3, 'Oormerk', 2), (4, 'VeeHandel', 2),
+    (5, 'VeeHouder', 2), (6, 'Bedrijfsregister', 2), (7, 'VeeHandelPlus', 2), (8, 'VeeTransport', 2);

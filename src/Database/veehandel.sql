@@ -53,3 +53,10 @@ CREATE TABLE "public"."users" (
 ALTER TABLE "public"."administrations" ADD FOREIGN KEY ("kvs_useraccount") REFERENCES "public"."kvs_account" ("kvs_accountid");
 ALTER TABLE "public"."rides_drivers" ADD FOREIGN KEY ("administrationid") REFERENCES "public"."administrations" ("administrationid") ON DELETE CASCADE;
 ALTER TABLE "public"."rides_drivers" ADD FOREIGN KEY ("kvs_accountid") REFERENCES "public"."kvs_account" ("kvs_accountid");
+
+-- Start data: trader 1001 of the stand-ins' data.json, its user, KVS account and driver.
+INSERT INTO "public"."administrations" ("administrationid", "name", "communicationlogin", "communicationpassword") VALUES (1001, 'Veehandel De Vries', 'devries', 'handelwachtwoord');
+INSERT INTO "public"."kvs_account" ("administrationid", "username", "password", "account_type") VALUES (1001, '1234567', 'kvswachtwoord', 'Handelaar');
+UPDATE "public"."administrations" SET "kvs_useraccount" = (SELECT "kvs_accountid" FROM "public"."kvs_account" WHERE "username" = '1234567') WHERE "administrationid" = 1001;
+INSERT INTO "public"."users" ("username", "password", "administration", "role") VALUES ('devries', 'handelwachtwoord', 1001, 1);
+INSERT INTO "public"."rides_drivers" ("administrationid", "driver", "kvs_accountid") SELECT 1001, 'Piet', "kvs_accountid" FROM "public"."kvs_account" WHERE "username" = '1234567';

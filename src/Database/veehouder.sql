@@ -7,3 +7,6 @@ CREATE TABLE "public"."administrations" (
     "userid" varchar(128),
     PRIMARY KEY ("administrationid")
 );
+
+-- Start data: farmer 4001 of the stand-ins' data.json.
+INSERT INTO "public"."administrations" ("administrationid", "name", "userid") VALUES (4001, 'Smit Melkvee', 'veehouder-smit');

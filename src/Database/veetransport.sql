@@ -47,3 +47,11 @@ ALTER TABLE "public"."administrations" ADD FOREIGN KEY ("kvs_useraccount") REFER
 ALTER TABLE "public"."kvs_account" ADD FOREIGN KEY ("kvsaccounttypeid") REFERENCES "public"."kvs_accounttype" ("kvs_accounttypeid") ON DELETE CASCADE;
 ALTER TABLE "public"."chauffeur" ADD FOREIGN KEY ("administrationid") REFERENCES "public"."administrations" ("administrationid") ON DELETE CASCADE;
 ALTER TABLE "public"."chauffeur" ADD FOREIGN KEY ("kvs_accountid") REFERENCES "public"."kvs_account" ("kvs_accountid");
+
+-- Start data: transporter 3001 of the stand-ins' data.json, its user, KVS account and driver.
+INSERT INTO "public"."kvs_accounttype" ("description") VALUES ('Vervoerder');
+INSERT INTO "public"."administrations" ("administrationid") VALUES (3001);
+INSERT INTO "public"."kvs_account" ("administrationid", "username", "password", "kvsaccounttypeid") SELECT 3001, '2345670', 'vervoerwachtwoord', "kvs_accounttypeid" FROM "public"."kvs_accounttype";
+UPDATE "public"."administrations" SET "kvs_useraccount" = (SELECT "kvs_accountid" FROM "public"."kvs_account" WHERE "username" = '2345670') WHERE "administrationid" = 3001;
+INSERT INTO "public"."users" ("username", "password", "administration", "role") VALUES ('vervoerder', 'vervoerwachtwoord', 3001, 1);
+INSERT INTO "public"."chauffeur" ("name", "administrationid", "deleted", "kvs_accountid") SELECT 'Jan', 3001, false, "kvs_accountid" FROM "public"."kvs_account" WHERE "username" = '2345670';

@@ -17,13 +17,7 @@ namespace BralaLor.Tests
     /// <summary>AccountService and DebugService on the main database (and the legacy PostgreSQL users), through the composition root.</summary>
     public class AccountTests
     {
-        private const int OwnApp = 1501, OtherApp = 1502;
-
-        public AccountTests()
-        {
-            Sql("calvador", "INSERT INTO dbo.\"Apps\" (\"Id\", \"Name\", \"DefaultMaxDevices\") VALUES (4, 'VeeHandel', 2), (8, 'VeeTransport', 2), "
-                + $"({OwnApp}, 'Eigen app', 3), ({OtherApp}, 'Andere app', 3) ON CONFLICT DO NOTHING");
-        }
+        private const int OwnApp = AppIds.CowTrade, OtherApp = AppIds.Oormerk;
 
         public static object Sql(string database, string sql, params object[] args)
         {
@@ -131,8 +125,8 @@ namespace BralaLor.Tests
             var id = AddUser(NewName(), OwnApp, 1);
             var apps = Service().GetUserApps(id);
             var result = Service().GetCalvaDorUserApps(id);
-            Assert.Equal((OwnApp, "Eigen app", 3), (apps.Single().AppId, apps.Single().AppName, apps.Single().MaxDevices));
-            Assert.Equal((QueryResult.Success, OwnApp, "Eigen app"), (result.QueryResult, result.Apps.Single().AppId, result.Apps.Single().AppName));
+            Assert.Equal((OwnApp, "CowTrade", 2), (apps.Single().AppId, apps.Single().AppName, apps.Single().MaxDevices));
+            Assert.Equal((QueryResult.Success, OwnApp, "CowTrade"), (result.QueryResult, result.Apps.Single().AppId, result.Apps.Single().AppName));
             Assert.Null(Service().GetUserApps(Guid.NewGuid().ToString()));
         }
 
@@ -178,6 +172,7 @@ namespace BralaLor.Tests
             var authenticated = Service().IsUserAuthenticated(appUser);
             Assert.Equal((true, 77, name), (authenticated.HasAspNetIdentityAccount, authenticated.Administration, authenticated.UserInfo.UserName));
             Assert.True(Service().IsUserAuthorizedForApp(appUser));
+            Assert.Equal((AppIds.VeeHandel, "VeeHandel", 2), Service().GetUserApps(Service().FindUserIdByName(name)).Select(a => (a.AppId, a.AppName, a.MaxDevices)).Single());
             // the account now exists: the same password still passes, a wrong one does not
             Assert.Equal(QueryResult.Success, Service().CheckUserAccount(appUser).QueryResult);
             Assert.Equal(QueryResult.Unauthorized, Service().CheckUserAccount(wrong).QueryResult);
@@ -217,7 +212,7 @@ namespace BralaLor.Tests
             Service().UpdateUserAndUserApp(new AppUser { UserName = name, AppId = OtherApp }, 12);
             Assert.Equal((12, true), ((int)Sql("calvador", "SELECT \"CalvaDorUserId\" FROM dbo.\"AspNetUsers\" WHERE \"Id\" = @p0", id), (bool)Sql("calvador", "SELECT \"EmailConfirmed\" FROM dbo.\"AspNetUsers\" WHERE \"Id\" = @p0", id)));
             Assert.Equal(new[] { OwnApp, OtherApp }, Service().GetUserApps(id).Select(a => a.AppId).OrderBy(a => a));
-            Assert.Equal(3, Sql("calvador", "SELECT \"MaxDevices\" FROM dbo.\"AspNetUserApps\" WHERE \"AspNetUserId\" = @p0 AND \"AppId\" = @p1", id, OtherApp));
+            Assert.Equal(2, Sql("calvador", "SELECT \"MaxDevices\" FROM dbo.\"AspNetUserApps\" WHERE \"AspNetUserId\" = @p0 AND \"AppId\" = @p1", id, OtherApp));
         }
 
         [Fact]

@@ -41,7 +41,7 @@ namespace BralaLor.Tests
             Assert.Equal("31 4455667 Verzamelplaats Oost", result.OwnUbns.Select(u => $"{u.RegisterUbnId} {u.Ubn} {u.Name}").Single());
             Assert.Equal("701 3344556", result.Organisations.Select(o => $"{o.OrganisationId} {o.Ubnme}").Single());
             Assert.Equal("ZB", result.HairColours.Single().Colour);
-            Assert.NotNull(result.AccountInfo);
+            Assert.Equal(2001, result.AccountInfo.AdministrationId);
             Assert.Equal(QueryResult.Error, Register().GetReferenceTablesPlus(2999).QueryResult);
         }
 

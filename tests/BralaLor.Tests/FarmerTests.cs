@@ -25,9 +25,7 @@ namespace BralaLor.Tests
         [Fact]
         public void GetAdministrationIdOnUserIdReadsTheVeehouderDatabase()
         {
-            var userId = Guid.NewGuid().ToString();
-            var id = TradeTests.Sql("veehouder", "INSERT INTO administrations (name, userid) VALUES ('Boer Mulder', @user) RETURNING administrationid", ("user", userId));
-            Assert.Equal(id, Farmer().GetAdministrationIdOnUserId(userId));
+            Assert.Equal(4001, Farmer().GetAdministrationIdOnUserId("veehouder-smit"));
             Assert.Equal(0, Farmer().GetAdministrationIdOnUserId("onbekend"));
         }
 

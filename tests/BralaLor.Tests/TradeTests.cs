@@ -50,6 +50,7 @@ namespace BralaLor.Tests
             var result = Trade().GetReferenceTables(1001);
             Assert.Equal(QueryResult.Ok, result.QueryResult);
             Assert.Equal(new[] { "1 Koe 1", "2 Kalf 1" }, result.AnimalTypes.Select(t => $"{t.Id} {t.Name} {t.IrAnimalType}"));
+            Assert.Equal("1001 Veehandel De Vries", $"{result.AccountInfo.AdministrationId} {result.AccountInfo.Name}");
             var unknown = Trade().GetReferenceTables(1999);
             Assert.Equal(QueryResult.Error, unknown.QueryResult);
             Assert.Equal("Geen gegevens gevonden voor administratienummer: 1999", unknown.ErrorMessage);
@@ -85,30 +86,23 @@ namespace BralaLor.Tests
         [Fact]
         public void TraderCodeAndPasswordFindTheAdministration()
         {
-            var code = "visser" + Guid.NewGuid().ToString("N");
-            var id = Sql("veehandel", "INSERT INTO administrations (name, logo, communicationlogin, communicationpassword) VALUES ('Handel Visser', @logo, @code, 'geheim') RETURNING administrationid", ("logo", new byte[] { 1, 2 }), ("code", code));
-            Assert.Equal(id, Trade().GetAdministrationIdOnTraderCode(code, "geheim"));
-            Assert.Equal(0, Trade().GetAdministrationIdOnTraderCode(code, "fout"));
-            Assert.Equal(0, Trade().GetAdministrationIdOnTraderCode("onbekend", "geheim"));
-            var trader = Trade().CheckFarmerAuthorisedForTrader(code, "geheim");
+            Assert.Equal(1001, Trade().GetAdministrationIdOnTraderCode("devries", "handelwachtwoord"));
+            Assert.Equal(0, Trade().GetAdministrationIdOnTraderCode("devries", "fout"));
+            Assert.Equal(0, Trade().GetAdministrationIdOnTraderCode("onbekend", "handelwachtwoord"));
+            var trader = Trade().CheckFarmerAuthorisedForTrader("devries", "handelwachtwoord");
             Assert.Equal(QueryResult.Ok, trader.QueryResult);
-            Assert.Equal($"{code} Handel Visser {id} 2", $"{trader.LivestockTrader.Code} {trader.LivestockTrader.Name} {trader.LivestockTrader.AdministrationId} {trader.LivestockTrader.Logo.Length}");
-            Assert.Equal(QueryResult.InvalidLogin, Trade().CheckFarmerAuthorisedForTrader(code, "fout").QueryResult);
+            Assert.Equal("devries Veehandel De Vries 1001", $"{trader.LivestockTrader.Code} {trader.LivestockTrader.Name} {trader.LivestockTrader.AdministrationId}");
+            Assert.Equal(QueryResult.InvalidLogin, Trade().CheckFarmerAuthorisedForTrader("devries", "fout").QueryResult);
         }
 
         [Fact]
         public void GetLivestockTradeUserAndDriverReadTheKvsAccounts()
         {
-            var id = Sql("veehandel", "INSERT INTO administrations (name) VALUES ('Handel Kok') RETURNING administrationid");
-            var account = Sql("veehandel", $"INSERT INTO kvs_account (administrationid, username, password, account_type) VALUES ({id}, 'kvskok', 'kvsgeheim', 'Handelaar') RETURNING kvs_accountid");
-            Sql("veehandel", $"UPDATE administrations SET kvs_useraccount = {account} WHERE administrationid = {id}");
-            var userId = Sql("veehandel", $"INSERT INTO users (username, password, administration, role) VALUES ('kok', 'kokww', {id}, 2) RETURNING userid");
-            Sql("veehandel", $"INSERT INTO rides_drivers (administrationid, driver, kvs_accountid) VALUES ({id}, 'Kees', {account}) RETURNING driverid");
-            var user = Trade().GetLivestockTradeUser(id);
-            Assert.Equal($"kvskok kvsgeheim {id} kokww 2 {userId} kok", $"{user.KvsUserUbn} {user.KvsPassword} {user.Administration} {user.Password} {user.Role} {user.UserId} {user.UserName}");
-            var driver = Trade().GetLivestockTradeDriver(id, "Kees");
-            Assert.Equal("kvskok kvsgeheim Handelaar", $"{driver.KvsUserName} {driver.KvsPassword} {driver.AccountType}");
-            Assert.Null(Trade().GetLivestockTradeDriver(id, "Onbekend").KvsUserName);
+            var user = Trade().GetLivestockTradeUser(1001);
+            Assert.Equal("1234567 kvswachtwoord 1001 handelwachtwoord 1 devries", $"{user.KvsUserUbn} {user.KvsPassword} {user.Administration} {user.Password} {user.Role} {user.UserName}");
+            var driver = Trade().GetLivestockTradeDriver(1001, "Piet");
+            Assert.Equal("1234567 kvswachtwoord Handelaar", $"{driver.KvsUserName} {driver.KvsPassword} {driver.AccountType}");
+            Assert.Null(Trade().GetLivestockTradeDriver(1001, "Onbekend").KvsUserName);
         }
 
         [Fact]

@@ -30,7 +30,9 @@ namespace BralaLor.Tests
         {
             var result = Transport().GetReferenceTablesModel(3001);
             Assert.Equal(QueryResult.Success, result.QueryResult);
-            Assert.Equal(new[] { 2, 1, 1, 1 }, new[] { result.AnimalTypes.Count, result.LicensePlates.Count, result.Drivers.Count, result.Organisations.Count });
+            Assert.Equal(new[] { "1 Rund", "3 Schaap" }, result.AnimalTypes.Select(t => $"{t.AnimalTypeId} {t.Description}"));
+            Assert.Equal("41 56-GHI-7 51 Jan 801 Slachterij Noord 5566778", $"{result.LicensePlates.Single().LicensePlateId} {result.LicensePlates.Single().Licenseplate} {result.Drivers.Single().DriverId} {result.Drivers.Single().Name} "
+                + $"{result.Organisations.Single().OrganisationId} {result.Organisations.Single().Description} {result.Organisations.Single().Ubn}");
             var unknown = Transport().GetReferenceTablesModel(3999);
             Assert.Equal((QueryResult.Failed, "Onbekende administratie 3999"), (unknown.QueryResult, unknown.ErrorMessage));
         }
@@ -85,27 +87,26 @@ namespace BralaLor.Tests
         public void GetWorkdayReadsTheRidesOrdersAndScansOfTheDay()
         {
             var day = new DateTime(2030, 3, 4, 12, 0, 0);
-            var order = NewOrder(NewRide(day).ServerRideId);
-            Transport().SaveTransportAnimals(3001, new List<TransportAnimal> { Animal(order.ServerOrderId) });
+            var ride = NewRide(day);
+            var order = NewOrder(ride.ServerRideId);
+            var scan = Transport().SaveTransportAnimals(3001, new List<TransportAnimal> { Animal(order.ServerOrderId) }).Animals.Single();
             var result = Transport().GetWorkday(3001, day);
             Assert.Equal(QueryResult.Success, result.QueryResult);
-            Assert.Equal(new[] { 1, 1, 1, 1 }, new[] { result.Rides.Count, result.Routes.Count, result.Scans.Count, result.Organisations.Count });
+            Assert.Equal((ride.ServerRideId, ride.UserRideId, day, 41), (result.Rides.Single().RideId, result.Rides.Single().RideNumber, result.Rides.Single().RideDate, result.Rides.Single().LicensePlateId));
+            Assert.Equal((order.ServerOrderId, ride.ServerRideId, 1), (result.Routes.Single().OrderId, result.Routes.Single().RideId, result.Routes.Single().AnimalTypeId));
+            Assert.Equal((scan.ServerID, order.ServerOrderId, "NL", "300000001"), (result.Scans.Single().ServerID, result.Scans.Single().TransportOrderID, result.Scans.Single().IDCountry, result.Scans.Single().IDLifecode));
+            Assert.Equal("Slachterij Noord", result.Organisations.Single().Description);
             Assert.Empty(Transport().GetWorkday(3001, day.AddDays(1)).Rides);
         }
 
         [Fact]
         public void GetLivestockTransportDriverReadsTheKvsAccounts()
         {
-            var type = TradeTests.Sql("veetransport", "INSERT INTO kvs_accounttype (description) VALUES ('Vervoerder') RETURNING kvs_accounttypeid");
-            var id = TradeTests.Sql("veetransport", "INSERT INTO administrations (kvs_userubn) VALUES ('1') RETURNING administrationid");
-            var account = TradeTests.Sql("veetransport", $"INSERT INTO kvs_account (administrationid, username, password, kvsaccounttypeid) VALUES ({id}, 'kvsvervoer', 'kvsww', {type}) RETURNING kvs_accountid");
-            TradeTests.Sql("veetransport", $"UPDATE administrations SET kvs_useraccount = {account} WHERE administrationid = {id}");
-            TradeTests.Sql("veetransport", $"INSERT INTO chauffeur (name, administrationid, deleted, kvs_accountid) VALUES ('Jan', {id}, false, {account}) RETURNING chauffeurid");
-            var administration = Transport().GetLivestockTransportDriver(id);
-            Assert.Equal("kvsvervoer kvsww Vervoerder", $"{administration.KvsUserName} {administration.KvsPassword} {administration.AccountType}");
-            var driver = Transport().GetLivestockTransportDriver(id, "Jan");
-            Assert.Equal("kvsvervoer kvsww Vervoerder", $"{driver.KvsUserName} {driver.KvsPassword} {driver.AccountType}");
-            Assert.Null(Transport().GetLivestockTransportDriver(id, "Onbekend").KvsUserName);
+            var administration = Transport().GetLivestockTransportDriver(3001);
+            Assert.Equal("2345670 vervoerwachtwoord Vervoerder", $"{administration.KvsUserName} {administration.KvsPassword} {administration.AccountType}");
+            var driver = Transport().GetLivestockTransportDriver(3001, "Jan");
+            Assert.Equal("2345670 vervoerwachtwoord Vervoerder", $"{driver.KvsUserName} {driver.KvsPassword} {driver.AccountType}");
+            Assert.Null(Transport().GetLivestockTransportDriver(3001, "Onbekend").KvsUserName);
         }
     }
 }

@@ -27,6 +27,8 @@ namespace CalvaDorCore.Models
 
     public class AccountInfoBase
     {
+        public int AdministrationId { get; set; }
+        public string Name { get; set; }
     }
 
     public class OrganisationBase

@@ -5,21 +5,55 @@ namespace CalvaDorCore.Models.LivestockTransport
 {
     /// <summary>
     /// Rows of the transport server's tables, filled by Utils.ToList (property = column name, exact CLR type).
-    /// The first commit reads none of their members.
     /// </summary>
-    public class AnimalType { }
+    public class AnimalType
+    {
+        public int AnimalTypeId { get; set; }
+        public string Description { get; set; }
+    }
 
-    public class LicensePlate { }
+    public class LicensePlate
+    {
+        public int LicensePlateId { get; set; }
+        public string Licenseplate { get; set; }
+    }
 
-    public class Driver { }
+    public class Driver
+    {
+        public int DriverId { get; set; }
+        public string Name { get; set; }
+    }
 
-    public class Organisation { }
+    public class Organisation
+    {
+        public int OrganisationId { get; set; }
+        public string Description { get; set; }
+        public string Ubn { get; set; }
+    }
 
-    public class WorkdayRide { }
+    public class WorkdayRide
+    {
+        public int RideId { get; set; }
+        public int RideNumber { get; set; }
+        public DateTime? RideDate { get; set; }
+        public int LicensePlateId { get; set; }
+    }
 
-    public class WorkdayRoute { }
+    public class WorkdayRoute
+    {
+        public int OrderId { get; set; }
+        public int RideId { get; set; }
+        public int AnimalTypeId { get; set; }
+        public int AnimalsExpected { get; set; }
+    }
 
-    public class ScanInfo { }
+    public class ScanInfo
+    {
+        public int? ServerID { get; set; }
+        public int TransportOrderID { get; set; }
+        public string IDCountry { get; set; }
+        public string IDLifecode { get; set; }
+    }
 
     public class ReferenceTablesResultModel : QueryResultModel
     {
