@@ -26,7 +26,7 @@ namespace Npgsql.Ef6
             AddDependencyResolver(new NoInitializers());
         }
 
-        class NoInitializers : IDbDependencyResolver
+        private class NoInitializers : IDbDependencyResolver
         {
             public object GetService(Type type, object key) =>
                 type.IsGenericType && type.GetGenericTypeDefinition() == typeof(IDatabaseInitializer<>)
@@ -50,17 +50,19 @@ namespace Npgsql.Ef6
         {
             var command = new NpgsqlCommand();
             foreach (var p in commandTree.Parameters)
+            {
                 command.Parameters.Add(new NpgsqlParameter(p.Key, SqlGen.DbType(p.Value)));
+            }
             command.CommandText = new SqlGen(command).Generate(commandTree);
             return CreateCommandDefinition(command);
         }
     }
 
-    class NpgsqlEf6Manifest : DbXmlEnabledProviderManifest
+    internal class NpgsqlEf6Manifest : DbXmlEnabledProviderManifest
     {
         public static readonly NpgsqlEf6Manifest Instance = new NpgsqlEf6Manifest();
 
-        const string Xml = @"<?xml version=""1.0"" encoding=""utf-8""?>
+        private const string Xml = @"<?xml version=""1.0"" encoding=""utf-8""?>
 <ProviderManifest Namespace=""Npgsql"" xmlns=""http://schemas.microsoft.com/ado/2006/04/edm/providermanifest""><Types>
 <Type Name=""bool"" PrimitiveTypeKind=""Boolean"" /><Type Name=""int2"" PrimitiveTypeKind=""Int16"" /><Type Name=""int4"" PrimitiveTypeKind=""Int32"" />
 <Type Name=""int8"" PrimitiveTypeKind=""Int64"" /><Type Name=""float4"" PrimitiveTypeKind=""Single"" /><Type Name=""float8"" PrimitiveTypeKind=""Double"" />
@@ -71,14 +73,17 @@ namespace Npgsql.Ef6
 <Type Name=""bytea"" PrimitiveTypeKind=""Binary""><FacetDescriptions><MaxLength DefaultValue=""2147483647"" Constant=""true"" /><FixedLength DefaultValue=""false"" Constant=""true"" /></FacetDescriptions></Type>
 </Types></ProviderManifest>";
 
-        NpgsqlEf6Manifest() : base(XmlReader.Create(new StringReader(Xml))) { }
+        private NpgsqlEf6Manifest() : base(XmlReader.Create(new StringReader(Xml))) { }
 
         protected override XmlReader GetDbInformation(string informationType) => throw new NotSupportedException(informationType);
 
-        static bool Facet<T>(TypeUsage t, string name, out T value)
+        private static bool Facet<T>(TypeUsage t, string name, out T value)
         {
             value = default;
-            if (!t.Facets.TryGetValue(name, false, out var f) || f.IsUnbounded || !(f.Value is T v)) return false;
+            if (!t.Facets.TryGetValue(name, false, out var f) || f.IsUnbounded || !(f.Value is T v))
+            {
+                return false;
+            }
             value = v;
             return true;
         }
@@ -125,9 +130,9 @@ namespace Npgsql.Ef6
 
     /// <summary>Turns store command trees into PostgreSQL: every relational expression becomes a SELECT whose columns are
     /// known by their property path (row/entity nested properties, "" for a scalar element).</summary>
-    class SqlGen
+    internal class SqlGen
     {
-        class Rel
+        private class Rel
         {
             public string Table, Sql;
             public bool Explicit;
@@ -135,24 +140,27 @@ namespace Npgsql.Ef6
             public string From => Table ?? "(" + Sql + ")";
         }
 
-        readonly NpgsqlCommand command;
-        readonly Dictionary<string, KeyValuePair<string, List<KeyValuePair<string, string>>>> vars = new Dictionary<string, KeyValuePair<string, List<KeyValuePair<string, string>>>>();
-        bool modification;
+        private readonly NpgsqlCommand command_;
+        private readonly Dictionary<string, KeyValuePair<string, List<KeyValuePair<string, string>>>> variables_ = new Dictionary<string, KeyValuePair<string, List<KeyValuePair<string, string>>>>();
+        private bool modification_;
 
-        public SqlGen(NpgsqlCommand command) { this.command = command; }
+        public SqlGen(NpgsqlCommand command)
+        {
+            command_ = command;
+        }
 
-        static readonly CultureInfo Ci = CultureInfo.InvariantCulture;
-        static string Q(string name) => "\"" + name.Replace("\"", "\"\"") + "\"";
-        static string P(string a, string b) => a == "" ? b : b == "" ? a : a + "." + b;
-        static KeyValuePair<string, string> KV(string k, string v) => new KeyValuePair<string, string>(k, v);
-        static string TableName(EntitySetBase set) => (set.Schema != null ? Q(set.Schema) + "." : "") + Q(set.Table ?? set.Name);
-        static IEnumerable<EdmProperty> Props(TypeUsage t) => ((StructuralType)t.EdmType).Members.OfType<EdmProperty>();
-        static bool Structured(TypeUsage t) => t.EdmType is StructuralType;
-        static TypeUsage Element(TypeUsage t) => ((CollectionType)t.EdmType).TypeUsage;
+        private static readonly CultureInfo invariant_ = CultureInfo.InvariantCulture;
+        private static string Quote(string name) => "\"" + name.Replace("\"", "\"\"") + "\"";
+        private static string JoinPath(string a, string b) => a == "" ? b : b == "" ? a : a + "." + b;
+        private static KeyValuePair<string, string> Pair(string k, string v) => new KeyValuePair<string, string>(k, v);
+        private static string TableName(EntitySetBase set) => (set.Schema != null ? Quote(set.Schema) + "." : "") + Quote(set.Table ?? set.Name);
+        private static IEnumerable<EdmProperty> Props(TypeUsage t) => ((StructuralType)t.EdmType).Members.OfType<EdmProperty>();
+        private static bool Structured(TypeUsage t) => t.EdmType is StructuralType;
+        private static TypeUsage Element(TypeUsage t) => ((CollectionType)t.EdmType).TypeUsage;
 
-        static PrimitiveType Prim(TypeUsage t) => t.EdmType as PrimitiveType ?? ((EnumType)t.EdmType).UnderlyingType;
+        private static PrimitiveType Prim(TypeUsage t) => t.EdmType as PrimitiveType ?? ((EnumType)t.EdmType).UnderlyingType;
 
-        static string StoreName(TypeUsage t)
+        private static string StoreName(TypeUsage t)
         {
             var p = Prim(t);
             return p.NamespaceName != "Edm" ? p.Name : NpgsqlEf6Manifest.Instance.GetStoreType(TypeUsage.CreateDefaultTypeUsage(p)).EdmType.Name;
@@ -182,77 +190,80 @@ namespace Npgsql.Ef6
             {
                 case DbQueryCommandTree q:
                     var r = Relation(q.Query);
-                    return r.Explicit ? r.Sql : "SELECT " + string.Join(", ", r.Cols.Select(c => "\"t\"." + Q(c.Value))) + " FROM " + r.From + " AS \"t\"";
+                    return r.Explicit ? r.Sql : "SELECT " + string.Join(", ", r.Cols.Select(c => "\"t\"." + Quote(c.Value))) + " FROM " + r.From + " AS \"t\"";
                 case DbInsertCommandTree i:
-                    modification = true;
+                    modification_ = true;
                     var into = "INSERT INTO " + Bind(i.Target) + (i.SetClauses.Count == 0 ? " DEFAULT VALUES"
-                        : " (" + string.Join(", ", i.SetClauses.Cast<DbSetClause>().Select(s => Q(((DbPropertyExpression)s.Property).Property.Name)))
+                        : " (" + string.Join(", ", i.SetClauses.Cast<DbSetClause>().Select(s => Quote(((DbPropertyExpression)s.Property).Property.Name)))
                         + ") VALUES (" + string.Join(", ", i.SetClauses.Cast<DbSetClause>().Select(s => Scalar(s.Value))) + ")");
                     return into + Returning(i.Returning);
                 case DbUpdateCommandTree u:
-                    modification = true;
+                    modification_ = true;
                     var target = Bind(u.Target);
-                    var sets = u.SetClauses.Count == 0 ? new[] { Q(vars[u.Target.VariableName].Value[0].Value) + " = " + Q(vars[u.Target.VariableName].Value[0].Value) }
-                        : u.SetClauses.Cast<DbSetClause>().Select(s => Q(((DbPropertyExpression)s.Property).Property.Name) + " = " + Scalar(s.Value));
+                    var sets = u.SetClauses.Count == 0 ? new[] { Quote(variables_[u.Target.VariableName].Value[0].Value) + " = " + Quote(variables_[u.Target.VariableName].Value[0].Value) }
+                        : u.SetClauses.Cast<DbSetClause>().Select(s => Quote(((DbPropertyExpression)s.Property).Property.Name) + " = " + Scalar(s.Value));
                     return "UPDATE " + target + " SET " + string.Join(", ", sets) + " WHERE " + Scalar(u.Predicate) + Returning(u.Returning);
                 case DbDeleteCommandTree d:
-                    modification = true;
+                    modification_ = true;
                     return "DELETE FROM " + Bind(d.Target) + " WHERE " + Scalar(d.Predicate);
                 default: throw new NotSupportedException("Npgsql.Ef6: " + tree.GetType().Name);
             }
         }
 
-        string Returning(DbExpression e)
+        private string Returning(DbExpression e)
         {
-            if (e == null) return "";
+            if (e == null)
+            {
+                return "";
+            }
             var l = new List<KeyValuePair<string, string>>();
             Flat(e, "", l);
-            return " RETURNING " + string.Join(", ", l.Select(c => c.Value + " AS " + Q(c.Key)));
+            return " RETURNING " + string.Join(", ", l.Select(c => c.Value + " AS " + Quote(c.Key)));
         }
 
-        string Bind(DbExpressionBinding b) => Bind(b.Expression, b.VariableName, out _);
+        private string Bind(DbExpressionBinding b) => Bind(b.Expression, b.VariableName, out _);
 
-        string Bind(DbExpressionBinding b, out Rel r) => Bind(b.Expression, b.VariableName, out r);
+        private string Bind(DbExpressionBinding b, out Rel r) => Bind(b.Expression, b.VariableName, out r);
 
-        string Bind(DbExpression e, string name) => Bind(e, name, out _);
+        private string Bind(DbExpression e, string name) => Bind(e, name, out _);
 
-        string Bind(DbExpression e, string name, out Rel r)
+        private string Bind(DbExpression e, string name, out Rel r)
         {
             r = Relation(e);
-            vars[name] = new KeyValuePair<string, List<KeyValuePair<string, string>>>(name, r.Cols);
-            return r.From + " AS " + Q(name);
+            variables_[name] = new KeyValuePair<string, List<KeyValuePair<string, string>>>(name, r.Cols);
+            return r.From + " AS " + Quote(name);
         }
 
-        Rel Select(List<KeyValuePair<string, string>> leaves, string rest, string mod = "")
+        private Rel Select(List<KeyValuePair<string, string>> leaves, string rest, string mod = "")
         {
             var r = new Rel { Explicit = true };
             var items = new List<string>();
             foreach (var x in leaves)
             {
                 var alias = "C" + (items.Count + 1);
-                r.Cols.Add(KV(x.Key, alias));
-                items.Add(x.Value + " AS " + Q(alias));
+                r.Cols.Add(Pair(x.Key, alias));
+                items.Add(x.Value + " AS " + Quote(alias));
             }
             r.Sql = "SELECT " + mod + (items.Count == 0 ? "1 AS \"C0\"" : string.Join(", ", items)) + rest;
             return r;
         }
 
-        Rel Star(Rel input, string sql) => new Rel { Sql = sql, Cols = input.Cols, Explicit = input.Explicit };
+        private Rel Star(Rel input, string sql) => new Rel { Sql = sql, Cols = input.Cols, Explicit = input.Explicit };
 
-        List<KeyValuePair<string, string>> VarCols(string name, string prefix)
+        private List<KeyValuePair<string, string>> VarCols(string name, string prefix)
         {
-            var v = vars[name];
-            return v.Value.Select(c => KV(P(prefix, c.Key), Q(v.Key) + "." + Q(c.Value))).ToList();
+            var v = variables_[name];
+            return v.Value.Select(c => Pair(JoinPath(prefix, c.Key), Quote(v.Key) + "." + Quote(c.Value))).ToList();
         }
 
-        string OrderBy(IList<DbSortClause> keys) => " ORDER BY " + string.Join(", ", keys.Select(k => Scalar(k.Expression) + (k.Ascending ? "" : " DESC")));
+        private string OrderBy(IList<DbSortClause> keys) => " ORDER BY " + string.Join(", ", keys.Select(k => Scalar(k.Expression) + (k.Ascending ? "" : " DESC")));
 
-        Rel Relation(DbExpression e)
+        private Rel Relation(DbExpression e)
         {
             switch (e)
             {
                 case DbScanExpression s:
-                    return new Rel { Table = TableName(s.Target), Cols = s.Target.ElementType.Members.OfType<EdmProperty>().Select(p => KV(p.Name, p.Name)).ToList() };
+                    return new Rel { Table = TableName(s.Target), Cols = s.Target.ElementType.Members.OfType<EdmProperty>().Select(p => Pair(p.Name, p.Name)).ToList() };
                 case DbFilterExpression f:
                 {
                     var from = Bind(f.Input, out var r);
@@ -264,10 +275,13 @@ namespace Npgsql.Ef6
                     if (p.Input.Expression is DbSortExpression so)
                     {
                         rest = " FROM " + Bind(so.Input);
-                        vars[p.Input.VariableName] = vars[so.Input.VariableName];
+                        variables_[p.Input.VariableName] = variables_[so.Input.VariableName];
                         rest += OrderBy(so.SortOrder);
                     }
-                    else rest = " FROM " + Bind(p.Input);
+                    else
+                    {
+                        rest = " FROM " + Bind(p.Input);
+                    }
                     var l = new List<KeyValuePair<string, string>>();
                     Flat(p.Projection, "", l);
                     return Select(l, rest);
@@ -311,17 +325,19 @@ namespace Npgsql.Ef6
                 case DbGroupByExpression g:
                 {
                     var from = " FROM " + Bind(g.Input.Expression, g.Input.VariableName);
-                    vars[g.Input.GroupVariableName] = vars[g.Input.VariableName];
+                    variables_[g.Input.GroupVariableName] = variables_[g.Input.VariableName];
                     var names = Props(Element(g.ResultType)).Select(x => x.Name).ToList();
                     var keys = g.Keys.Select(Scalar).ToList();
-                    var l = keys.Select((k, i) => KV(names[i], k)).Concat(g.Aggregates.Select((x, i) => KV(names[keys.Count + i], Aggregate(x)))).ToList();
+                    var l = keys.Select((k, i) => Pair(names[i], k)).Concat(g.Aggregates.Select((x, i) => Pair(names[keys.Count + i], Aggregate(x)))).ToList();
                     return Select(l, from + (keys.Count > 0 ? " GROUP BY " + string.Join(", ", keys) : ""));
                 }
                 case DbNewInstanceExpression n:
                 {
                     var type = Element(n.ResultType);
                     if (n.Arguments.Count == 0)
-                        return Select(Leaves(type, "").Select(x => KV(x.Key, "CAST(NULL AS " + StoreName(x.Value) + ")")).ToList(), " WHERE FALSE");
+                    {
+                        return Select(Leaves(type, "").Select(x => Pair(x.Key, "CAST(NULL AS " + StoreName(x.Value) + ")")).ToList(), " WHERE FALSE");
+                    }
                     var parts = n.Arguments.Select(x => { var l = new List<KeyValuePair<string, string>>(); Flat(x, "", l); return Select(l, ""); }).ToList();
                     return new Rel { Sql = string.Join(" UNION ALL ", parts.Select(x => x.Sql)), Cols = parts[0].Cols, Explicit = true };
                 }
@@ -329,10 +345,10 @@ namespace Npgsql.Ef6
             }
         }
 
-        static IEnumerable<KeyValuePair<string, TypeUsage>> Leaves(TypeUsage t, string path) =>
-            Structured(t) ? Props(t).SelectMany(p => Leaves(p.TypeUsage, P(path, p.Name))) : new[] { new KeyValuePair<string, TypeUsage>(path, t) };
+        private static IEnumerable<KeyValuePair<string, TypeUsage>> Leaves(TypeUsage t, string path) =>
+            Structured(t) ? Props(t).SelectMany(p => Leaves(p.TypeUsage, JoinPath(path, p.Name))) : new[] { new KeyValuePair<string, TypeUsage>(path, t) };
 
-        string Aggregate(DbAggregate a)
+        private string Aggregate(DbAggregate a)
         {
             var f = ((DbFunctionAggregate)a).Function.Name.ToUpperInvariant();
             var body = (a is DbFunctionAggregate fa && fa.Distinct ? "DISTINCT " : "") + string.Join(", ", a.Arguments.Select(Scalar));
@@ -341,23 +357,30 @@ namespace Npgsql.Ef6
         }
 
         // Structured values flattened to (path, sql) leaves in the order of the type's properties.
-        void Flat(DbExpression e, string path, List<KeyValuePair<string, string>> o)
+        private void Flat(DbExpression e, string path, List<KeyValuePair<string, string>> o)
         {
-            if (!Structured(e.ResultType)) { o.Add(KV(path, Scalar(e))); return; }
+            if (!Structured(e.ResultType))
+            {
+                o.Add(Pair(path, Scalar(e)));
+                return;
+            }
             switch (e)
             {
                 case DbVariableReferenceExpression v:
                     o.AddRange(VarCols(v.VariableName, path));
                     return;
                 case DbPropertyExpression p:
-                    o.AddRange(Member(p).Select(x => KV(P(path, x.Key), x.Value)));
+                    o.AddRange(Member(p).Select(x => Pair(JoinPath(path, x.Key), x.Value)));
                     return;
                 case DbNewInstanceExpression n:
                     var props = Props(n.ResultType).ToList();
-                    for (var i = 0; i < n.Arguments.Count; i++) Flat(n.Arguments[i], P(path, props[i].Name), o);
+                    for (var i = 0; i < n.Arguments.Count; i++)
+                    {
+                        Flat(n.Arguments[i], JoinPath(path, props[i].Name), o);
+                    }
                     return;
                 case DbNullExpression _:
-                    o.AddRange(Leaves(e.ResultType, path).Select(x => KV(x.Key, "CAST(NULL AS " + StoreName(x.Value) + ")")));
+                    o.AddRange(Leaves(e.ResultType, path).Select(x => Pair(x.Key, "CAST(NULL AS " + StoreName(x.Value) + ")")));
                     return;
                 case DbCaseExpression c:
                 {
@@ -366,35 +389,37 @@ namespace Npgsql.Ef6
                     Flat(c.Else, "", other);
                     var whens = c.When.Select(Scalar).ToList();
                     foreach (var x in other)
-                        o.Add(KV(P(path, x.Key), "CASE" + string.Concat(whens.Select((w, i) => " WHEN " + w + " THEN " + thens[i][x.Key])) + " ELSE " + x.Value + " END"));
+                    {
+                        o.Add(Pair(JoinPath(path, x.Key), "CASE" + string.Concat(whens.Select((w, i) => " WHEN " + w + " THEN " + thens[i][x.Key])) + " ELSE " + x.Value + " END"));
+                    }
                     return;
                 }
                 case DbElementExpression el:
                 {
                     var r = Relation(el.Argument);
-                    o.AddRange(r.Cols.Select(x => KV(P(path, x.Key), "(SELECT \"t\"." + Q(x.Value) + " FROM " + r.From + " AS \"t\" LIMIT 1)")));
+                    o.AddRange(r.Cols.Select(x => Pair(JoinPath(path, x.Key), "(SELECT \"t\"." + Quote(x.Value) + " FROM " + r.From + " AS \"t\" LIMIT 1)")));
                     return;
                 }
                 default: throw new NotSupportedException("Npgsql.Ef6: structured " + e.ExpressionKind);
             }
         }
 
-        List<KeyValuePair<string, string>> Member(DbPropertyExpression p)
+        private List<KeyValuePair<string, string>> Member(DbPropertyExpression p)
         {
             var l = new List<KeyValuePair<string, string>>();
             Flat(p.Instance, "", l);
             var name = p.Property.Name;
-            return l.Where(x => x.Key == name || x.Key.StartsWith(name + ".", StringComparison.Ordinal)).Select(x => KV(x.Key.Substring(name.Length).TrimStart('.'), x.Value)).ToList();
+            return l.Where(x => x.Key == name || x.Key.StartsWith(name + ".", StringComparison.Ordinal)).Select(x => Pair(x.Key.Substring(name.Length).TrimStart('.'), x.Value)).ToList();
         }
 
-        string Scalar(DbExpression e)
+        private string Scalar(DbExpression e)
         {
             switch (e)
             {
                 case DbPropertyExpression p: return Member(p).Single(x => x.Key == "").Value;
                 case DbVariableReferenceExpression v: return VarCols(v.VariableName, "").Single().Value;
                 case DbParameterReferenceExpression p: return "@" + p.ParameterName;
-                case DbConstantExpression c: return modification ? Parameter(c.Value, c.ResultType) : Literal(c.Value);
+                case DbConstantExpression c: return modification_ ? Parameter(c.Value, c.ResultType) : Literal(c.Value);
                 case DbNullExpression _: return "CAST(NULL AS " + StoreName(e.ResultType) + ")";
                 case DbComparisonExpression c:
                     var op = c.ExpressionKind == DbExpressionKind.Equals ? " = " : c.ExpressionKind == DbExpressionKind.NotEquals ? " <> "
@@ -405,14 +430,20 @@ namespace Npgsql.Ef6
                 case DbOrExpression o: return "(" + Scalar(o.Left) + " OR " + Scalar(o.Right) + ")";
                 case DbNotExpression n: return "(NOT " + Scalar(n.Argument) + ")";
                 case DbIsNullExpression n:
-                    if (!Structured(n.Argument.ResultType)) return "(" + Scalar(n.Argument) + " IS NULL)";
+                    if (!Structured(n.Argument.ResultType))
+                    {
+                        return "(" + Scalar(n.Argument) + " IS NULL)";
+                    }
                     var leaves = new List<KeyValuePair<string, string>>();
                     Flat(n.Argument, "", leaves);
                     return "(" + string.Join(" AND ", leaves.Select(x => x.Value + " IS NULL")) + ")";
                 case DbLikeExpression l:
                     return "(" + Scalar(l.Argument) + " LIKE " + Scalar(l.Pattern) + (l.Escape is DbNullExpression ? "" : " ESCAPE " + Scalar(l.Escape)) + ")";
                 case DbArithmeticExpression a:
-                    if (a.ExpressionKind == DbExpressionKind.UnaryMinus) return "(-" + Scalar(a.Arguments[0]) + ")";
+                    if (a.ExpressionKind == DbExpressionKind.UnaryMinus)
+                    {
+                        return "(-" + Scalar(a.Arguments[0]) + ")";
+                    }
                     var aop = a.ExpressionKind == DbExpressionKind.Plus ? " + " : a.ExpressionKind == DbExpressionKind.Minus ? " - "
                         : a.ExpressionKind == DbExpressionKind.Multiply ? " * " : a.ExpressionKind == DbExpressionKind.Divide ? " / " : " % ";
                     return "(" + Scalar(a.Arguments[0]) + aop + Scalar(a.Arguments[1]) + ")";
@@ -422,24 +453,27 @@ namespace Npgsql.Ef6
                 case DbIsEmptyExpression x: return "(NOT EXISTS (SELECT 1 FROM " + Relation(x.Argument).From + " AS \"t\"))";
                 case DbElementExpression el:
                     var r = Relation(el.Argument);
-                    return "(SELECT \"t\"." + Q(r.Cols.Single().Value) + " FROM " + r.From + " AS \"t\" LIMIT 1)";
+                    return "(SELECT \"t\"." + Quote(r.Cols.Single().Value) + " FROM " + r.From + " AS \"t\" LIMIT 1)";
                 case DbInExpression i: return "(" + Scalar(i.Item) + " IN (" + string.Join(", ", i.List.Select(Scalar)) + "))";
                 case DbFunctionExpression f: return Function(f);
                 default: throw new NotSupportedException("Npgsql.Ef6: scalar " + e.ExpressionKind);
             }
         }
 
-        string Function(DbFunctionExpression f)
+        private string Function(DbFunctionExpression f)
         {
             var a = f.Arguments.Select(Scalar).ToList();
-            const string D = " COLLATE \"default\""; // substring search also on case-insensitive (nondeterministic) columns
-            if (f.Function.NamespaceName != "Edm") return f.Function.Name + "(" + string.Join(", ", a) + ")";
+            const string Collation = " COLLATE \"default\""; // substring search also on case-insensitive (nondeterministic) columns
+            if (f.Function.NamespaceName != "Edm")
+            {
+                return f.Function.Name + "(" + string.Join(", ", a) + ")";
+            }
             switch (f.Function.Name)
             {
-                case "Contains": return "(strpos(" + a[0] + D + ", " + a[1] + ") > 0)";
-                case "StartsWith": return "starts_with(" + a[0] + D + ", " + a[1] + ")";
-                case "EndsWith": return "(right(" + a[0] + D + ", length(" + a[1] + ")) = " + a[1] + ")";
-                case "IndexOf": return "strpos(" + a[1] + D + ", " + a[0] + ")";
+                case "Contains": return "(strpos(" + a[0] + Collation + ", " + a[1] + ") > 0)";
+                case "StartsWith": return "starts_with(" + a[0] + Collation + ", " + a[1] + ")";
+                case "EndsWith": return "(right(" + a[0] + Collation + ", length(" + a[1] + ")) = " + a[1] + ")";
+                case "IndexOf": return "strpos(" + a[1] + Collation + ", " + a[0] + ")";
                 case "Concat": return "(" + a[0] + " || " + a[1] + ")";
                 case "Length": return "char_length(" + a[0] + ")";
                 case "Substring": return "substr(" + string.Join(", ", a) + ")";
@@ -454,26 +488,26 @@ namespace Npgsql.Ef6
             }
         }
 
-        string Parameter(object value, TypeUsage type)
+        private string Parameter(object value, TypeUsage type)
         {
-            var p = new NpgsqlParameter("p" + command.Parameters.Count, DbType(type)) { Value = value ?? DBNull.Value };
-            command.Parameters.Add(p);
+            var p = new NpgsqlParameter("p" + command_.Parameters.Count, DbType(type)) { Value = value ?? DBNull.Value };
+            command_.Parameters.Add(p);
             return "@" + p.ParameterName;
         }
 
-        static string Literal(object v)
+        private static string Literal(object v)
         {
             switch (v)
             {
                 case bool b: return b ? "TRUE" : "FALSE";
-                case int i: return i.ToString(Ci);
-                case short s: return "CAST(" + s.ToString(Ci) + " AS int2)";
-                case long l: return "CAST(" + l.ToString(Ci) + " AS int8)";
-                case decimal d: return "CAST(" + d.ToString(Ci) + " AS numeric)";
-                case double d: return "CAST(" + d.ToString("R", Ci) + " AS float8)";
-                case float f: return "CAST(" + f.ToString("R", Ci) + " AS float4)";
+                case int i: return i.ToString(invariant_);
+                case short s: return "CAST(" + s.ToString(invariant_) + " AS int2)";
+                case long l: return "CAST(" + l.ToString(invariant_) + " AS int8)";
+                case decimal d: return "CAST(" + d.ToString(invariant_) + " AS numeric)";
+                case double d: return "CAST(" + d.ToString("R", invariant_) + " AS float8)";
+                case float f: return "CAST(" + f.ToString("R", invariant_) + " AS float4)";
                 case string s: return "'" + s.Replace("'", "''") + "'";
-                case DateTime d: return "TIMESTAMP '" + d.ToString("yyyy-MM-dd HH:mm:ss.ffffff", Ci) + "'";
+                case DateTime d: return "TIMESTAMP '" + d.ToString("yyyy-MM-dd HH:mm:ss.ffffff", invariant_) + "'";
                 case Guid g: return "CAST('" + g + "' AS uuid)";
                 case byte[] b: return "CAST('\\x" + Convert.ToHexString(b) + "' AS bytea)";
                 default: throw new NotSupportedException("Npgsql.Ef6: constant " + v?.GetType());
