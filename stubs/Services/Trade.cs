@@ -5,10 +5,10 @@ using System.Data;
 using System.Linq;
 using System.Text.Json;
 using System.Text.Json.Serialization;
-using H = BralaLor.Core.VeehandelService;
-using B = BralaLor.Core.BedrijfsregisterService;
-using T = BralaLor.Core.VeetransportService;
-using V = BralaLor.Core.VeehouderService;
+using BralaLor.Core.BedrijfsregisterService;
+using BralaLor.Core.VeehandelService;
+using BralaLor.Core.VeehouderService;
+using BralaLor.Core.VeetransportService;
 
 namespace BralaLor.Stubs.Services
 {
@@ -25,20 +25,20 @@ namespace BralaLor.Stubs.Services
     {
         public string UserID, UserName, CompanyName;
         public int AdministrationID;
-        public List<V.RvoAccount> RvoAccounts = new List<V.RvoAccount>();
+        public List<RvoAccount> RvoAccounts = new List<RvoAccount>();
     }
 
     public class TransportRide
     {
         public int AdministrationID, RideID, Ridenumber, LicenseplateID, TransporterID;
         public DateTime Ridedate;
-        public T.UpdateRideInfoRequest Info;
+        public UpdateRideInfoRequest Info;
     }
 
     public class TransportOrder
     {
         public int AdministrationID, OrderID, RideID, AnimaltypeID, AnimalsExpected;
-        public List<T.Animal> Animals = new List<T.Animal>();
+        public List<Core.VeetransportService.Animal> Animals = new List<Core.VeetransportService.Animal>();
     }
 
     /// <summary>
@@ -49,10 +49,10 @@ namespace BralaLor.Stubs.Services
     public class TradeRegister : IJsonOnDeserialized
     {
         public Dictionary<int, Dictionary<string, List<Dictionary<string, JsonElement>>>> Veehandel, Bedrijfsregister, Veetransport;
-        public Dictionary<int, H.LoginResponse> Preferences = new Dictionary<int, H.LoginResponse>();
+        public Dictionary<int, Core.VeehandelService.LoginResponse> Preferences = new Dictionary<int, Core.VeehandelService.LoginResponse>();
         public List<StockAnimal> Stock = new List<StockAnimal>(), RegisterStock = new List<StockAnimal>();
         public List<Farmer> Farmers = new List<Farmer>();
-        public Dictionary<string, List<V.AnimalInformation>> BarnLists = new Dictionary<string, List<V.AnimalInformation>>();
+        public Dictionary<string, List<AnimalInformation>> BarnLists = new Dictionary<string, List<AnimalInformation>>();
         public int LastId;
         public Dictionary<int, DataSet> HandelBase, RegisterBase, TransportBase;
         public List<object> Saved = new List<object>();
@@ -71,7 +71,7 @@ namespace BralaLor.Stubs.Services
             var set = new DataSet();
             foreach (var table in tables)
             {
-                set.Tables.Add(Table(table.Key, table.Value.Select(r => r.ToDictionary(c => c.Key, c => Value(c.Value)))));
+                set.Tables.Add(Table(table.Key, table.Value.Select(row => row.ToDictionary(c => c.Key, c => Value(c.Value)))));
             }
             return set;
         }
@@ -120,7 +120,7 @@ namespace BralaLor.Stubs.Services
         public bool HasRow(Dictionary<int, DataSet> bases, int administrationId, string table, string column, object value)
         {
             return bases.TryGetValue(administrationId, out var set) && set.Tables[table] is DataTable t && t.Columns.Contains(column)
-                && t.Rows.Cast<DataRow>().Any(r => Equals(r[column], value));
+                && t.Rows.Cast<DataRow>().Any(row => Equals(row[column], value));
         }
 
         public StockAnimal Find(List<StockAnimal> stock, int administrationId, int? registerUbnId, string countryCode, string lifecode)
@@ -140,19 +140,22 @@ namespace BralaLor.Stubs.Services
     /// <summary>VeehandelService: base information, rides, stable lists and the trader's registrations on its stock.</summary>
     public class Veehandel
     {
-        private readonly TradeRegister r;
+        private readonly TradeRegister register_;
 
         public Veehandel(TradeRegister register)
         {
-            r = register;
+            register_ = register;
         }
 
-        public DataSet GetAllBaseInformation(H.StamgegevensRequest request)
+        public DataSet GetAllBaseInformation(Core.VeehandelService.StamgegevensRequest request)
         {
-            lock (r) return r.Base(r.HandelBase, request.AdministrationID);
+            lock (register_)
+            {
+                return register_.Base(register_.HandelBase, request.AdministrationID);
+            }
         }
 
-        public DataSet GetAllBaseInformationWithoutOrganisations(H.StamgegevensRequest request)
+        public DataSet GetAllBaseInformationWithoutOrganisations(Core.VeehandelService.StamgegevensRequest request)
         {
             var set = GetAllBaseInformation(request);
             if (set.Tables.Contains("Organisations"))
@@ -162,35 +165,38 @@ namespace BralaLor.Stubs.Services
             return set;
         }
 
-        public H.LoginResponse GetPreferences(int administrationID)
+        public Core.VeehandelService.LoginResponse GetPreferences(int administrationID)
         {
-            lock (r) return r.Preferences.TryGetValue(administrationID, out var preferences) ? preferences : throw new Exception("Onbekende administratie " + administrationID);
-        }
-
-        /// <summary>Server and user ride numbers for each ride; none for an unknown administration.</summary>
-        public H.RideAddResponse SaveNewRides(H.RideAddRequest request)
-        {
-            lock (r)
+            lock (register_)
             {
-                var rides = r.HandelBase.ContainsKey(request.AdministrationID) ? request.Rides ?? new H.Ride[0] : new H.Ride[0];
-                foreach (var ride in rides)
-                {
-                    ride.ServerRideID = ++r.LastId;
-                    ride.UserRideID = r.Saved.OfType<H.Ride>().Count() + 1;
-                    r.Saved.Add(ride);
-                }
-                return new H.RideAddResponse { AdministrationID = request.AdministrationID, Rides = rides };
+                return register_.Preferences.TryGetValue(administrationID, out var preferences) ? preferences : throw new Exception("Onbekende administratie " + administrationID);
             }
         }
 
-        public H.GetStallijstResponse GetStallijst(H.GetStallijstRequest request)
+        /// <summary>Server and user ride numbers for each ride; none for an unknown administration.</summary>
+        public RideAddResponse SaveNewRides(RideAddRequest request)
         {
-            lock (r)
+            lock (register_)
             {
-                return new H.GetStallijstResponse
+                var rides = register_.HandelBase.ContainsKey(request.AdministrationID) ? request.Rides ?? new Core.VeehandelService.Ride[0] : new Core.VeehandelService.Ride[0];
+                foreach (var ride in rides)
                 {
-                    Stallijst = r.Stock.Where(a => a.AdministrationID == request.AdministrationID && a.RegisterUBNID == request.RegisterUBNID && a.AanvoerDatum <= request.PeilDatum)
-                        .Select(a => new H.StallijstInformation
+                    ride.ServerRideID = ++register_.LastId;
+                    ride.UserRideID = register_.Saved.OfType<Core.VeehandelService.Ride>().Count() + 1;
+                    register_.Saved.Add(ride);
+                }
+                return new RideAddResponse { AdministrationID = request.AdministrationID, Rides = rides };
+            }
+        }
+
+        public GetStallijstResponse GetStallijst(GetStallijstRequest request)
+        {
+            lock (register_)
+            {
+                return new GetStallijstResponse
+                {
+                    Stallijst = register_.Stock.Where(a => a.AdministrationID == request.AdministrationID && a.RegisterUBNID == request.RegisterUBNID && a.AanvoerDatum <= request.PeilDatum)
+                        .Select(a => new StallijstInformation
                         {
                             ExternalIdentifier = a.Id, RegisterUBNID = a.RegisterUBNID, CountryCode = a.CountryCode, Lifecode = a.Lifecode, Worknumber = a.Worknumber,
                             AnimalTypeID = a.AnimalTypeID, AanvoerDatum = a.AanvoerDatum, Opmerking = a.Opmerking, Koppel = a.Koppel, stableid = a.Stableid, arrivaldate = a.AanvoerDatum
@@ -200,116 +206,116 @@ namespace BralaLor.Stubs.Services
         }
 
         /// <summary>Control scans per stable: successful when every scanned animal is on that stable's stock.</summary>
-        public H.ProcessControleScansStalResponse SendControleScansStal(H.ProcessControleScansStalRequest request)
+        public ProcessControleScansStalResponse SendControleScansStal(ProcessControleScansStalRequest request)
         {
-            lock (r)
+            lock (register_)
             {
-                r.Saved.AddRange(request.Scans);
-                return new H.ProcessControleScansStalResponse { Scans = request.Scans, Success = request.Scans.All(s => r.Find(r.Stock, request.AdministrationID, s.StalUBNID, s.CountryCode, s.Lifecode) != null) };
+                register_.Saved.AddRange(request.Scans);
+                return new ProcessControleScansStalResponse { Scans = request.Scans, Success = request.Scans.All(s => register_.Find(register_.Stock, request.AdministrationID, s.StalUBNID, s.CountryCode, s.Lifecode) != null) };
             }
         }
 
         /// <summary>Birth adds the animal to the stock, death takes it off, a control scan finds it; successful when each could.</summary>
-        public H.ProcessStalAnimalResponse SendStalAnimals(H.ProcessStalAnimalRequest request)
+        public ProcessStalAnimalResponse SendStalAnimals(ProcessStalAnimalRequest request)
         {
-            lock (r)
+            lock (register_)
             {
                 var success = true;
                 foreach (var a in request.Animals)
                 {
-                    var animal = r.Find(r.Stock, request.AdministrationID, a.StalUBNID, a.CountryCode, a.Lifecode);
-                    success &= a.RegistrationType == H.StalAnimalAction.Geboorte ? animal == null : animal != null;
-                    if (a.RegistrationType == H.StalAnimalAction.Geboorte && animal == null)
+                    var animal = register_.Find(register_.Stock, request.AdministrationID, a.StalUBNID, a.CountryCode, a.Lifecode);
+                    success &= a.RegistrationType == StalAnimalAction.Geboorte ? animal == null : animal != null;
+                    if (a.RegistrationType == StalAnimalAction.Geboorte && animal == null)
                     {
-                        r.AddStock(r.Stock, request.AdministrationID, a.StalUBNID, a.CountryCode, a.Lifecode, a.AnimalTypeID, a.Worknumber, a.ActionDate);
+                        register_.AddStock(register_.Stock, request.AdministrationID, a.StalUBNID, a.CountryCode, a.Lifecode, a.AnimalTypeID, a.Worknumber, a.ActionDate);
                     }
-                    else if (a.RegistrationType == H.StalAnimalAction.Dood && animal != null)
+                    else if (a.RegistrationType == StalAnimalAction.Dood && animal != null)
                     {
-                        r.Stock.Remove(animal);
+                        register_.Stock.Remove(animal);
                     }
                 }
-                return new H.ProcessStalAnimalResponse { Animals = request.Animals, Success = success };
+                return new ProcessStalAnimalResponse { Animals = request.Animals, Success = success };
             }
         }
 
         /// <summary>Moves each animal found on the stock to its destination stable.</summary>
-        public H.ProcessVerplaatsingScansStalResponse SendVerplaatsingen(H.ProcessVerplaatsingScansStalRequest request)
+        public ProcessVerplaatsingScansStalResponse SendVerplaatsingen(ProcessVerplaatsingScansStalRequest request)
         {
-            lock (r)
+            lock (register_)
             {
                 foreach (var s in request.Scans)
                 {
-                    var animal = r.Find(r.Stock, request.AdministrationID, s.StalUBNID, s.CountryCode, s.Lifecode);
+                    var animal = register_.Find(register_.Stock, request.AdministrationID, s.StalUBNID, s.CountryCode, s.Lifecode);
                     if (animal != null)
                     {
                         animal.Stableid = s.Bestemming;
                     }
                     s.RegisterInformationID = animal?.Id;
                 }
-                return new H.ProcessVerplaatsingScansStalResponse { Scans = request.Scans, Success = request.Scans.All(s => s.RegisterInformationID != null) };
+                return new ProcessVerplaatsingScansStalResponse { Scans = request.Scans, Success = request.Scans.All(s => s.RegisterInformationID != null) };
             }
         }
 
         /// <summary>A treatment id for each animal whose medicament is in the administration's Geneesmiddelen.</summary>
-        public H.ProcessMedicationResponse SendMedicationAnimals(H.ProcessMedicationRequest request)
+        public ProcessMedicationResponse SendMedicationAnimals(ProcessMedicationRequest request)
         {
-            lock (r)
+            lock (register_)
             {
                 foreach (var a in request.Animals)
                 {
-                    a.BehandelingID = r.HasRow(r.HandelBase, request.AdministrationID, "Geneesmiddelen", "geneesmiddelid", a.GeneesmiddelID) ? ++r.LastId : (int?)null;
-                    r.Saved.Add(a);
+                    a.BehandelingID = register_.HasRow(register_.HandelBase, request.AdministrationID, "Geneesmiddelen", "geneesmiddelid", a.GeneesmiddelID) ? ++register_.LastId : (int?)null;
+                    register_.Saved.Add(a);
                 }
-                return new H.ProcessMedicationResponse { Animals = request.Animals, Success = request.Animals.All(a => a.BehandelingID != null) };
+                return new ProcessMedicationResponse { Animals = request.Animals, Success = request.Animals.All(a => a.BehandelingID != null) };
             }
         }
 
         /// <summary>Inventory scans: each successful when the animal is on the administration's stock.</summary>
-        public H.ProcessControleScanResponse SendControleScans(H.ProcessControleScanRequest request)
+        public ProcessControleScanResponse SendControleScans(ProcessControleScanRequest request)
         {
-            lock (r)
+            lock (register_)
             {
                 foreach (var s in request.Scans)
                 {
-                    s.Succes = r.Find(r.Stock, request.AdministrationID, null, s.Countrycode, s.Lifecode) != null;
-                    s.Sequencenumber = ++r.LastId;
-                    r.Saved.Add(s);
+                    s.Succes = register_.Find(register_.Stock, request.AdministrationID, null, s.Countrycode, s.Lifecode) != null;
+                    s.Sequencenumber = ++register_.LastId;
+                    register_.Saved.Add(s);
                 }
-                return new H.ProcessControleScanResponse { Scans = request.Scans, Succes = request.Scans.All(s => s.Succes == true) };
+                return new ProcessControleScanResponse { Scans = request.Scans, Succes = request.Scans.All(s => s.Succes == true) };
             }
         }
 
         /// <summary>Traded animals: each saved when the administration knows its animal type and it has a life number.</summary>
-        public H.AnimalAddResponse SendAnimals(H.AnimalAddRequest request)
+        public AnimalAddResponse SendAnimals(AnimalAddRequest request)
         {
-            lock (r)
+            lock (register_)
             {
-                return new H.AnimalAddResponse
+                return new AnimalAddResponse
                 {
                     Animals = request.Animals.Select(a =>
                     {
                         var message = string.IsNullOrEmpty(a.Lifecode) ? "Levensnummer ontbreekt"
-                            : !r.HasRow(r.HandelBase, request.AdministrationID, "Animaltype", "animaltypeid", a.AnimaltypeID) ? "Onbekende diersoort " + a.AnimaltypeID : "";
+                            : !register_.HasRow(register_.HandelBase, request.AdministrationID, "Animaltype", "animaltypeid", a.AnimaltypeID) ? "Onbekende diersoort " + a.AnimaltypeID : "";
                         if (message == "")
                         {
-                            r.Saved.Add(a);
+                            register_.Saved.Add(a);
                         }
-                        return new H.AnimalResult { Countrycode = a.Countrycode, Lifecode = a.Lifecode, Message = message, Succes = message == "" };
+                        return new Core.VeehandelService.AnimalResult { Countrycode = a.Countrycode, Lifecode = a.Lifecode, Message = message, Succes = message == "" };
                     }).ToArray()
                 };
             }
         }
 
         /// <summary>Incoming animals go onto the stock of an own UBN (Stallen) they are not already on.</summary>
-        public H.ProcessAanvoerResponse SaveAanvoerAnimals(H.ProcessAanvoerRequest request)
+        public ProcessAanvoerResponse SaveAanvoerAnimals(ProcessAanvoerRequest request)
         {
-            lock (r)
+            lock (register_)
             {
                 foreach (var a in request.Aanvoer)
                 {
-                    var ok = r.HasRow(r.HandelBase, request.AdministrationID, "Stallen", "registerubnid", a.RegisterUBNID)
-                        && r.Find(r.Stock, request.AdministrationID, null, a.IDCountry, a.IDLifecode) == null;
-                    var animal = ok ? r.AddStock(r.Stock, request.AdministrationID, a.RegisterUBNID, a.IDCountry, a.IDLifecode, a.AnimaltypeID, a.Worknumber, a.ScantimeAanvoer) : null;
+                    var ok = register_.HasRow(register_.HandelBase, request.AdministrationID, "Stallen", "registerubnid", a.RegisterUBNID)
+                        && register_.Find(register_.Stock, request.AdministrationID, null, a.IDCountry, a.IDLifecode) == null;
+                    var animal = ok ? register_.AddStock(register_.Stock, request.AdministrationID, a.RegisterUBNID, a.IDCountry, a.IDLifecode, a.AnimaltypeID, a.Worknumber, a.ScantimeAanvoer) : null;
                     if (animal != null)
                     {
                         animal.Opmerking = a.Opmerking;
@@ -317,34 +323,34 @@ namespace BralaLor.Stubs.Services
                     }
                     a.RegisterInformationID = animal?.Id;
                 }
-                return new H.ProcessAanvoerResponse { Aanvoer = request.Aanvoer };
+                return new ProcessAanvoerResponse { Aanvoer = request.Aanvoer };
             }
         }
 
         /// <summary>Outgoing animals leave the stock of their UBN; those not on it are not registered.</summary>
-        public H.ProcessAfvoerResponse SaveAfvoerAnimals(H.ProcessAfvoerRequest request)
+        public ProcessAfvoerResponse SaveAfvoerAnimals(ProcessAfvoerRequest request)
         {
-            lock (r)
+            lock (register_)
             {
                 foreach (var a in request.Afvoer)
                 {
-                    var animal = r.Find(r.Stock, request.AdministrationID, a.RegisterUBNID, a.IDCountry, a.IDLifecode);
-                    a.RegisterInformationID = animal != null && r.Stock.Remove(animal) ? ++r.LastId : (int?)null;
+                    var animal = register_.Find(register_.Stock, request.AdministrationID, a.RegisterUBNID, a.IDCountry, a.IDLifecode);
+                    a.RegisterInformationID = animal != null && register_.Stock.Remove(animal) ? ++register_.LastId : (int?)null;
                 }
-                return new H.ProcessAfvoerResponse { Afvoer = request.Afvoer };
+                return new ProcessAfvoerResponse { Afvoer = request.Afvoer };
             }
         }
 
         /// <summary>Adds the organisations (with new ids) to the administration's Organisations table.</summary>
-        public H.CreateOrganisationsResponse SaveNewOrganisations(H.CreateOrganisationsRequest request)
+        public Core.VeehandelService.CreateOrganisationsResponse SaveNewOrganisations(Core.VeehandelService.CreateOrganisationsRequest request)
         {
-            lock (r)
+            lock (register_)
             {
-                var table = r.HandelBase.TryGetValue(request.AdministrationID, out var set) ? set.Tables["Organisations"] : null;
+                var table = register_.HandelBase.TryGetValue(request.AdministrationID, out var set) ? set.Tables["Organisations"] : null;
                 foreach (var o in table == null ? throw new Exception("Onbekende administratie " + request.AdministrationID) : request.Organisations)
                 {
-                    o.OrganisationID = ++r.LastId;
-                    o.AddressID = ++r.LastId;
+                    o.OrganisationID = ++register_.LastId;
+                    o.AddressID = ++register_.LastId;
                     var row = table.NewRow();
                     foreach (var (column, value) in new (string, object)[] { ("organisationid", o.OrganisationID), ("addressid", o.AddressID), ("description", o.Description), ("ubn", o.UBN), ("city", o.City) })
                     {
@@ -355,7 +361,7 @@ namespace BralaLor.Stubs.Services
                     }
                     table.Rows.Add(row);
                 }
-                return new H.CreateOrganisationsResponse { Organisations = request.Organisations };
+                return new Core.VeehandelService.CreateOrganisationsResponse { Organisations = request.Organisations };
             }
         }
     }
@@ -363,35 +369,41 @@ namespace BralaLor.Stubs.Services
     /// <summary>BedrijfsregisterService: base information, rides and the company register's own stock.</summary>
     public class Bedrijfsregister
     {
-        private readonly TradeRegister r;
+        private readonly TradeRegister register_;
 
         public Bedrijfsregister(TradeRegister register)
         {
-            r = register;
+            register_ = register;
         }
 
         public DataSet GetAllBaseInformation(int administrationID)
         {
-            lock (r) return r.Base(r.RegisterBase, administrationID);
+            lock (register_)
+            {
+                return register_.Base(register_.RegisterBase, administrationID);
+            }
         }
 
-        public B.Ride[] AppSaveNewRides(B.AppRide[] ride)
+        public Core.BedrijfsregisterService.Ride[] AppSaveNewRides(AppRide[] ride)
         {
-            lock (r) return ride.Where(a => r.RegisterBase.ContainsKey(a.AdministrationID)).Select(a => new B.Ride { CreatedIdentifier = ++r.LastId }).ToArray();
+            lock (register_)
+            {
+                return ride.Where(a => register_.RegisterBase.ContainsKey(a.AdministrationID)).Select(a => new Core.BedrijfsregisterService.Ride { CreatedIdentifier = ++register_.LastId }).ToArray();
+            }
         }
 
         /// <summary>Incoming animals of a known animal type go onto the stock; an animal already on it is refused.</summary>
-        public B.SaveAnimalsResponse SaveIncomingAnimals(B.SaveIncomingRequest request)
+        public SaveAnimalsResponse SaveIncomingAnimals(SaveIncomingRequest request)
         {
-            lock (r)
+            lock (register_)
             {
                 return Result(request.Incoming.Select(a =>
                 {
-                    var message = !r.HasRow(r.RegisterBase, request.AdministrationID, "Animaltypes", "animaltypeid", a.AnimaltypeID) ? "Onbekende diersoort " + a.AnimaltypeID
-                        : r.Find(r.RegisterStock, request.AdministrationID, null, a.IDCountry, a.IDLifecode) != null ? "Dier staat al op de stallijst" : "";
+                    var message = !register_.HasRow(register_.RegisterBase, request.AdministrationID, "Animaltypes", "animaltypeid", a.AnimaltypeID) ? "Onbekende diersoort " + a.AnimaltypeID
+                        : register_.Find(register_.RegisterStock, request.AdministrationID, null, a.IDCountry, a.IDLifecode) != null ? "Dier staat al op de stallijst" : "";
                     if (message == "")
                     {
-                        r.AddStock(r.RegisterStock, request.AdministrationID, 0, a.IDCountry, a.IDLifecode, a.AnimaltypeID, a.Worknumber, a.ScantimeAanvoer);
+                        register_.AddStock(register_.RegisterStock, request.AdministrationID, 0, a.IDCountry, a.IDLifecode, a.AnimaltypeID, a.Worknumber, a.ScantimeAanvoer);
                     }
                     return (a.IDCountry, a.IDLifecode, message);
                 }));
@@ -399,35 +411,35 @@ namespace BralaLor.Stubs.Services
         }
 
         /// <summary>Outgoing animals leave the stock; those not on it are refused.</summary>
-        public B.SaveAnimalsResponse SaveOutgoingAnimals(B.SaveOutgoingRequest request)
+        public SaveAnimalsResponse SaveOutgoingAnimals(SaveOutgoingRequest request)
         {
-            lock (r)
+            lock (register_)
             {
                 return Result(request.Outgoing.Select(a =>
                 {
-                    var animal = r.Find(r.RegisterStock, request.AdministrationID, null, a.IDCountry, a.IDLifecode);
-                    return (a.IDCountry, a.IDLifecode, animal != null && r.RegisterStock.Remove(animal) ? "" : "Dier staat niet op de stallijst");
+                    var animal = register_.Find(register_.RegisterStock, request.AdministrationID, null, a.IDCountry, a.IDLifecode);
+                    return (a.IDCountry, a.IDLifecode, animal != null && register_.RegisterStock.Remove(animal) ? "" : "Dier staat niet op de stallijst");
                 }));
             }
         }
 
-        public B.SaveControleScansResponse SaveControleScanRequest(B.SaveControleScanRequest request)
+        public SaveControleScansResponse SaveControleScanRequest(SaveControleScanRequest request)
         {
-            lock (r)
+            lock (register_)
             {
-                return new B.SaveControleScansResponse
+                return new SaveControleScansResponse
                 {
                     Scans = Result(request.Scans.Select(s => (s.IDCountry, s.IDLifecode,
-                        r.Find(r.RegisterStock, request.AdministrationID, null, s.IDCountry, s.IDLifecode) != null ? "" : "Dier staat niet op de stallijst"))).Animals
+                        register_.Find(register_.RegisterStock, request.AdministrationID, null, s.IDCountry, s.IDLifecode) != null ? "" : "Dier staat niet op de stallijst"))).Animals
                 };
             }
         }
 
-        private static B.SaveAnimalsResponse Result(IEnumerable<(string Country, string Lifecode, string Message)> results)
+        private static SaveAnimalsResponse Result(IEnumerable<(string Country, string Lifecode, string Message)> results)
         {
-            return new B.SaveAnimalsResponse
+            return new SaveAnimalsResponse
             {
-                Animals = results.Select(a => new B.AnimalResult { Countrycode = a.Country, Lifecode = a.Lifecode, Message = a.Message, Succes = a.Message == "" }).ToArray()
+                Animals = results.Select(a => new Core.BedrijfsregisterService.AnimalResult { Countrycode = a.Country, Lifecode = a.Lifecode, Message = a.Message, Succes = a.Message == "" }).ToArray()
             };
         }
     }
@@ -435,92 +447,95 @@ namespace BralaLor.Stubs.Services
     /// <summary>VeetransportService: reference tables, rides and orders with their animals, and the workday they make.</summary>
     public class Veetransport
     {
-        private readonly TradeRegister r;
+        private readonly TradeRegister register_;
 
         public Veetransport(TradeRegister register)
         {
-            r = register;
+            register_ = register;
         }
 
         private DataSet Base(int administrationId)
         {
-            return r.TransportBase.TryGetValue(administrationId, out var set) ? set.Copy() : throw new Exception("Onbekende administratie " + administrationId);
+            return register_.TransportBase.TryGetValue(administrationId, out var set) ? set.Copy() : throw new Exception("Onbekende administratie " + administrationId);
         }
 
-        public T.StamgegevensResponse GetReferenceTables(T.StamgegevensRequest request)
+        public StamgegevensResponse GetReferenceTables(Core.VeetransportService.StamgegevensRequest request)
         {
-            lock (r)
+            lock (register_)
             {
                 var set = Base(request.AdministrationID);
-                return new T.StamgegevensResponse { Animaltypes = set.Tables["Animaltypes"]?.Copy(), Licenseplates = set.Tables["Licenseplates"]?.Copy(), Drivers = set.Tables["Drivers"]?.Copy() };
+                return new StamgegevensResponse { Animaltypes = set.Tables["Animaltypes"]?.Copy(), Licenseplates = set.Tables["Licenseplates"]?.Copy(), Drivers = set.Tables["Drivers"]?.Copy() };
             }
         }
 
-        public T.OrganisationsReponse GetOrganisation(T.StamgegevensRequest request)
+        public OrganisationsReponse GetOrganisation(Core.VeetransportService.StamgegevensRequest request)
         {
-            lock (r) return new T.OrganisationsReponse { Organisations = Base(request.AdministrationID).Tables["Organisations"]?.Copy() };
+            lock (register_)
+            {
+                return new OrganisationsReponse { Organisations = Base(request.AdministrationID).Tables["Organisations"]?.Copy() };
+            }
         }
 
         /// <summary>The rides of the day (Ritten), their orders (Route), the animals scanned on them (Scans) and the organisations.</summary>
-        public T.WorkdayResponse GetWerkdag(T.WorkdayRequest request)
+        public WorkdayResponse GetWerkdag(WorkdayRequest request)
         {
-            lock (r)
+            lock (register_)
             {
                 var organisations = Base(request.AdministrationID).Tables["Organisations"];
                 organisations.TableName = "Organisaties";
-                var rides = r.Rides.Where(a => a.AdministrationID == request.AdministrationID && a.Ridedate.Date == request.Requestdate.Date).ToList();
-                var orders = r.Orders.Where(o => rides.Any(a => a.RideID == o.RideID)).ToList();
+                var rides = register_.Rides.Where(a => a.AdministrationID == request.AdministrationID && a.Ridedate.Date == request.Requestdate.Date).ToList();
+                var orders = register_.Orders.Where(o => rides.Any(a => a.RideID == o.RideID)).ToList();
                 var set = new DataSet();
                 set.Tables.Add(TradeRegister.Table("Ritten", rides.Select(a => Row(("rideid", a.RideID), ("ridenumber", a.Ridenumber), ("ridedate", a.Ridedate), ("licenseplateid", a.LicenseplateID)))));
                 set.Tables.Add(TradeRegister.Table("Route", orders.Select(o => Row(("orderid", o.OrderID), ("rideid", o.RideID), ("animaltypeid", o.AnimaltypeID), ("animalsexpected", o.AnimalsExpected)))));
                 set.Tables.Add(TradeRegister.Table("Scans", orders.SelectMany(o => o.Animals).Select(a => Row(("serverid", a.ServerID), ("transportorderid", a.TransportOrderID), ("idcountry", a.IDCountry), ("idlifecode", a.IDLifecode)))));
                 set.Tables.Add(organisations.Copy());
-                return new T.WorkdayResponse { Workday = set };
+                return new WorkdayResponse { Workday = set };
             }
         }
 
         private static IDictionary<string, object> Row(params (string Column, object Value)[] cells) => cells.ToDictionary(c => c.Column, c => c.Value);
 
         /// <summary>Saves each animal scanned for a known order of the administration (with a server id).</summary>
-        public T.SaveTransportAnimalResponse SaveTransportAnimals(T.SaveTransportAnimalRequest request)
+        public SaveTransportAnimalResponse SaveTransportAnimals(SaveTransportAnimalRequest request)
         {
-            lock (r)
+            lock (register_)
             {
                 foreach (var a in request.Animals)
                 {
-                    var order = r.Orders.FirstOrDefault(o => o.AdministrationID == request.AdministrationID && o.OrderID == a.TransportOrderID);
-                    a.ServerID = order != null ? ++r.LastId : (int?)null;
+                    var order = register_.Orders.FirstOrDefault(o => o.AdministrationID == request.AdministrationID && o.OrderID == a.TransportOrderID);
+                    a.ServerID = order != null ? ++register_.LastId : (int?)null;
                     order?.Animals.Add(a);
                 }
-                return new T.SaveTransportAnimalResponse { Animals = request.Animals, Succes = request.Animals.All(a => a.ServerID != null) };
+                return new SaveTransportAnimalResponse { Animals = request.Animals, Succes = request.Animals.All(a => a.ServerID != null) };
             }
         }
 
         /// <summary>Creates the rides of a known administration, and the orders on its existing rides (order and sequence numbers per ride).</summary>
-        public T.CreateRidesOrdersResponse SaveRidesAndOrders(T.CreateRidesOrdersRequest request)
+        public CreateRidesOrdersResponse SaveRidesAndOrders(CreateRidesOrdersRequest request)
         {
-            lock (r)
+            lock (register_)
             {
-                var known = r.TransportBase.ContainsKey(request.AdministrationID);
-                foreach (var ride in (request.Rides ?? new T.CreateRide[0]).Where(a => known))
+                var known = register_.TransportBase.ContainsKey(request.AdministrationID);
+                foreach (var ride in (request.Rides ?? new CreateRide[0]).Where(a => known))
                 {
-                    var created = new TransportRide { AdministrationID = request.AdministrationID, RideID = ++r.LastId, Ridenumber = r.Rides.Count(a => a.AdministrationID == request.AdministrationID) + 1, Ridedate = ride.Ridedate, LicenseplateID = ride.LicenseplateID, TransporterID = ride.TransporterID };
-                    r.Rides.Add(created);
+                    var created = new TransportRide { AdministrationID = request.AdministrationID, RideID = ++register_.LastId, Ridenumber = register_.Rides.Count(a => a.AdministrationID == request.AdministrationID) + 1, Ridedate = ride.Ridedate, LicenseplateID = ride.LicenseplateID, TransporterID = ride.TransporterID };
+                    register_.Rides.Add(created);
                     ride.CreatedRideID = created.RideID;
                     ride.CreatedRidenumber = created.Ridenumber;
                 }
-                foreach (var order in request.Orders ?? new T.CreateOrder[0])
+                foreach (var order in request.Orders ?? new CreateOrder[0])
                 {
-                    if (r.Rides.Any(a => a.AdministrationID == request.AdministrationID && a.RideID == order.RideID))
+                    if (register_.Rides.Any(a => a.AdministrationID == request.AdministrationID && a.RideID == order.RideID))
                     {
-                        var created = new TransportOrder { AdministrationID = request.AdministrationID, OrderID = ++r.LastId, RideID = order.RideID, AnimaltypeID = order.AnimaltypeID };
-                        order.CreatedSequencenumber = r.Orders.Count(o => o.RideID == order.RideID) + 1;
-                        order.CreatedOrdernumber = r.Orders.Count(o => o.AdministrationID == request.AdministrationID) + 1;
+                        var created = new TransportOrder { AdministrationID = request.AdministrationID, OrderID = ++register_.LastId, RideID = order.RideID, AnimaltypeID = order.AnimaltypeID };
+                        order.CreatedSequencenumber = register_.Orders.Count(o => o.RideID == order.RideID) + 1;
+                        order.CreatedOrdernumber = register_.Orders.Count(o => o.AdministrationID == request.AdministrationID) + 1;
                         order.CreatedOrderID = created.OrderID;
-                        r.Orders.Add(created);
+                        register_.Orders.Add(created);
                     }
                 }
-                return new T.CreateRidesOrdersResponse
+                return new CreateRidesOrdersResponse
                 {
                     Rides = request.Rides, Orders = request.Orders,
                     Succes = known && request.Rides.All(a => a.CreatedRideID != null) && request.Orders.All(o => o.CreatedOrderID != null)
@@ -528,29 +543,29 @@ namespace BralaLor.Stubs.Services
             }
         }
 
-        public T.UpdateRideInfoResponse UpdateRideInfo(T.UpdateRideInfoRequest request)
+        public UpdateRideInfoResponse UpdateRideInfo(UpdateRideInfoRequest request)
         {
-            lock (r)
+            lock (register_)
             {
-                var ride = r.Rides.FirstOrDefault(a => a.AdministrationID == request.AdministrationId && a.RideID == request.RideId);
+                var ride = register_.Rides.FirstOrDefault(a => a.AdministrationID == request.AdministrationId && a.RideID == request.RideId);
                 if (ride != null)
                 {
                     ride.Info = request;
                 }
-                return new T.UpdateRideInfoResponse { Succes = ride != null };
+                return new UpdateRideInfoResponse { Succes = ride != null };
             }
         }
 
-        public T.ModifyTransportOrderResponse ModifyTransportOrder(T.ModifyTransportOrderRequest request)
+        public ModifyTransportOrderResponse ModifyTransportOrder(ModifyTransportOrderRequest request)
         {
-            lock (r)
+            lock (register_)
             {
-                var order = r.Orders.FirstOrDefault(o => o.AdministrationID == request.AdministrationId && o.OrderID == request.ModifiedTransportOrder.TransportOrderId);
+                var order = register_.Orders.FirstOrDefault(o => o.AdministrationID == request.AdministrationId && o.OrderID == request.ModifiedTransportOrder.TransportOrderId);
                 if (order != null)
                 {
                     order.AnimalsExpected = request.ModifiedTransportOrder.AnimalsExpected;
                 }
-                return new T.ModifyTransportOrderResponse { Succes = order != null };
+                return new ModifyTransportOrderResponse { Succes = order != null };
             }
         }
     }
@@ -558,63 +573,66 @@ namespace BralaLor.Stubs.Services
     /// <summary>VeehouderService: farmers (one administration per user id), their RVO accounts and the barn lists of their UBNs.</summary>
     public class Veehouder
     {
-        private readonly TradeRegister r;
+        private readonly TradeRegister register_;
 
         public Veehouder(TradeRegister register)
         {
-            r = register;
+            register_ = register;
         }
 
         private Farmer Farmer(int administrationId, string userId)
         {
-            return r.Farmers.FirstOrDefault(f => f.AdministrationID == administrationId && f.UserID == userId) ?? throw new Exception("Onbekende veehouder " + userId);
+            return register_.Farmers.FirstOrDefault(f => f.AdministrationID == administrationId && f.UserID == userId) ?? throw new Exception("Onbekende veehouder " + userId);
         }
 
         /// <summary>The administration of the user id: the existing one, or a new one.</summary>
-        public V.RegisterFarmerResponse RegisterFarmer(V.RegisterFarmerRequest request)
+        public RegisterFarmerResponse RegisterFarmer(RegisterFarmerRequest request)
         {
-            lock (r)
+            lock (register_)
             {
-                var farmer = r.Farmers.FirstOrDefault(f => f.UserID == request.UserID);
+                var farmer = register_.Farmers.FirstOrDefault(f => f.UserID == request.UserID);
                 if (farmer == null)
                 {
-                    farmer = new Farmer { UserID = string.IsNullOrEmpty(request.UserID) ? throw new Exception("UserID ontbreekt") : request.UserID, AdministrationID = ++r.LastId, UserName = request.info?.UserName, CompanyName = request.info?.CompanyName };
-                    r.Farmers.Add(farmer);
+                    farmer = new Farmer { UserID = string.IsNullOrEmpty(request.UserID) ? throw new Exception("UserID ontbreekt") : request.UserID, AdministrationID = ++register_.LastId, UserName = request.info?.UserName, CompanyName = request.info?.CompanyName };
+                    register_.Farmers.Add(farmer);
                 }
-                return new V.RegisterFarmerResponse { AdministrationID = farmer.AdministrationID };
+                return new RegisterFarmerResponse { AdministrationID = farmer.AdministrationID };
             }
         }
 
         /// <summary>Saves the account, replacing one of the same UBN.</summary>
-        public V.SaveRvoAccountResponse SaveRvoAccount(V.SaveRvoAccountRequest request)
+        public SaveRvoAccountResponse SaveRvoAccount(SaveRvoAccountRequest request)
         {
-            lock (r)
+            lock (register_)
             {
                 var farmer = Farmer(request.AdministrationID, request.UserID);
                 farmer.RvoAccounts.RemoveAll(a => a.Ubn == request.account.Ubn);
                 farmer.RvoAccounts.Add(request.account);
-                return new V.SaveRvoAccountResponse();
+                return new SaveRvoAccountResponse();
             }
         }
 
-        public V.RvoAccountsResponse GetRvoAccounts(V.RvoAccountsRequest request)
+        public RvoAccountsResponse GetRvoAccounts(RvoAccountsRequest request)
         {
-            lock (r) return new V.RvoAccountsResponse { RvoAccounts = Farmer(request.AdministrationID, request.UserID).RvoAccounts.ToArray() };
+            lock (register_)
+            {
+                return new RvoAccountsResponse { RvoAccounts = Farmer(request.AdministrationID, request.UserID).RvoAccounts.ToArray() };
+            }
         }
 
         /// <summary>The animals of the account's UBN of that animal type, arrived on or before the peil date; the account must be the farmer's.</summary>
-        public V.DownloadBarnListResponse DownloadBarnList(V.DownloadBarnListRequest request)
+        public DownloadBarnListResponse DownloadBarnList(DownloadBarnListRequest request)
         {
-            lock (r)
+            lock (register_)
             {
                 var account = request.Account;
                 if (!Farmer(request.AdministrationID, request.UserID).RvoAccounts.Any(a => a.Ubn == account?.Ubn && a.UserName == account.UserName && a.Password == account.Password))
                 {
                     throw new Exception("Ongeldig RVO-account voor UBN " + account?.Ubn);
                 }
-                return new V.DownloadBarnListResponse
+                return new DownloadBarnListResponse
                 {
-                    Animals = (r.BarnLists.TryGetValue(account.Ubn, out var animals) ? animals : new List<V.AnimalInformation>())
+                    Animals = (register_.BarnLists.TryGetValue(account.Ubn, out var animals) ? animals : new List<AnimalInformation>())
                         .Where(a => a.IRAnimaltypeID == request.AnimalType && a.ArrivalDate <= request.PeilDatum).ToArray()
                 };
             }
