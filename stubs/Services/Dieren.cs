@@ -7,26 +7,26 @@ namespace BralaLor.Stubs.Services
 {
     public class Dieren
     {
-        private readonly Register register;
+        private readonly Register register_;
 
         public Dieren(Register register)
         {
-            this.register = register;
+            register_ = register;
         }
 
         /// <summary>The animals present at the UBN between the peil dates, by species and birth dates.</summary>
         public raadplegenDierenResponse raadplegenDieren(raadplegenDierenRequest request)
         {
             var q = request.dierenRequest;
-            lock (register)
+            lock (register_)
             {
-                var error = register.CheckHolder(register.Login(), q.selRelatienummerHouder, q.selMeldingeenheid);
+                var error = register_.CheckHolder(register_.Login(), q.selRelatienummerHouder, q.selMeldingeenheid);
                 var response = new dierenResponseType { requestID = q.requestID, verwerkingsresultaat = Register.Result<verwerkingsresultaatType>(error) };
                 if (error == null)
                 {
                     DateTime low = Register.Date(q.selPeilDatum) ?? DateTime.Today, high = Register.Date(q.selPeilDatumHoog) ?? low;
                     DateTime born = Register.Date(q.selGeboorteDatumLaag) ?? DateTime.MinValue, bornHigh = Register.Date(q.selGeboorteDatumHoog) ?? DateTime.MaxValue;
-                    response.dieren = register.Dieren
+                    response.dieren = register_.Dieren
                         .Where(a => a.Verblijfplaatsen.Any(v => v.meldingeenheid == q.selMeldingeenheid && Register.Date(v.aanvoerDatumME) <= high
                             && (Register.Date(v.afvoerDatumME) ?? DateTime.MaxValue) > low))
                         .Where(a => q.selDierSoort == null || a.Dier.dierSoort == q.selDierSoort)
@@ -48,10 +48,10 @@ namespace BralaLor.Stubs.Services
         public raadplegenDierDetailsResponse raadplegenDierDetails(raadplegenDierDetailsRequest request)
         {
             var q = request.dierDetailsRequest;
-            lock (register)
+            lock (register_)
             {
-                var error = register.CheckHolder(register.Login(), q.selRelatienummerHouder, q.selMeldingeenheid);
-                var animal = register.FindAnimal(q.selDierLandcode, q.selDierLevensnummer);
+                var error = register_.CheckHolder(register_.Login(), q.selRelatienummerHouder, q.selMeldingeenheid);
+                var animal = register_.FindAnimal(q.selDierLandcode, q.selDierLevensnummer);
                 if (error == null && (animal == null || q.selDierSoort != null && animal.Dier.dierSoort != q.selDierSoort))
                 {
                     error = ("IRD-00081", "Dier " + q.selDierLandcode + " " + q.selDierLevensnummer + " is niet gevonden.");
@@ -63,7 +63,7 @@ namespace BralaLor.Stubs.Services
                     response.dierDetailsVerblijfplaatsen = q.indVerblijfplaatsen == "N" ? null : animal.Verblijfplaatsen.AsEnumerable().Reverse().ToArray();
                     response.dierVlaggen = q.indVlaggen == "N" ? null : animal.Vlaggen.ToArray();
                     response.opmerkingenExportwaardigheid = q.indExportwaardigheid == "N" ? null : animal.Exportwaardigheid.ToArray();
-                    response.dierNakomelingen = q.indNakomelingen == "N" ? null : register.Dieren
+                    response.dierNakomelingen = q.indNakomelingen == "N" ? null : register_.Dieren
                         .Where(a => a.Dier.moederLandcode == animal.Dier.dierLandcode && a.Dier.moederLevensnummer == animal.Dier.dierLevensnummer)
                         .Select(a => new dierDetailsNakomelingenType
                         {

@@ -60,28 +60,28 @@ namespace BralaLor.Stubs.Services
     /// </summary>
     public class Kvs
     {
-        private readonly KvsState state;
-        private readonly Type contract;
-        private readonly bool v3;
+        private readonly KvsState state_;
+        private readonly Type contract_;
+        private readonly bool v3_;
 
         public Kvs(KvsState state, Type contract)
         {
-            this.state = state;
-            this.contract = contract;
-            v3 = contract.Namespace.EndsWith("V3");
+            state_ = state;
+            contract_ = contract;
+            v3_ = contract.Namespace.EndsWith("V3");
         }
 
         public object Authenticatie(dynamic q)
         {
-            lock (state)
+            lock (state_)
             {
                 string user = q.GebruikerUsername, password = q.GebruikerPassword, supplier = q.ManagementPakketUsername, supplierPassword = q.ManagementPakketPassword;
-                if (Account.Find(state.Accounts, user, password) == null || Account.Find(state.Suppliers, supplier, supplierPassword) == null)
+                if (Account.Find(state_.Accounts, user, password) == null || Account.Find(state_.Suppliers, supplier, supplierPassword) == null)
                 {
                     return Fail("AuthenticatieResponse", "KVS-001", "Gebruiker of managementpakket onbekend of wachtwoord onjuist.");
                 }
                 var token = Guid.NewGuid().ToString("N");
-                state.Tokens[token] = (user, DateTime.Now.AddMinutes(state.TokenMinutes));
+                state_.Tokens[token] = (user, DateTime.Now.AddMinutes(state_.TokenMinutes));
                 return Reply("AuthenticatieResponse", new { Token = token });
             }
         }
@@ -102,7 +102,7 @@ namespace BralaLor.Stubs.Services
             {
                 return Fail("VerwijderenRitResponse", "KVS-103", "Rit onbekend of al afgemeld.");
             }
-            state.Ritten.Remove(rit);
+            state_.Ritten.Remove(rit);
             return Reply("VerwijderenRitResponse", new { rit.RitId, rit.Kalveren });
         });
 
@@ -122,12 +122,12 @@ namespace BralaLor.Stubs.Services
         public object RegistrerenKalf(dynamic q) => Run(user =>
         {
             string landcode = q.Landcode, levensnummer = q.Levensnummer;
-            var rit = v3 ? Active(user) : Own(user, (Guid)q.RitId);
+            var rit = v3_ ? Active(user) : Own(user, (Guid)q.RitId);
             if (rit == null)
             {
                 return Fail("RegistrerenKalfResponse", "KVS-103", "Rit onbekend of al afgemeld.");
             }
-            if (state.Ritten.Any(r => !r.Ontvangen && r.Kalveren.Any(k => k.Landcode == landcode && k.Levensnummer == levensnummer)))
+            if (state_.Ritten.Any(r => !r.Ontvangen && r.Kalveren.Any(k => k.Landcode == landcode && k.Levensnummer == levensnummer)))
             {
                 return Fail("RegistrerenKalfResponse", "KVS-201", "Kalf " + landcode + " " + levensnummer + " staat al op een rit.");
             }
@@ -144,7 +144,7 @@ namespace BralaLor.Stubs.Services
         public object VerwijderenKalf(dynamic q) => Run(user =>
         {
             string landcode = q.Landcode, levensnummer = q.Levensnummer;
-            var rit = state.Ritten.FirstOrDefault(r => r.Ubn == user && !r.Klaar && r.Kalveren.Any(k => k.Landcode == landcode && k.Levensnummer == levensnummer));
+            var rit = state_.Ritten.FirstOrDefault(r => r.Ubn == user && !r.Klaar && r.Kalveren.Any(k => k.Landcode == landcode && k.Levensnummer == levensnummer));
             if (rit == null)
             {
                 return Fail("VerwijderenKalfResponse", "KVS-202", "Kalf " + landcode + " " + levensnummer + " staat niet op een open rit.");
@@ -156,7 +156,7 @@ namespace BralaLor.Stubs.Services
         /// <summary>The reported rides to the caller's UBN that are not yet received.</summary>
         public object OpvragenBeschikbareRitten(dynamic q) => Run(user =>
         {
-            var ritten = state.Ritten.Where(r => r.Klaar && !r.Ontvangen && r.BestemmingsUBN == user.PadLeft(7, '0')).ToList();
+            var ritten = state_.Ritten.Where(r => r.Klaar && !r.Ontvangen && r.BestemmingsUBN == user.PadLeft(7, '0')).ToList();
             return Reply("OpvragenBeschikbareRittenResponse", new
             {
                 AantalRitten = ritten.Count,
@@ -171,7 +171,7 @@ namespace BralaLor.Stubs.Services
         public object OpvragenRit(dynamic q) => Run(user =>
         {
             Guid id = q.RitId;
-            var rit = state.Ritten.FirstOrDefault(r => r.RitId == id && (r.Ubn == user || r.BestemmingsUBN == user.PadLeft(7, '0')));
+            var rit = state_.Ritten.FirstOrDefault(r => r.RitId == id && (r.Ubn == user || r.BestemmingsUBN == user.PadLeft(7, '0')));
             return rit == null ? Fail("OpvragenRitResponse", "KVS-103", "Rit onbekend.")
                 : Reply("OpvragenRitResponse", new { rit.AanmeldDatum, HandelaarNaam = Naam(rit.Ubn), rit.Kenteken, rit.OpmerkingenRit, rit.RitId, rit.RitNummer, rit.Kalveren });
         });
@@ -186,7 +186,7 @@ namespace BralaLor.Stubs.Services
             foreach (var k in q.Kalveren)
             {
                 string landcode = k.Landcode, levensnummer = k.Levensnummer, gezondheid = k.AfkeurGezondheidCode, gewicht = k.AfkeurGewichtklasseCode;
-                if (!string.IsNullOrEmpty(gezondheid) && !state.AfkeurGezondheid.ContainsKey(gezondheid) || !string.IsNullOrEmpty(gewicht) && !state.AfkeurGewichtsklasse.ContainsKey(gewicht))
+                if (!string.IsNullOrEmpty(gezondheid) && !state_.AfkeurGezondheid.ContainsKey(gezondheid) || !string.IsNullOrEmpty(gewicht) && !state_.AfkeurGewichtsklasse.ContainsKey(gewicht))
                 {
                     return Fail("OntvangenRitResponse", "KVS-302", "Onbekende afkeurcode bij kalf " + landcode + " " + levensnummer + ".");
                 }
@@ -219,8 +219,8 @@ namespace BralaLor.Stubs.Services
         public object LossenRittenMetLoscode(dynamic q) => Run(user =>
         {
             string loscode = q.Loscode ?? "";
-            var ritten = ((IEnumerable<string>)q.RitId).Select(id => state.Ritten.FirstOrDefault(r => r.RitId.ToString() == id && r.Ubn == user && r.Klaar && !r.Ontvangen)).ToList();
-            if (!state.Loscodes.TryGetValue(loscode, out var ubn) || ritten.Contains(null))
+            var ritten = ((IEnumerable<string>)q.RitId).Select(id => state_.Ritten.FirstOrDefault(r => r.RitId.ToString() == id && r.Ubn == user && r.Klaar && !r.Ontvangen)).ToList();
+            if (!state_.Loscodes.TryGetValue(loscode, out var ubn) || ritten.Contains(null))
             {
                 return Fail("LossenRittenMetLoscodeResponse", "KVS-401", "Loscode of rit onbekend.");
             }
@@ -230,14 +230,14 @@ namespace BralaLor.Stubs.Services
 
         public object OpvragenAfkeurGezondheid(dynamic q) => Run(user => Reply("OpvragenAfkeurGezondheidResponse", new
         {
-            AantalCodes = state.AfkeurGezondheid.Count,
-            AfkeurGezondheidList = state.AfkeurGezondheid.Select(c => new { AfkeurGezondheidCode = c.Key, AfkeurGezondheidOmschrijving = c.Value })
+            AantalCodes = state_.AfkeurGezondheid.Count,
+            AfkeurGezondheidList = state_.AfkeurGezondheid.Select(c => new { AfkeurGezondheidCode = c.Key, AfkeurGezondheidOmschrijving = c.Value })
         }));
 
         public object OpvragenAfkeurGewichtsklasse(dynamic q) => Run(user => Reply("OpvragenAfkeurGewichtsklasseResponse", new
         {
-            AantalCodes = state.AfkeurGewichtsklasse.Count,
-            AfkeurGewichtList = state.AfkeurGewichtsklasse.Select(c => new { AfkeurGewichtCode = c.Key, AfkeurGewichtOmschrijving = c.Value })
+            AantalCodes = state_.AfkeurGewichtsklasse.Count,
+            AfkeurGewichtList = state_.AfkeurGewichtsklasse.Select(c => new { AfkeurGewichtCode = c.Key, AfkeurGewichtOmschrijving = c.Value })
         }));
 
         /// <summary>Marks a calf known to KVS as going on from a second collection point.</summary>
@@ -257,7 +257,7 @@ namespace BralaLor.Stubs.Services
 
         private object Run(Func<string, object> job)
         {
-            lock (state)
+            lock (state_)
             {
                 return job(Caller());
             }
@@ -265,42 +265,42 @@ namespace BralaLor.Stubs.Services
 
         private string Caller()
         {
-            if (v3)
+            if (v3_)
             {
                 string token = SoapDispatcher.Headers?["Authorization"].ToString() ?? "";
-                return state.Tokens.TryGetValue(token, out var t) && t.Expires > DateTime.Now ? t.User : throw new UnauthorizedAccessException();
+                return state_.Tokens.TryGetValue(token, out var t) && t.Expires > DateTime.Now ? t.User : throw new UnauthorizedAccessException();
             }
             var caller = SoapDispatcher.Caller;
-            return Account.Find(state.Accounts, caller?.UserName, caller?.Password)?.UserName ?? throw new UnauthorizedAccessException();
+            return Account.Find(state_.Accounts, caller?.UserName, caller?.Password)?.UserName ?? throw new UnauthorizedAccessException();
         }
 
         private object NewRit(string user, string bestemming, string kenteken, string opmerkingen)
         {
-            var rit = new KvsRit { RitId = Guid.NewGuid(), RitNummer = ++state.LastRitNummer, Ubn = user, BestemmingsUBN = bestemming, Kenteken = kenteken, OpmerkingenRit = opmerkingen, AanmeldDatum = DateTime.Now };
-            state.Ritten.Add(rit);
+            var rit = new KvsRit { RitId = Guid.NewGuid(), RitNummer = ++state_.LastRitNummer, Ubn = user, BestemmingsUBN = bestemming, Kenteken = kenteken, OpmerkingenRit = opmerkingen, AanmeldDatum = DateTime.Now };
+            state_.Ritten.Add(rit);
             return new { rit.RitId, rit.RitNummer };
         }
 
-        private KvsRit Active(string user) => state.Ritten.LastOrDefault(r => r.Ubn == user && !r.Klaar);
+        private KvsRit Active(string user) => state_.Ritten.LastOrDefault(r => r.Ubn == user && !r.Klaar);
 
-        private KvsRit Own(string user, Guid id) => state.Ritten.FirstOrDefault(r => r.RitId == id && r.Ubn == user && !r.Klaar);
+        private KvsRit Own(string user, Guid id) => state_.Ritten.FirstOrDefault(r => r.RitId == id && r.Ubn == user && !r.Klaar);
 
-        private KvsRit Receivable(string user, Guid id) => state.Ritten.FirstOrDefault(r => r.RitId == id && r.Klaar && !r.Ontvangen && r.BestemmingsUBN == user.PadLeft(7, '0'));
+        private KvsRit Receivable(string user, Guid id) => state_.Ritten.FirstOrDefault(r => r.RitId == id && r.Klaar && !r.Ontvangen && r.BestemmingsUBN == user.PadLeft(7, '0'));
 
         private KvsKalf Kalf(dynamic q)
         {
             string landcode = q.Landcode, levensnummer = q.Levensnummer;
-            return state.Ritten.SelectMany(r => r.Kalveren).LastOrDefault(k => k.Landcode == landcode && k.Levensnummer == levensnummer);
+            return state_.Ritten.SelectMany(r => r.Kalveren).LastOrDefault(k => k.Landcode == landcode && k.Levensnummer == levensnummer);
         }
 
-        private string Naam(string user) => state.Accounts.FirstOrDefault(a => a.UserName == user)?.Naam;
+        private string Naam(string user) => state_.Accounts.FirstOrDefault(a => a.UserName == user)?.Naam;
 
         private object Fail(string type, string code, string text)
         {
             return Reply(type, new { SuccesIndicator = "F", FoutCode = code, FoutMelding = text, AantalMeldingen = 1, Meldingen = new[] { new { FoutCode = code, FoutMelding = text, Referentie = type } } });
         }
 
-        private object Reply(string type, object values) => Make(contract.Assembly.GetType(contract.Namespace + "." + type), values);
+        private object Reply(string type, object values) => Make(contract_.Assembly.GetType(contract_.Namespace + "." + type), values);
 
         /// <summary>An object of a generated type with the same-named properties of values (lists and enums converted; others left out).</summary>
         private static object Make(Type type, object values)

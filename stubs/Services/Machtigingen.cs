@@ -6,21 +6,21 @@ namespace BralaLor.Stubs.Services
 {
     public class Machtigingen
     {
-        private readonly Register register;
+        private readonly Register register_;
 
         public Machtigingen(Register register)
         {
-            this.register = register;
+            register_ = register;
         }
 
         /// <summary>The address data of a UBN (and/or of the UBNs of a holder).</summary>
         public rdplgnMEUBNWaarvoorGemachtigdResponse rdplgnMEUBNWaarvoorGemachtigd(rdplgnMEUBNWaarvoorGemachtigdRequest request)
         {
             var q = request.rdplnMEUBNWaarvoorGemachtigdRequest;
-            lock (register)
+            lock (register_)
             {
-                register.Login();
-                var units = register.Meldingeenheden.Where(m => (string.IsNullOrEmpty(q.selMeldingeenheid) || m.MEnummer == q.selMeldingeenheid)
+                register_.Login();
+                var units = register_.Meldingeenheden.Where(m => (string.IsNullOrEmpty(q.selMeldingeenheid) || m.MEnummer == q.selMeldingeenheid)
                     && (string.IsNullOrEmpty(q.selRelatienummerHouder) || m.relatienummerHouder == q.selRelatienummerHouder)).ToArray();
                 var error = units.Any() ? null : ((string, string)?)("MCH-00010", "Geen meldingeenheid gevonden voor " + q.selMeldingeenheid + ".");
                 return new rdplgnMEUBNWaarvoorGemachtigdResponse
@@ -37,11 +37,11 @@ namespace BralaLor.Stubs.Services
         public rdplnHoudersWaarvoorGemachtigdResponse rdplnHoudersWaarvoorGemachtigd(rdplnHoudersWaarvoorGemachtigdRequest request)
         {
             var q = request.rdplnHoudersWaarvoorGemachtigdRequest1;
-            lock (register)
+            lock (register_)
             {
-                var account = register.Login();
-                var holders = register.Houders.Where(h => (string.IsNullOrEmpty(q.selRelatienummerHouder) || h.relatienummerHouder == q.selRelatienummerHouder)
-                    && register.Machtigingen.Any(m => m.relatienummerHouder == h.relatienummerHouder && m.relatienummerGemachtigde == account.Relatienummer)).ToArray();
+                var account = register_.Login();
+                var holders = register_.Houders.Where(h => (string.IsNullOrEmpty(q.selRelatienummerHouder) || h.relatienummerHouder == q.selRelatienummerHouder)
+                    && register_.Machtigingen.Any(m => m.relatienummerHouder == h.relatienummerHouder && m.relatienummerGemachtigde == account.Relatienummer)).ToArray();
                 var error = holders.Any() ? null : ((string, string)?)("MCH-00020", "Geen houders gevonden waarvoor u gemachtigd bent.");
                 return new rdplnHoudersWaarvoorGemachtigdResponse
                 {
@@ -57,25 +57,25 @@ namespace BralaLor.Stubs.Services
         public vastleggenMachtigingenResponse vastleggenMachtigingen(vastleggenMachtigingenRequest request)
         {
             var q = request.vastleggenMachtigingenRequest1;
-            lock (register)
+            lock (register_)
             {
-                var account = register.Login();
+                var account = register_.Login();
                 var results = (q.machtiging ?? new machtigingVastleggenType[0]).Select(m =>
                 {
-                    var error = !register.Houders.Any(h => h.relatienummerHouder == m.relatienummerHouder)
+                    var error = !register_.Houders.Any(h => h.relatienummerHouder == m.relatienummerHouder)
                         ? ("MCH-00030", "Relatienummer houder " + m.relatienummerHouder + " is onbekend.")
                         : account.Relatienummer != m.relatienummerGemachtigde && account.Relatienummer != m.relatienummerHouder
                             ? ("MCH-00031", "U kunt geen machtiging vastleggen tussen " + m.relatienummerHouder + " en " + m.relatienummerGemachtigde + ".")
                             : ((string, string)?)null;
-                    if (error == null && !register.Machtigingen.Any(r => r.relatienummerHouder == m.relatienummerHouder && r.relatienummerGemachtigde == m.relatienummerGemachtigde))
+                    if (error == null && !register_.Machtigingen.Any(r => r.relatienummerHouder == m.relatienummerHouder && r.relatienummerGemachtigde == m.relatienummerGemachtigde))
                     {
-                        register.Machtigingen.Add(m);
+                        register_.Machtigingen.Add(m);
                     }
                     return new machtigingVastleggenResponseType
                     {
                         relatienummerHouder = m.relatienummerHouder, relatienummerGemachtigde = m.relatienummerGemachtigde, typeMachtiging = m.typeMachtiging,
                         datumIngang = m.datumIngang, verklaringIndicator = m.verklaringIndicator, verwerkingsresultaat = Register.Result<verwerkingsresultaatType>(error),
-                        naam = register.Houders.FirstOrDefault(h => h.relatienummerHouder == m.relatienummerHouder)?.naam
+                        naam = register_.Houders.FirstOrDefault(h => h.relatienummerHouder == m.relatienummerHouder)?.naam
                     };
                 }).ToArray();
                 return new vastleggenMachtigingenResponse

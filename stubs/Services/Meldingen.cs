@@ -9,25 +9,25 @@ namespace BralaLor.Stubs.Services
 {
     public class Meldingen
     {
-        private readonly Register register;
+        private readonly Register register_;
 
         public Meldingen(Register register)
         {
-            this.register = register;
+            register_ = register;
         }
 
         /// <summary>Registers born animals at the UBN (or corrects an earlier birth notification when herstelIndicator is J).</summary>
         public vastleggenGeboorteMeldingResponse vastleggenGeboorteMelding(vastleggenGeboorteMeldingRequest request)
         {
             var q = request.vastleggenGeboorteMeldingRequest1;
-            lock (register)
+            lock (register_)
             {
-                var holderError = register.CheckHolder(register.Login(), q.relatienummerHouder, q.meldingeenheid);
+                var holderError = register_.CheckHolder(register_.Login(), q.relatienummerHouder, q.meldingeenheid);
                 var results = (q.diergegevensGeboorteRequest ?? new diergegevensGeboorteRequestType[0]).Select(d =>
                 {
                     var error = holderError;
-                    var animal = register.FindAnimal(d.selDierLandcode, d.selDierLevensnummer);
-                    var original = register.Meldingen.FirstOrDefault(n => n.Melding.meldingnummer == d.meldingnummerOorsprong && n.Melding.meldingStatus != "IT");
+                    var animal = register_.FindAnimal(d.selDierLandcode, d.selDierLevensnummer);
+                    var original = register_.Meldingen.FirstOrDefault(n => n.Melding.meldingnummer == d.meldingnummerOorsprong && n.Melding.meldingStatus != "IT");
                     bool correction = q.herstelIndicator == "J";
                     if (error == null && correction && (original == null || animal == null))
                     {
@@ -57,7 +57,7 @@ namespace BralaLor.Stubs.Services
                     {
                         animal = new Animal { Dier = new dierDetailsType { dierLandcode = d.selDierLandcode, dierLevensnummer = d.selDierLevensnummer, brondatabase = "IenR" } };
                         animal.Verblijfplaatsen.Add(new dierDetailsVerblijfplaatsenType { meldingeenheid = q.meldingeenheid, aanvoerDatumME = d.geboortedatum });
-                        register.Dieren.Add(animal);
+                        register_.Dieren.Add(animal);
                     }
                     else
                     {
@@ -88,14 +88,14 @@ namespace BralaLor.Stubs.Services
         public vastleggenAfvoerMeldingResponse vastleggenAfvoerMelding(vastleggenAfvoerMeldingRequest request)
         {
             var q = request.vastleggenAfvoerMeldingRequest1;
-            lock (register)
+            lock (register_)
             {
-                var holderError = register.CheckHolder(register.Login(), q.relatienummerHouder, q.meldingeenheid);
+                var holderError = register_.CheckHolder(register_.Login(), q.relatienummerHouder, q.meldingeenheid);
                 string date = q.transportAfvoerGegevens?.afvoerdatum ?? Register.Date(DateTime.Today);
                 var results = (q.diergegevensSelRequest ?? new diergegevensSelRequestType[0]).Select(d =>
                 {
                     var error = holderError;
-                    var animal = register.FindAnimal(d.selDierLandcode, d.selDierLevensnummer);
+                    var animal = register_.FindAnimal(d.selDierLandcode, d.selDierLevensnummer);
                     var stay = animal?.Verblijfplaatsen.LastOrDefault(v => v.meldingeenheid == q.meldingeenheid && v.afvoerDatumME == null);
                     if (error == null && (stay == null || animal.Dier.dierSoort != d.dierSoort))
                     {
@@ -133,10 +133,10 @@ namespace BralaLor.Stubs.Services
         public intrekkenMeldingResponse intrekkenMelding(intrekkenMeldingRequest request)
         {
             var q = request.intrekkenMeldingRequest1;
-            lock (register)
+            lock (register_)
             {
-                var error = register.CheckHolder(register.Login(), q.relatienummerHouder, q.meldingeenheid);
-                var notification = register.Meldingen.FirstOrDefault(n => n.Melding.meldingnummer == q.meldingnummer && n.Meldingeenheid == q.meldingeenheid);
+                var error = register_.CheckHolder(register_.Login(), q.relatienummerHouder, q.meldingeenheid);
+                var notification = register_.Meldingen.FirstOrDefault(n => n.Melding.meldingnummer == q.meldingnummer && n.Meldingeenheid == q.meldingeenheid);
                 if (error == null && (notification == null || notification.Melding.meldingStatus == "IT"))
                 {
                     error = ("IRD-00300", "Melding " + q.meldingnummer + " is niet gevonden of al ingetrokken.");
@@ -144,11 +144,11 @@ namespace BralaLor.Stubs.Services
                 if (error == null)
                 {
                     var m = notification.Melding;
-                    var animal = register.FindAnimal(m.dierLandcode, m.dierLevensnummer);
+                    var animal = register_.FindAnimal(m.dierLandcode, m.dierLevensnummer);
                     m.meldingStatus = "IT";
                     if (m.berichttype == "GEB")
                     {
-                        register.Dieren.Remove(animal);
+                        register_.Dieren.Remove(animal);
                     }
                     else if (m.berichttype == "AFV" && animal != null)
                     {
@@ -170,14 +170,14 @@ namespace BralaLor.Stubs.Services
         public raadplegenMeldingenAlgResponse raadplegenMeldingenAlg(raadplegenMeldingenAlgRequest request)
         {
             var q = request.raadplegenMeldingAlgRequest;
-            lock (register)
+            lock (register_)
             {
-                var error = register.CheckHolder(register.Login(), q.relatienummerHouder, q.meldingeenheid);
+                var error = register_.CheckHolder(register_.Login(), q.relatienummerHouder, q.meldingeenheid);
                 var response = new raadplegenMeldingAlgResponseType { requestID = q.requestID, verwerkingsresultaat = Register.Result<verwerkingsresultaatType>(error) };
                 if (error == null)
                 {
                     DateTime from = Register.Date(q.periodeBegindatum) ?? DateTime.MinValue, to = Register.Date(q.periodeEinddatum) ?? DateTime.MaxValue;
-                    response.meldinggegevens = register.Meldingen
+                    response.meldinggegevens = register_.Meldingen
                         .Where(n => n.Meldingeenheid == q.meldingeenheid && Register.Date(n.Datum) >= from && Register.Date(n.Datum) <= to)
                         .Where(n => q.selDiersoort == null || n.Melding.diersoort == q.selDiersoort)
                         .Take(q.aantal ?? int.MaxValue).Select(n => n.Melding).ToArray();
@@ -191,9 +191,9 @@ namespace BralaLor.Stubs.Services
             var melding = new meldinggegevensType
             {
                 berichttype = type, diersoort = species, dierLandcode = landcode, dierLevensnummer = levensnummer, gebeurtenisdatum = date,
-                herstelIndicator = herstel, meldingStatus = "VR", meldingnummer = register.NextMeldingnummer(), indIntrekbaar = "J"
+                herstelIndicator = herstel, meldingStatus = "VR", meldingnummer = register_.NextMeldingnummer(), indIntrekbaar = "J"
             };
-            register.Meldingen.Add(new Notification { Meldingeenheid = ubn, Datum = Register.Date(DateTime.Today), Melding = melding });
+            register_.Meldingen.Add(new Notification { Meldingeenheid = ubn, Datum = Register.Date(DateTime.Today), Melding = melding });
             return melding.meldingnummer;
         }
     }

@@ -5,21 +5,21 @@ namespace BralaLor.Stubs.Services
 {
     public class Referentie
     {
-        private readonly Register register;
+        private readonly Register register_;
 
         public Referentie(Register register)
         {
-            this.register = register;
+            register_ = register;
         }
 
         /// <summary>The values of one domain code (none for an unknown code).</summary>
         public raadplegenDomeinenResponse raadplegenDomeinen(raadplegenDomeinenRequest request)
         {
             var q = request.domeinenRequest;
-            lock (register)
+            lock (register_)
             {
-                register.Login();
-                register.Domeinen.TryGetValue(q.selDomeincode ?? "", out var values);
+                register_.Login();
+                register_.Domeinen.TryGetValue(q.selDomeincode ?? "", out var values);
                 return new raadplegenDomeinenResponse
                 {
                     domeinenResponse = new domeinenResponseType { requestID = q.requestID, selDomeincode = q.selDomeincode, domein = values?.ToArray() }

@@ -27,21 +27,21 @@ namespace BralaLor.Stubs.Services
     /// </summary>
     public class SoapDispatcher
     {
-        private static readonly AsyncLocal<NetworkCredential> caller = new AsyncLocal<NetworkCredential>();
-        private static readonly AsyncLocal<IHeaderDictionary> headers = new AsyncLocal<IHeaderDictionary>();
-        private readonly Dictionary<string, List<Operation>> services = new Dictionary<string, List<Operation>>(StringComparer.OrdinalIgnoreCase);
+        private static readonly AsyncLocal<NetworkCredential> caller_ = new AsyncLocal<NetworkCredential>();
+        private static readonly AsyncLocal<IHeaderDictionary> headers_ = new AsyncLocal<IHeaderDictionary>();
+        private readonly Dictionary<string, List<Operation>> services_ = new Dictionary<string, List<Operation>>(StringComparer.OrdinalIgnoreCase);
 
         /// <summary>User name and password of the current request (HTTP Basic or WS-Security UsernameToken), or null.</summary>
-        public static NetworkCredential Caller => caller.Value;
+        public static NetworkCredential Caller => caller_.Value;
 
         /// <summary>HTTP headers of the current request.</summary>
-        public static IHeaderDictionary Headers => headers.Value;
+        public static IHeaderDictionary Headers => headers_.Value;
 
         public SoapDispatcher Add(string path, Type contract, object standIn)
         {
             var sc = contract.GetCustomAttribute<ServiceContractAttribute>();
             string ns = sc?.Namespace ?? "http://tempuri.org/", name = sc?.Name ?? contract.Name;
-            services[path.TrimEnd('/')] = contract.GetMethods()
+            services_[path.TrimEnd('/')] = contract.GetMethods()
                 .Where(m => !typeof(Task).IsAssignableFrom(m.ReturnType) || !m.Name.EndsWith("Async"))
                 .Select(m => new Operation(m, ns, name, standIn)).ToList();
             return this;
@@ -49,7 +49,7 @@ namespace BralaLor.Stubs.Services
 
         public async Task Handle(HttpContext context)
         {
-            if (!services.TryGetValue(context.Request.Path.Value.TrimEnd('/'), out var operations))
+            if (!services_.TryGetValue(context.Request.Path.Value.TrimEnd('/'), out var operations))
             {
                 context.Response.StatusCode = 404;
                 return;
@@ -64,8 +64,8 @@ namespace BralaLor.Stubs.Services
             {
                 element = "{" + reader.NamespaceURI + "}" + reader.LocalName;
             }
-            caller.Value = GetCaller(context.Request, request);
-            headers.Value = context.Request.Headers;
+            caller_.Value = GetCaller(context.Request, request);
+            headers_.Value = context.Request.Headers;
             var operation = operations.FirstOrDefault(o => action != "" && action != "*" && o.Action == action)
                 ?? operations.FirstOrDefault(o => o.Element == element);
             Message reply;
@@ -123,41 +123,41 @@ namespace BralaLor.Stubs.Services
         private class Operation
         {
             public readonly string Action, Element;
-            private readonly string replyAction, ns, name;
-            private readonly MethodInfo contractMethod, standInMethod;
-            private readonly object standIn;
-            private readonly ParameterInfo[] parameters;
-            private readonly TypedMessageConverter requestConverter, replyConverter;
-            private readonly XmlSerializer requestSerializer, replySerializer;
-            private readonly bool xmlFormat;
+            private readonly string replyAction_, ns_, name_;
+            private readonly MethodInfo contractMethod_, standInMethod_;
+            private readonly object standIn_;
+            private readonly ParameterInfo[] parameters_;
+            private readonly TypedMessageConverter requestConverter_, replyConverter_;
+            private readonly XmlSerializer requestSerializer_, replySerializer_;
+            private readonly bool xmlFormat_;
 
             public Operation(MethodInfo method, string contractNs, string contractName, object standIn)
             {
                 var oc = method.GetCustomAttribute<OperationContractAttribute>();
-                contractMethod = method;
-                name = oc.Name ?? method.Name;
-                ns = contractNs;
-                Action = oc.Action ?? contractNs.TrimEnd('/') + "/" + contractName + "/" + name;
-                replyAction = oc.ReplyAction == "*" || oc.ReplyAction == null ? Action + "Response" : oc.ReplyAction;
-                this.standIn = standIn;
-                standInMethod = standIn.GetType().GetMethod(method.Name);
-                parameters = method.GetParameters();
+                contractMethod_ = method;
+                name_ = oc.Name ?? method.Name;
+                ns_ = contractNs;
+                Action = oc.Action ?? contractNs.TrimEnd('/') + "/" + contractName + "/" + name_;
+                replyAction_ = oc.ReplyAction == "*" || oc.ReplyAction == null ? Action + "Response" : oc.ReplyAction;
+                standIn_ = standIn;
+                standInMethod_ = standIn.GetType().GetMethod(method.Name);
+                parameters_ = method.GetParameters();
                 var xml = method.GetCustomAttribute<XmlSerializerFormatAttribute>() ?? method.DeclaringType.GetCustomAttribute<XmlSerializerFormatAttribute>();
-                xmlFormat = xml != null;
+                xmlFormat_ = xml != null;
                 var dc = new DataContractFormatAttribute();
-                if (parameters.Length == 1 && parameters[0].ParameterType.GetCustomAttribute<MessageContractAttribute>() != null)
+                if (parameters_.Length == 1 && parameters_[0].ParameterType.GetCustomAttribute<MessageContractAttribute>() != null)
                 {
-                    requestConverter = xmlFormat ? TypedMessageConverter.Create(parameters[0].ParameterType, Action, ns, xml) : TypedMessageConverter.Create(parameters[0].ParameterType, Action, ns, dc);
-                    replyConverter = xmlFormat ? TypedMessageConverter.Create(method.ReturnType, replyAction, ns, xml) : TypedMessageConverter.Create(method.ReturnType, replyAction, ns, dc);
-                    Element = BodyElement(parameters[0].ParameterType);
+                    requestConverter_ = xmlFormat_ ? TypedMessageConverter.Create(parameters_[0].ParameterType, Action, ns_, xml) : TypedMessageConverter.Create(parameters_[0].ParameterType, Action, ns_, dc);
+                    replyConverter_ = xmlFormat_ ? TypedMessageConverter.Create(method.ReturnType, replyAction_, ns_, xml) : TypedMessageConverter.Create(method.ReturnType, replyAction_, ns_, dc);
+                    Element = BodyElement(parameters_[0].ParameterType);
                     return;
                 }
-                Element = "{" + ns + "}" + name;
-                if (xmlFormat)
+                Element = "{" + ns_ + "}" + name_;
+                if (xmlFormat_)
                 {
-                    var importer = new XmlReflectionImporter(ns);
-                    requestSerializer = XmlSerializer.FromMappings(new[] { importer.ImportMembersMapping(name, ns, parameters.Select(p => Member(p.Name, p.ParameterType, p)).ToArray(), true) })[0];
-                    replySerializer = method.ReturnType == typeof(void) ? null : XmlSerializer.FromMappings(new[] { importer.ImportMembersMapping(name + "Response", ns, new[] { Member(name + "Result", method.ReturnType, method.ReturnParameter) }, true) })[0];
+                    var importer = new XmlReflectionImporter(ns_);
+                    requestSerializer_ = XmlSerializer.FromMappings(new[] { importer.ImportMembersMapping(name_, ns_, parameters_.Select(p => Member(p.Name, p.ParameterType, p)).ToArray(), true) })[0];
+                    replySerializer_ = method.ReturnType == typeof(void) ? null : XmlSerializer.FromMappings(new[] { importer.ImportMembersMapping(name_ + "Response", ns_, new[] { Member(name_ + "Result", method.ReturnType, method.ReturnParameter) }, true) })[0];
                 }
             }
 
@@ -166,11 +166,11 @@ namespace BralaLor.Stubs.Services
                 var mc = messageContract.GetCustomAttribute<MessageContractAttribute>();
                 if (mc.IsWrapped)
                 {
-                    return "{" + (mc.WrapperNamespace ?? ns) + "}" + (mc.WrapperName ?? messageContract.Name);
+                    return "{" + (mc.WrapperNamespace ?? ns_) + "}" + (mc.WrapperName ?? messageContract.Name);
                 }
                 var first = messageContract.GetMembers().Select(m => (Member: m, Body: m.GetCustomAttribute<MessageBodyMemberAttribute>()))
                     .Where(m => m.Body != null).OrderBy(m => m.Body.Order).First();
-                return "{" + (first.Body.Namespace ?? ns) + "}" + (first.Body.Name ?? first.Member.Name);
+                return "{" + (first.Body.Namespace ?? ns_) + "}" + (first.Body.Name ?? first.Member.Name);
             }
 
             private static XmlReflectionMember Member(string memberName, Type type, ParameterInfo parameter)
@@ -185,48 +185,48 @@ namespace BralaLor.Stubs.Services
 
             public Message Invoke(Message request)
             {
-                if (standInMethod == null)
+                if (standInMethod_ == null)
                 {
-                    throw new FaultException("Operation " + name + " is not implemented by the stand-in.");
+                    throw new FaultException("Operation " + name_ + " is not implemented by the stand-in.");
                 }
                 object result;
-                if (requestConverter != null)
+                if (requestConverter_ != null)
                 {
-                    result = standInMethod.Invoke(standIn, new[] { requestConverter.FromMessage(request) });
-                    return replyConverter.ToMessage(result, MessageVersion.Soap11);
+                    result = standInMethod_.Invoke(standIn_, new[] { requestConverter_.FromMessage(request) });
+                    return replyConverter_.ToMessage(result, MessageVersion.Soap11);
                 }
                 using (var reader = request.GetReaderAtBodyContents())
                 {
                     object[] args;
-                    if (xmlFormat)
+                    if (xmlFormat_)
                     {
-                        args = (object[])requestSerializer.Deserialize(reader);
+                        args = (object[])requestSerializer_.Deserialize(reader);
                     }
                     else
                     {
                         reader.ReadStartElement();
-                        args = parameters.Select(p => new DataContractSerializer(p.ParameterType, ParameterName(p) ?? p.Name, ns).ReadObject(reader)).ToArray();
+                        args = parameters_.Select(p => new DataContractSerializer(p.ParameterType, ParameterName(p) ?? p.Name, ns_).ReadObject(reader)).ToArray();
                     }
-                    result = standInMethod.Invoke(standIn, args);
+                    result = standInMethod_.Invoke(standIn_, args);
                 }
                 var body = new XDocument();
                 using (var writer = body.CreateWriter())
                 {
-                    if (xmlFormat && replySerializer != null)
+                    if (xmlFormat_ && replySerializer_ != null)
                     {
-                        replySerializer.Serialize(writer, new[] { result });
+                        replySerializer_.Serialize(writer, new[] { result });
                     }
                     else
                     {
-                        writer.WriteStartElement(name + "Response", ns);
-                        if (contractMethod.ReturnType != typeof(void))
+                        writer.WriteStartElement(name_ + "Response", ns_);
+                        if (contractMethod_.ReturnType != typeof(void))
                         {
-                            new DataContractSerializer(contractMethod.ReturnType, ParameterName(contractMethod.ReturnParameter) ?? name + "Result", ns).WriteObject(writer, result);
+                            new DataContractSerializer(contractMethod_.ReturnType, ParameterName(contractMethod_.ReturnParameter) ?? name_ + "Result", ns_).WriteObject(writer, result);
                         }
                         writer.WriteEndElement();
                     }
                 }
-                return Message.CreateMessage(MessageVersion.Soap11, replyAction, body.Root.CreateReader());
+                return Message.CreateMessage(MessageVersion.Soap11, replyAction_, body.Root.CreateReader());
             }
         }
     }

@@ -9,25 +9,25 @@ namespace BralaLor.Stubs.Services
     /// <summary>GetVKI of the three CBD servers: per animal its VKI (known or not), or error items for a bad login or number.</summary>
     public class Cbd<TVki, TError> where TVki : new() where TError : new()
     {
-        private readonly Register register;
-        private readonly string server;
+        private readonly Register register_;
+        private readonly string server_;
 
         public Cbd(Register register, string server)
         {
-            this.register = register;
-            this.server = server;
+            register_ = register;
+            server_ = server;
         }
 
         protected TVki[] GetVki(dynamic auth, IEnumerable<dynamic> numbers)
         {
-            lock (register)
+            lock (register_)
             {
                 string user = auth?.Username, password = auth?.Password;
-                bool login = Account.Find(register.CbdAccounts, user, password) != null;
+                bool login = Account.Find(register_.CbdAccounts, user, password) != null;
                 return (numbers ?? new dynamic[0]).Select(n =>
                 {
                     string landcode = n.Dierlandcode, levensnummer = n.Dierlevensnummer;
-                    var entry = register.Vki[server].FirstOrDefault(e => e.Landcode == landcode && e.Levensnummer == levensnummer);
+                    var entry = register_.Vki[server_].FirstOrDefault(e => e.Landcode == landcode && e.Levensnummer == levensnummer);
                     var vki = new TVki();
                     Set(vki, "Levensnummer", n);
                     var error = !login ? ("ERR0003", "Gebruikersnaam of wachtwoord is onjuist.")
@@ -83,20 +83,20 @@ namespace BralaLor.Stubs.Services
     /// <summary>CRV's getFoodChainInfoAvailable: per animal ("NL 123…", type IR) whether its VKI is available (T/F) and since when.</summary>
     public class RsAnimal
     {
-        private readonly Register register;
+        private readonly Register register_;
 
         public RsAnimal(Register register)
         {
-            this.register = register;
+            register_ = register;
         }
 
         public Core.RsAnimalService.getFoodChainInfoAvailableResponse1 getFoodChainInfoAvailable(Core.RsAnimalService.getFoodChainInfoAvailableRequest1 request)
         {
             var q = request.getFoodChainInfoAvailableRequest;
             var response = new Core.RsAnimalService.getFoodChainInfoAvailableResponse();
-            lock (register)
+            lock (register_)
             {
-                if (Account.Find(register.CrvAccounts, q.contextMessage?.username, q.contextMessage?.password) == null)
+                if (Account.Find(register_.CrvAccounts, q.contextMessage?.username, q.contextMessage?.password) == null)
                 {
                     response.serviceMessage = new Core.RsAnimalService.serviceMessage { messageText = "Gebruikersnaam of wachtwoord is onjuist." };
                 }
@@ -104,7 +104,7 @@ namespace BralaLor.Stubs.Services
                 {
                     response.responseMessage = (q.requestMessage?.animal ?? new Core.RsAnimalService.animalId[0]).Select(animal =>
                     {
-                        var entry = register.Vki["Crv"].FirstOrDefault(e => e.Landcode + " " + e.Levensnummer == animal.animalNumber);
+                        var entry = register_.Vki["Crv"].FirstOrDefault(e => e.Landcode + " " + e.Levensnummer == animal.animalNumber);
                         return new Core.RsAnimalService.animalChainValueAvailable
                         {
                             animal = animal,

@@ -12,7 +12,7 @@ namespace BralaLor.Core.Services
     public static class ServiceEndpoints
     {
         /// <summary>The contracts whose callers send the account as user name and password.</summary>
-        private static readonly string[] userNameContracts =
+        private static readonly string[] userNameContracts_ =
         {
             "DierenWS_v2_0.DierenService", "MeldingenWS_v2_0.MeldingenService", "MachtigingenWS_v2_0.MachtigingenService", "ReferentieWS_v2_0.ReferentieService", "RsAnimalService.rsAnimalPortType", "KvsService.IService"
         };
@@ -22,7 +22,7 @@ namespace BralaLor.Core.Services
             // https: the user name in the message; http (the local stand-ins): the user name as HTTP Basic
             var binding = new BasicHttpBinding(GetAddress(configurationName).Uri.Scheme == "https"
                 ? BasicHttpSecurityMode.TransportWithMessageCredential
-                : Array.IndexOf(userNameContracts, configurationName) >= 0 ? BasicHttpSecurityMode.TransportCredentialOnly : BasicHttpSecurityMode.None);
+                : Array.IndexOf(userNameContracts_, configurationName) >= 0 ? BasicHttpSecurityMode.TransportCredentialOnly : BasicHttpSecurityMode.None);
             binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.Basic;
             binding.MaxReceivedMessageSize = int.MaxValue;
             binding.SendTimeout = binding.ReceiveTimeout = TimeSpan.FromMinutes(1);
