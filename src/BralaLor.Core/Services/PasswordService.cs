@@ -1,8 +1,8 @@
+using System;
+using System.Security.Cryptography;
+
 namespace BralaLor.Core.Services
 {
-    using System;
-    using System.Security.Cryptography;
-
     /// <summary>ASP.NET Identity (v2) password hashes: base64 of 0x00, 16-byte salt, 32-byte PBKDF2-HMACSHA1 subkey (1000 iterations).</summary>
     public static class PasswordService
     {

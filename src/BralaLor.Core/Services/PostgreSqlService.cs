@@ -1,12 +1,12 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Linq;
+using Npgsql;
+
 namespace BralaLor.Core.Services
 {
-    using System;
-    using System.Collections.Generic;
-    using System.Configuration;
-    using System.Data;
-    using System.Linq;
-    using Npgsql;
-
     /// <summary>Users and administrations of the legacy PostgreSQL databases (connection strings "veehandel", "veehouder", "veetransport").</summary>
     public class PostgreSqlService
     {
