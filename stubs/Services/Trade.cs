@@ -23,16 +23,15 @@ namespace BralaLor.Stubs.Services
 
     public class Farmer
     {
-        public string UserID, UserName, CompanyName;
+        public string UserID;
         public int AdministrationID;
         public List<RvoAccount> RvoAccounts = new List<RvoAccount>();
     }
 
     public class TransportRide
     {
-        public int AdministrationID, RideID, Ridenumber, LicenseplateID, TransporterID;
+        public int AdministrationID, RideID, Ridenumber, LicenseplateID;
         public DateTime Ridedate;
-        public UpdateRideInfoRequest Info;
     }
 
     public class TransportOrder
@@ -53,9 +52,8 @@ namespace BralaLor.Stubs.Services
         public List<StockAnimal> Stock = new List<StockAnimal>(), RegisterStock = new List<StockAnimal>();
         public List<Farmer> Farmers = new List<Farmer>();
         public Dictionary<string, List<AnimalInformation>> BarnLists = new Dictionary<string, List<AnimalInformation>>();
-        public int LastId;
+        public int LastId, SavedRides;
         public Dictionary<int, DataSet> HandelBase, RegisterBase, TransportBase;
-        public List<object> Saved = new List<object>();
         public List<TransportRide> Rides = new List<TransportRide>();
         public List<TransportOrder> Orders = new List<TransportOrder>();
 
@@ -182,8 +180,7 @@ namespace BralaLor.Stubs.Services
                 foreach (var ride in rides)
                 {
                     ride.ServerRideID = ++register_.LastId;
-                    ride.UserRideID = register_.Saved.OfType<Core.VeehandelService.Ride>().Count() + 1;
-                    register_.Saved.Add(ride);
+                    ride.UserRideID = ++register_.SavedRides;
                 }
                 return new RideAddResponse { AdministrationID = request.AdministrationID, Rides = rides };
             }
@@ -210,7 +207,6 @@ namespace BralaLor.Stubs.Services
         {
             lock (register_)
             {
-                register_.Saved.AddRange(request.Scans);
                 return new ProcessControleScansStalResponse { Scans = request.Scans, Success = request.Scans.All(s => register_.Find(register_.Stock, request.AdministrationID, s.StalUBNID, s.CountryCode, s.Lifecode) != null) };
             }
         }
@@ -264,7 +260,6 @@ namespace BralaLor.Stubs.Services
                 foreach (var a in request.Animals)
                 {
                     a.BehandelingID = register_.HasRow(register_.HandelBase, request.AdministrationID, "Geneesmiddelen", "geneesmiddelid", a.GeneesmiddelID) ? ++register_.LastId : (int?)null;
-                    register_.Saved.Add(a);
                 }
                 return new ProcessMedicationResponse { Animals = request.Animals, Success = request.Animals.All(a => a.BehandelingID != null) };
             }
@@ -279,7 +274,6 @@ namespace BralaLor.Stubs.Services
                 {
                     s.Succes = register_.Find(register_.Stock, request.AdministrationID, null, s.Countrycode, s.Lifecode) != null;
                     s.Sequencenumber = ++register_.LastId;
-                    register_.Saved.Add(s);
                 }
                 return new ProcessControleScanResponse { Scans = request.Scans, Succes = request.Scans.All(s => s.Succes == true) };
             }
@@ -296,10 +290,6 @@ namespace BralaLor.Stubs.Services
                     {
                         var message = string.IsNullOrEmpty(a.Lifecode) ? "Levensnummer ontbreekt"
                             : !register_.HasRow(register_.HandelBase, request.AdministrationID, "Animaltype", "animaltypeid", a.AnimaltypeID) ? "Onbekende diersoort " + a.AnimaltypeID : "";
-                        if (message == "")
-                        {
-                            register_.Saved.Add(a);
-                        }
                         return new Core.VeehandelService.AnimalResult { Countrycode = a.Countrycode, Lifecode = a.Lifecode, Message = message, Succes = message == "" };
                     }).ToArray()
                 };
@@ -519,7 +509,7 @@ namespace BralaLor.Stubs.Services
                 var known = register_.TransportBase.ContainsKey(request.AdministrationID);
                 foreach (var ride in (request.Rides ?? new CreateRide[0]).Where(a => known))
                 {
-                    var created = new TransportRide { AdministrationID = request.AdministrationID, RideID = ++register_.LastId, Ridenumber = register_.Rides.Count(a => a.AdministrationID == request.AdministrationID) + 1, Ridedate = ride.Ridedate, LicenseplateID = ride.LicenseplateID, TransporterID = ride.TransporterID };
+                    var created = new TransportRide { AdministrationID = request.AdministrationID, RideID = ++register_.LastId, Ridenumber = register_.Rides.Count(a => a.AdministrationID == request.AdministrationID) + 1, Ridedate = ride.Ridedate, LicenseplateID = ride.LicenseplateID };
                     register_.Rides.Add(created);
                     ride.CreatedRideID = created.RideID;
                     ride.CreatedRidenumber = created.Ridenumber;
@@ -547,12 +537,7 @@ namespace BralaLor.Stubs.Services
         {
             lock (register_)
             {
-                var ride = register_.Rides.FirstOrDefault(a => a.AdministrationID == request.AdministrationId && a.RideID == request.RideId);
-                if (ride != null)
-                {
-                    ride.Info = request;
-                }
-                return new UpdateRideInfoResponse { Succes = ride != null };
+                return new UpdateRideInfoResponse { Succes = register_.Rides.Any(a => a.AdministrationID == request.AdministrationId && a.RideID == request.RideId) };
             }
         }
 
@@ -593,7 +578,7 @@ namespace BralaLor.Stubs.Services
                 var farmer = register_.Farmers.FirstOrDefault(f => f.UserID == request.UserID);
                 if (farmer == null)
                 {
-                    farmer = new Farmer { UserID = string.IsNullOrEmpty(request.UserID) ? throw new Exception("UserID ontbreekt") : request.UserID, AdministrationID = ++register_.LastId, UserName = request.info?.UserName, CompanyName = request.info?.CompanyName };
+                    farmer = new Farmer { UserID = string.IsNullOrEmpty(request.UserID) ? throw new Exception("UserID ontbreekt") : request.UserID, AdministrationID = ++register_.LastId };
                     register_.Farmers.Add(farmer);
                 }
                 return new RegisterFarmerResponse { AdministrationID = farmer.AdministrationID };

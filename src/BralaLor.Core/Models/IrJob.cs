@@ -5,7 +5,5 @@ namespace BralaLor.Core.Models
         public int Id { get; set; }
         public int Batchnumber { get; set; }
         public string Status { get; set; }
-        public string Type { get; set; }
-        public string Description { get; set; }
     }
 }
