@@ -488,31 +488,14 @@ namespace BralaLor.Core.MeldingenWS_v2_0 {
         public MeldingenServiceClient() : base(BralaLor.Core.Services.ServiceEndpoints.GetBinding("MeldingenWS_v2_0.MeldingenService"), BralaLor.Core.Services.ServiceEndpoints.GetAddress("MeldingenWS_v2_0.MeldingenService")) {
         }
         
-        public MeldingenServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(binding, remoteAddress) {
-        }
-        
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         raadplegenMeldingstypenResponse MeldingenService.raadplegenMeldingstypen(raadplegenMeldingstypenRequest request) {
             return base.Channel.raadplegenMeldingstypen(request);
         }
         
-        public raadplegenMeldingstypenResponseType raadplegenMeldingstypen(raadplegenMeldingstypenRequestType raadplegenMeldingstypenRequest1) {
-            raadplegenMeldingstypenRequest inValue = new raadplegenMeldingstypenRequest();
-            inValue.raadplegenMeldingstypenRequest1 = raadplegenMeldingstypenRequest1;
-            raadplegenMeldingstypenResponse retVal = ((MeldingenService)(this)).raadplegenMeldingstypen(inValue);
-            return retVal.raadplegenMeldingstypenResponse1;
-        }
-        
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<raadplegenMeldingstypenResponse> MeldingenService.raadplegenMeldingstypenAsync(raadplegenMeldingstypenRequest request) {
             return base.Channel.raadplegenMeldingstypenAsync(request);
-        }
-        
-        public System.Threading.Tasks.Task<raadplegenMeldingstypenResponse> raadplegenMeldingstypenAsync(raadplegenMeldingstypenRequestType raadplegenMeldingstypenRequest1) {
-            raadplegenMeldingstypenRequest inValue = new raadplegenMeldingstypenRequest();
-            inValue.raadplegenMeldingstypenRequest1 = raadplegenMeldingstypenRequest1;
-            return ((MeldingenService)(this)).raadplegenMeldingstypenAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -532,22 +515,9 @@ namespace BralaLor.Core.MeldingenWS_v2_0 {
             return base.Channel.raadplegenMeldingenAlgAsync(request);
         }
         
-        public System.Threading.Tasks.Task<raadplegenMeldingenAlgResponse> raadplegenMeldingenAlgAsync(raadplegenMeldingAlgRequestType raadplegenMeldingAlgRequest) {
-            raadplegenMeldingenAlgRequest inValue = new raadplegenMeldingenAlgRequest();
-            inValue.raadplegenMeldingAlgRequest = raadplegenMeldingAlgRequest;
-            return ((MeldingenService)(this)).raadplegenMeldingenAlgAsync(inValue);
-        }
-        
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         raadplegenMeldingDetailResponse MeldingenService.raadplegenMeldingDetail(raadplegenMeldingDetailRequest request) {
             return base.Channel.raadplegenMeldingDetail(request);
-        }
-        
-        public raadplegenMeldingDetailResponseType raadplegenMeldingDetail(raadplegenMeldingDetailRequestType raadplegenMeldingDetailRequest1) {
-            raadplegenMeldingDetailRequest inValue = new raadplegenMeldingDetailRequest();
-            inValue.raadplegenMeldingDetailRequest1 = raadplegenMeldingDetailRequest1;
-            raadplegenMeldingDetailResponse retVal = ((MeldingenService)(this)).raadplegenMeldingDetail(inValue);
-            return retVal.raadplegenMeldingDetailResponse1;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -555,22 +525,9 @@ namespace BralaLor.Core.MeldingenWS_v2_0 {
             return base.Channel.raadplegenMeldingDetailAsync(request);
         }
         
-        public System.Threading.Tasks.Task<raadplegenMeldingDetailResponse> raadplegenMeldingDetailAsync(raadplegenMeldingDetailRequestType raadplegenMeldingDetailRequest1) {
-            raadplegenMeldingDetailRequest inValue = new raadplegenMeldingDetailRequest();
-            inValue.raadplegenMeldingDetailRequest1 = raadplegenMeldingDetailRequest1;
-            return ((MeldingenService)(this)).raadplegenMeldingDetailAsync(inValue);
-        }
-        
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         raadplegenVlaggenResponse MeldingenService.raadplegenVlaggen(raadplegenVlaggenRequest request) {
             return base.Channel.raadplegenVlaggen(request);
-        }
-        
-        public raadplegenVlaggenResponseType raadplegenVlaggen(raadplegenVlaggenRequestType raadplegenVlaggenRequest1) {
-            raadplegenVlaggenRequest inValue = new raadplegenVlaggenRequest();
-            inValue.raadplegenVlaggenRequest1 = raadplegenVlaggenRequest1;
-            raadplegenVlaggenResponse retVal = ((MeldingenService)(this)).raadplegenVlaggen(inValue);
-            return retVal.raadplegenVlaggenResponse1;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -578,22 +535,9 @@ namespace BralaLor.Core.MeldingenWS_v2_0 {
             return base.Channel.raadplegenVlaggenAsync(request);
         }
         
-        public System.Threading.Tasks.Task<raadplegenVlaggenResponse> raadplegenVlaggenAsync(raadplegenVlaggenRequestType raadplegenVlaggenRequest1) {
-            raadplegenVlaggenRequest inValue = new raadplegenVlaggenRequest();
-            inValue.raadplegenVlaggenRequest1 = raadplegenVlaggenRequest1;
-            return ((MeldingenService)(this)).raadplegenVlaggenAsync(inValue);
-        }
-        
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         raadplegenOntbrekendeMeldingenResponse MeldingenService.raadplegenOntbrekendeMeldingen(raadplegenOntbrekendeMeldingenRequest request) {
             return base.Channel.raadplegenOntbrekendeMeldingen(request);
-        }
-        
-        public raadplegenOntbrekendeMeldingenResponseType raadplegenOntbrekendeMeldingen(raadplegenOntbrekendeMeldingenRequestType raadplegenOntbrekendeMeldingenRequest1) {
-            raadplegenOntbrekendeMeldingenRequest inValue = new raadplegenOntbrekendeMeldingenRequest();
-            inValue.raadplegenOntbrekendeMeldingenRequest1 = raadplegenOntbrekendeMeldingenRequest1;
-            raadplegenOntbrekendeMeldingenResponse retVal = ((MeldingenService)(this)).raadplegenOntbrekendeMeldingen(inValue);
-            return retVal.raadplegenOntbrekendeMeldingenResponse1;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -601,22 +545,9 @@ namespace BralaLor.Core.MeldingenWS_v2_0 {
             return base.Channel.raadplegenOntbrekendeMeldingenAsync(request);
         }
         
-        public System.Threading.Tasks.Task<raadplegenOntbrekendeMeldingenResponse> raadplegenOntbrekendeMeldingenAsync(raadplegenOntbrekendeMeldingenRequestType raadplegenOntbrekendeMeldingenRequest1) {
-            raadplegenOntbrekendeMeldingenRequest inValue = new raadplegenOntbrekendeMeldingenRequest();
-            inValue.raadplegenOntbrekendeMeldingenRequest1 = raadplegenOntbrekendeMeldingenRequest1;
-            return ((MeldingenService)(this)).raadplegenOntbrekendeMeldingenAsync(inValue);
-        }
-        
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         vastleggenAanvoerMeldingResponse MeldingenService.vastleggenAanvoerMelding(vastleggenAanvoerMeldingRequest request) {
             return base.Channel.vastleggenAanvoerMelding(request);
-        }
-        
-        public vastleggenAanvoerMeldingResponseType vastleggenAanvoerMelding(vastleggenAanvoerMeldingRequestType vastleggenAanvoerMeldingRequest1) {
-            vastleggenAanvoerMeldingRequest inValue = new vastleggenAanvoerMeldingRequest();
-            inValue.vastleggenAanvoerMeldingRequest1 = vastleggenAanvoerMeldingRequest1;
-            vastleggenAanvoerMeldingResponse retVal = ((MeldingenService)(this)).vastleggenAanvoerMelding(inValue);
-            return retVal.vastleggenAanvoerMeldingResponse1;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -624,22 +555,9 @@ namespace BralaLor.Core.MeldingenWS_v2_0 {
             return base.Channel.vastleggenAanvoerMeldingAsync(request);
         }
         
-        public System.Threading.Tasks.Task<vastleggenAanvoerMeldingResponse> vastleggenAanvoerMeldingAsync(vastleggenAanvoerMeldingRequestType vastleggenAanvoerMeldingRequest1) {
-            vastleggenAanvoerMeldingRequest inValue = new vastleggenAanvoerMeldingRequest();
-            inValue.vastleggenAanvoerMeldingRequest1 = vastleggenAanvoerMeldingRequest1;
-            return ((MeldingenService)(this)).vastleggenAanvoerMeldingAsync(inValue);
-        }
-        
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         vastleggenAfvoerMeldingResponse MeldingenService.vastleggenAfvoerMelding(vastleggenAfvoerMeldingRequest request) {
             return base.Channel.vastleggenAfvoerMelding(request);
-        }
-        
-        public vastleggenAfvoerMeldingResponseType vastleggenAfvoerMelding(vastleggenAfvoerMeldingRequestType vastleggenAfvoerMeldingRequest1) {
-            vastleggenAfvoerMeldingRequest inValue = new vastleggenAfvoerMeldingRequest();
-            inValue.vastleggenAfvoerMeldingRequest1 = vastleggenAfvoerMeldingRequest1;
-            vastleggenAfvoerMeldingResponse retVal = ((MeldingenService)(this)).vastleggenAfvoerMelding(inValue);
-            return retVal.vastleggenAfvoerMeldingResponse1;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -658,22 +576,9 @@ namespace BralaLor.Core.MeldingenWS_v2_0 {
             return base.Channel.vastleggenImportMelding(request);
         }
         
-        public vastleggenImportMeldingResponseType vastleggenImportMelding(vastleggenImportMeldingRequestType vastleggenImportMeldingRequest1) {
-            vastleggenImportMeldingRequest inValue = new vastleggenImportMeldingRequest();
-            inValue.vastleggenImportMeldingRequest1 = vastleggenImportMeldingRequest1;
-            vastleggenImportMeldingResponse retVal = ((MeldingenService)(this)).vastleggenImportMelding(inValue);
-            return retVal.vastleggenImportMeldingResponse1;
-        }
-        
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<vastleggenImportMeldingResponse> MeldingenService.vastleggenImportMeldingAsync(vastleggenImportMeldingRequest request) {
             return base.Channel.vastleggenImportMeldingAsync(request);
-        }
-        
-        public System.Threading.Tasks.Task<vastleggenImportMeldingResponse> vastleggenImportMeldingAsync(vastleggenImportMeldingRequestType vastleggenImportMeldingRequest1) {
-            vastleggenImportMeldingRequest inValue = new vastleggenImportMeldingRequest();
-            inValue.vastleggenImportMeldingRequest1 = vastleggenImportMeldingRequest1;
-            return ((MeldingenService)(this)).vastleggenImportMeldingAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -704,22 +609,9 @@ namespace BralaLor.Core.MeldingenWS_v2_0 {
             return base.Channel.vastleggenDoodMelding(request);
         }
         
-        public vastleggenDoodMeldingResponseType vastleggenDoodMelding(vastleggenDoodMeldingRequestType vastleggenDoodMeldingRequest1) {
-            vastleggenDoodMeldingRequest inValue = new vastleggenDoodMeldingRequest();
-            inValue.vastleggenDoodMeldingRequest1 = vastleggenDoodMeldingRequest1;
-            vastleggenDoodMeldingResponse retVal = ((MeldingenService)(this)).vastleggenDoodMelding(inValue);
-            return retVal.vastleggenDoodMeldingResponse1;
-        }
-        
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<vastleggenDoodMeldingResponse> MeldingenService.vastleggenDoodMeldingAsync(vastleggenDoodMeldingRequest request) {
             return base.Channel.vastleggenDoodMeldingAsync(request);
-        }
-        
-        public System.Threading.Tasks.Task<vastleggenDoodMeldingResponse> vastleggenDoodMeldingAsync(vastleggenDoodMeldingRequestType vastleggenDoodMeldingRequest1) {
-            vastleggenDoodMeldingRequest inValue = new vastleggenDoodMeldingRequest();
-            inValue.vastleggenDoodMeldingRequest1 = vastleggenDoodMeldingRequest1;
-            return ((MeldingenService)(this)).vastleggenDoodMeldingAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -727,22 +619,9 @@ namespace BralaLor.Core.MeldingenWS_v2_0 {
             return base.Channel.vastleggenDoodGeborenDierMelding(request);
         }
         
-        public vastleggenDoodGeborenDierMeldingResponseType vastleggenDoodGeborenDierMelding(vastleggenDoodGeborenDierMeldingRequestType vastleggenDoodGeborenDierMeldingRequest1) {
-            vastleggenDoodGeborenDierMeldingRequest inValue = new vastleggenDoodGeborenDierMeldingRequest();
-            inValue.vastleggenDoodGeborenDierMeldingRequest1 = vastleggenDoodGeborenDierMeldingRequest1;
-            vastleggenDoodGeborenDierMeldingResponse retVal = ((MeldingenService)(this)).vastleggenDoodGeborenDierMelding(inValue);
-            return retVal.vastleggenDoodGeborenDierMeldingResponse1;
-        }
-        
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<vastleggenDoodGeborenDierMeldingResponse> MeldingenService.vastleggenDoodGeborenDierMeldingAsync(vastleggenDoodGeborenDierMeldingRequest request) {
             return base.Channel.vastleggenDoodGeborenDierMeldingAsync(request);
-        }
-        
-        public System.Threading.Tasks.Task<vastleggenDoodGeborenDierMeldingResponse> vastleggenDoodGeborenDierMeldingAsync(vastleggenDoodGeborenDierMeldingRequestType vastleggenDoodGeborenDierMeldingRequest1) {
-            vastleggenDoodGeborenDierMeldingRequest inValue = new vastleggenDoodGeborenDierMeldingRequest();
-            inValue.vastleggenDoodGeborenDierMeldingRequest1 = vastleggenDoodGeborenDierMeldingRequest1;
-            return ((MeldingenService)(this)).vastleggenDoodGeborenDierMeldingAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -750,22 +629,9 @@ namespace BralaLor.Core.MeldingenWS_v2_0 {
             return base.Channel.vastleggenExportMelding(request);
         }
         
-        public vastleggenExportMeldingResponseType vastleggenExportMelding(vastleggenExportMeldingRequestType vastleggenExportMeldingRequest1) {
-            vastleggenExportMeldingRequest inValue = new vastleggenExportMeldingRequest();
-            inValue.vastleggenExportMeldingRequest1 = vastleggenExportMeldingRequest1;
-            vastleggenExportMeldingResponse retVal = ((MeldingenService)(this)).vastleggenExportMelding(inValue);
-            return retVal.vastleggenExportMeldingResponse1;
-        }
-        
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<vastleggenExportMeldingResponse> MeldingenService.vastleggenExportMeldingAsync(vastleggenExportMeldingRequest request) {
             return base.Channel.vastleggenExportMeldingAsync(request);
-        }
-        
-        public System.Threading.Tasks.Task<vastleggenExportMeldingResponse> vastleggenExportMeldingAsync(vastleggenExportMeldingRequestType vastleggenExportMeldingRequest1) {
-            vastleggenExportMeldingRequest inValue = new vastleggenExportMeldingRequest();
-            inValue.vastleggenExportMeldingRequest1 = vastleggenExportMeldingRequest1;
-            return ((MeldingenService)(this)).vastleggenExportMeldingAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -773,22 +639,9 @@ namespace BralaLor.Core.MeldingenWS_v2_0 {
             return base.Channel.vastleggenMerkblokkadeMelding(request);
         }
         
-        public vastleggenMerkblokkadeMeldingResponseType vastleggenMerkblokkadeMelding(vastleggenMerkblokkadeMeldingRequestType vastleggenMerkblokkadeMeldingRequest1) {
-            vastleggenMerkblokkadeMeldingRequest inValue = new vastleggenMerkblokkadeMeldingRequest();
-            inValue.vastleggenMerkblokkadeMeldingRequest1 = vastleggenMerkblokkadeMeldingRequest1;
-            vastleggenMerkblokkadeMeldingResponse retVal = ((MeldingenService)(this)).vastleggenMerkblokkadeMelding(inValue);
-            return retVal.vastleggenMerkblokkadeMeldingResponse1;
-        }
-        
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<vastleggenMerkblokkadeMeldingResponse> MeldingenService.vastleggenMerkblokkadeMeldingAsync(vastleggenMerkblokkadeMeldingRequest request) {
             return base.Channel.vastleggenMerkblokkadeMeldingAsync(request);
-        }
-        
-        public System.Threading.Tasks.Task<vastleggenMerkblokkadeMeldingResponse> vastleggenMerkblokkadeMeldingAsync(vastleggenMerkblokkadeMeldingRequestType vastleggenMerkblokkadeMeldingRequest1) {
-            vastleggenMerkblokkadeMeldingRequest inValue = new vastleggenMerkblokkadeMeldingRequest();
-            inValue.vastleggenMerkblokkadeMeldingRequest1 = vastleggenMerkblokkadeMeldingRequest1;
-            return ((MeldingenService)(this)).vastleggenMerkblokkadeMeldingAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -796,22 +649,9 @@ namespace BralaLor.Core.MeldingenWS_v2_0 {
             return base.Channel.vastleggenNoodslachtMelding(request);
         }
         
-        public vastleggenNoodslachtMeldingResponseType vastleggenNoodslachtMelding(vastleggenNoodslachtMeldingRequestType vastleggenNoodslachtMeldingRequest1) {
-            vastleggenNoodslachtMeldingRequest inValue = new vastleggenNoodslachtMeldingRequest();
-            inValue.vastleggenNoodslachtMeldingRequest1 = vastleggenNoodslachtMeldingRequest1;
-            vastleggenNoodslachtMeldingResponse retVal = ((MeldingenService)(this)).vastleggenNoodslachtMelding(inValue);
-            return retVal.vastleggenNoodslachtMeldingResponse1;
-        }
-        
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<vastleggenNoodslachtMeldingResponse> MeldingenService.vastleggenNoodslachtMeldingAsync(vastleggenNoodslachtMeldingRequest request) {
             return base.Channel.vastleggenNoodslachtMeldingAsync(request);
-        }
-        
-        public System.Threading.Tasks.Task<vastleggenNoodslachtMeldingResponse> vastleggenNoodslachtMeldingAsync(vastleggenNoodslachtMeldingRequestType vastleggenNoodslachtMeldingRequest1) {
-            vastleggenNoodslachtMeldingRequest inValue = new vastleggenNoodslachtMeldingRequest();
-            inValue.vastleggenNoodslachtMeldingRequest1 = vastleggenNoodslachtMeldingRequest1;
-            return ((MeldingenService)(this)).vastleggenNoodslachtMeldingAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -819,22 +659,9 @@ namespace BralaLor.Core.MeldingenWS_v2_0 {
             return base.Channel.vastleggenSlachtMelding(request);
         }
         
-        public vastleggenSlachtMeldingResponseType vastleggenSlachtMelding(vastleggenSlachtMeldingRequestType vastleggenSlachtMeldingRequest1) {
-            vastleggenSlachtMeldingRequest inValue = new vastleggenSlachtMeldingRequest();
-            inValue.vastleggenSlachtMeldingRequest1 = vastleggenSlachtMeldingRequest1;
-            vastleggenSlachtMeldingResponse retVal = ((MeldingenService)(this)).vastleggenSlachtMelding(inValue);
-            return retVal.vastleggenSlachtMeldingResponse1;
-        }
-        
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<vastleggenSlachtMeldingResponse> MeldingenService.vastleggenSlachtMeldingAsync(vastleggenSlachtMeldingRequest request) {
             return base.Channel.vastleggenSlachtMeldingAsync(request);
-        }
-        
-        public System.Threading.Tasks.Task<vastleggenSlachtMeldingResponse> vastleggenSlachtMeldingAsync(vastleggenSlachtMeldingRequestType vastleggenSlachtMeldingRequest1) {
-            vastleggenSlachtMeldingRequest inValue = new vastleggenSlachtMeldingRequest();
-            inValue.vastleggenSlachtMeldingRequest1 = vastleggenSlachtMeldingRequest1;
-            return ((MeldingenService)(this)).vastleggenSlachtMeldingAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -842,22 +669,9 @@ namespace BralaLor.Core.MeldingenWS_v2_0 {
             return base.Channel.vastleggenCombiImportSlachtMelding(request);
         }
         
-        public vastleggenCombiImportSlachtMeldingResponseType vastleggenCombiImportSlachtMelding(vastleggenCombiImportSlachtMeldingRequestType vastleggenCombiImportSlachtMeldingRequest1) {
-            vastleggenCombiImportSlachtMeldingRequest inValue = new vastleggenCombiImportSlachtMeldingRequest();
-            inValue.vastleggenCombiImportSlachtMeldingRequest1 = vastleggenCombiImportSlachtMeldingRequest1;
-            vastleggenCombiImportSlachtMeldingResponse retVal = ((MeldingenService)(this)).vastleggenCombiImportSlachtMelding(inValue);
-            return retVal.vastleggenCombiImportSlachtMeldingResponse1;
-        }
-        
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<vastleggenCombiImportSlachtMeldingResponse> MeldingenService.vastleggenCombiImportSlachtMeldingAsync(vastleggenCombiImportSlachtMeldingRequest request) {
             return base.Channel.vastleggenCombiImportSlachtMeldingAsync(request);
-        }
-        
-        public System.Threading.Tasks.Task<vastleggenCombiImportSlachtMeldingResponse> vastleggenCombiImportSlachtMeldingAsync(vastleggenCombiImportSlachtMeldingRequestType vastleggenCombiImportSlachtMeldingRequest1) {
-            vastleggenCombiImportSlachtMeldingRequest inValue = new vastleggenCombiImportSlachtMeldingRequest();
-            inValue.vastleggenCombiImportSlachtMeldingRequest1 = vastleggenCombiImportSlachtMeldingRequest1;
-            return ((MeldingenService)(this)).vastleggenCombiImportSlachtMeldingAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -865,22 +679,9 @@ namespace BralaLor.Core.MeldingenWS_v2_0 {
             return base.Channel.vastleggenCombiImportExportMelding(request);
         }
         
-        public vastleggenCombiImportExportMeldingResponseType vastleggenCombiImportExportMelding(vastleggenCombiImportExportMeldingRequestType vastleggenCombiImportExportMeldingRequest1) {
-            vastleggenCombiImportExportMeldingRequest inValue = new vastleggenCombiImportExportMeldingRequest();
-            inValue.vastleggenCombiImportExportMeldingRequest1 = vastleggenCombiImportExportMeldingRequest1;
-            vastleggenCombiImportExportMeldingResponse retVal = ((MeldingenService)(this)).vastleggenCombiImportExportMelding(inValue);
-            return retVal.vastleggenCombiImportExportMeldingResponse1;
-        }
-        
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<vastleggenCombiImportExportMeldingResponse> MeldingenService.vastleggenCombiImportExportMeldingAsync(vastleggenCombiImportExportMeldingRequest request) {
             return base.Channel.vastleggenCombiImportExportMeldingAsync(request);
-        }
-        
-        public System.Threading.Tasks.Task<vastleggenCombiImportExportMeldingResponse> vastleggenCombiImportExportMeldingAsync(vastleggenCombiImportExportMeldingRequestType vastleggenCombiImportExportMeldingRequest1) {
-            vastleggenCombiImportExportMeldingRequest inValue = new vastleggenCombiImportExportMeldingRequest();
-            inValue.vastleggenCombiImportExportMeldingRequest1 = vastleggenCombiImportExportMeldingRequest1;
-            return ((MeldingenService)(this)).vastleggenCombiImportExportMeldingAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -888,22 +689,9 @@ namespace BralaLor.Core.MeldingenWS_v2_0 {
             return base.Channel.vastleggenOverdrachtMerken(request);
         }
         
-        public vastleggenOverdrachtMerkenResponseType vastleggenOverdrachtMerken(vastleggenOverdrachtMerkenRequestType vastleggenOverdrachtMerkenRequest1) {
-            vastleggenOverdrachtMerkenRequest inValue = new vastleggenOverdrachtMerkenRequest();
-            inValue.vastleggenOverdrachtMerkenRequest1 = vastleggenOverdrachtMerkenRequest1;
-            vastleggenOverdrachtMerkenResponse retVal = ((MeldingenService)(this)).vastleggenOverdrachtMerken(inValue);
-            return retVal.vastleggenOverdrachtMerkenResponse1;
-        }
-        
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<vastleggenOverdrachtMerkenResponse> MeldingenService.vastleggenOverdrachtMerkenAsync(vastleggenOverdrachtMerkenRequest request) {
             return base.Channel.vastleggenOverdrachtMerkenAsync(request);
-        }
-        
-        public System.Threading.Tasks.Task<vastleggenOverdrachtMerkenResponse> vastleggenOverdrachtMerkenAsync(vastleggenOverdrachtMerkenRequestType vastleggenOverdrachtMerkenRequest1) {
-            vastleggenOverdrachtMerkenRequest inValue = new vastleggenOverdrachtMerkenRequest();
-            inValue.vastleggenOverdrachtMerkenRequest1 = vastleggenOverdrachtMerkenRequest1;
-            return ((MeldingenService)(this)).vastleggenOverdrachtMerkenAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -911,22 +699,9 @@ namespace BralaLor.Core.MeldingenWS_v2_0 {
             return base.Channel.vastleggenTijdelijkMerk(request);
         }
         
-        public vastleggenTijdelijkMerkResponseType vastleggenTijdelijkMerk(vastleggenTijdelijkMerkRequestType vastleggenTijdelijkMerkRequest1) {
-            vastleggenTijdelijkMerkRequest inValue = new vastleggenTijdelijkMerkRequest();
-            inValue.vastleggenTijdelijkMerkRequest1 = vastleggenTijdelijkMerkRequest1;
-            vastleggenTijdelijkMerkResponse retVal = ((MeldingenService)(this)).vastleggenTijdelijkMerk(inValue);
-            return retVal.vastleggenTijdelijkMerkResponse1;
-        }
-        
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<vastleggenTijdelijkMerkResponse> MeldingenService.vastleggenTijdelijkMerkAsync(vastleggenTijdelijkMerkRequest request) {
             return base.Channel.vastleggenTijdelijkMerkAsync(request);
-        }
-        
-        public System.Threading.Tasks.Task<vastleggenTijdelijkMerkResponse> vastleggenTijdelijkMerkAsync(vastleggenTijdelijkMerkRequestType vastleggenTijdelijkMerkRequest1) {
-            vastleggenTijdelijkMerkRequest inValue = new vastleggenTijdelijkMerkRequest();
-            inValue.vastleggenTijdelijkMerkRequest1 = vastleggenTijdelijkMerkRequest1;
-            return ((MeldingenService)(this)).vastleggenTijdelijkMerkAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -934,22 +709,9 @@ namespace BralaLor.Core.MeldingenWS_v2_0 {
             return base.Channel.vastleggenVervangendMerk(request);
         }
         
-        public vastleggenVervangendMerkResponseType vastleggenVervangendMerk(vastleggenVervangendMerkRequestType vastleggenVervangendMerkRequest1) {
-            vastleggenVervangendMerkRequest inValue = new vastleggenVervangendMerkRequest();
-            inValue.vastleggenVervangendMerkRequest1 = vastleggenVervangendMerkRequest1;
-            vastleggenVervangendMerkResponse retVal = ((MeldingenService)(this)).vastleggenVervangendMerk(inValue);
-            return retVal.vastleggenVervangendMerkResponse1;
-        }
-        
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<vastleggenVervangendMerkResponse> MeldingenService.vastleggenVervangendMerkAsync(vastleggenVervangendMerkRequest request) {
             return base.Channel.vastleggenVervangendMerkAsync(request);
-        }
-        
-        public System.Threading.Tasks.Task<vastleggenVervangendMerkResponse> vastleggenVervangendMerkAsync(vastleggenVervangendMerkRequestType vastleggenVervangendMerkRequest1) {
-            vastleggenVervangendMerkRequest inValue = new vastleggenVervangendMerkRequest();
-            inValue.vastleggenVervangendMerkRequest1 = vastleggenVervangendMerkRequest1;
-            return ((MeldingenService)(this)).vastleggenVervangendMerkAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -957,22 +719,9 @@ namespace BralaLor.Core.MeldingenWS_v2_0 {
             return base.Channel.vastleggenDiervlagMelding(request);
         }
         
-        public vastleggenDiervlagMeldingResponseType vastleggenDiervlagMelding(vastleggenDiervlagMeldingRequestType vastleggenDiervlagMeldingRequest1) {
-            vastleggenDiervlagMeldingRequest inValue = new vastleggenDiervlagMeldingRequest();
-            inValue.vastleggenDiervlagMeldingRequest1 = vastleggenDiervlagMeldingRequest1;
-            vastleggenDiervlagMeldingResponse retVal = ((MeldingenService)(this)).vastleggenDiervlagMelding(inValue);
-            return retVal.vastleggenDiervlagMeldingResponse1;
-        }
-        
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<vastleggenDiervlagMeldingResponse> MeldingenService.vastleggenDiervlagMeldingAsync(vastleggenDiervlagMeldingRequest request) {
             return base.Channel.vastleggenDiervlagMeldingAsync(request);
-        }
-        
-        public System.Threading.Tasks.Task<vastleggenDiervlagMeldingResponse> vastleggenDiervlagMeldingAsync(vastleggenDiervlagMeldingRequestType vastleggenDiervlagMeldingRequest1) {
-            vastleggenDiervlagMeldingRequest inValue = new vastleggenDiervlagMeldingRequest();
-            inValue.vastleggenDiervlagMeldingRequest1 = vastleggenDiervlagMeldingRequest1;
-            return ((MeldingenService)(this)).vastleggenDiervlagMeldingAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -992,22 +741,9 @@ namespace BralaLor.Core.MeldingenWS_v2_0 {
             return base.Channel.intrekkenMeldingAsync(request);
         }
         
-        public System.Threading.Tasks.Task<intrekkenMeldingResponse> intrekkenMeldingAsync(intrekkenMeldingRequestType intrekkenMeldingRequest1) {
-            intrekkenMeldingRequest inValue = new intrekkenMeldingRequest();
-            inValue.intrekkenMeldingRequest1 = intrekkenMeldingRequest1;
-            return ((MeldingenService)(this)).intrekkenMeldingAsync(inValue);
-        }
-        
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         vastleggenVermissingsMeldingResponse MeldingenService.vastleggenVermissingsMelding(vastleggenVermissingsMeldingRequest request) {
             return base.Channel.vastleggenVermissingsMelding(request);
-        }
-        
-        public vastleggenVermissingsMeldingResponseType vastleggenVermissingsMelding(vastleggenVermissingsMeldingRequestType vastleggenVermissingsMeldingRequest1) {
-            vastleggenVermissingsMeldingRequest inValue = new vastleggenVermissingsMeldingRequest();
-            inValue.vastleggenVermissingsMeldingRequest1 = vastleggenVermissingsMeldingRequest1;
-            vastleggenVermissingsMeldingResponse retVal = ((MeldingenService)(this)).vastleggenVermissingsMelding(inValue);
-            return retVal.vastleggenVermissingsMeldingResponse1;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1015,33 +751,13 @@ namespace BralaLor.Core.MeldingenWS_v2_0 {
             return base.Channel.vastleggenVermissingsMeldingAsync(request);
         }
         
-        public System.Threading.Tasks.Task<vastleggenVermissingsMeldingResponse> vastleggenVermissingsMeldingAsync(vastleggenVermissingsMeldingRequestType vastleggenVermissingsMeldingRequest1) {
-            vastleggenVermissingsMeldingRequest inValue = new vastleggenVermissingsMeldingRequest();
-            inValue.vastleggenVermissingsMeldingRequest1 = vastleggenVermissingsMeldingRequest1;
-            return ((MeldingenService)(this)).vastleggenVermissingsMeldingAsync(inValue);
-        }
-        
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         vastleggenGevondenMeldingResponse MeldingenService.vastleggenGevondenMelding(vastleggenGevondenMeldingRequest request) {
             return base.Channel.vastleggenGevondenMelding(request);
         }
         
-        public vastleggenGevondenMeldingResponseType vastleggenGevondenMelding(vastleggenGevondenMeldingRequestType vastleggenGevondenMeldingRequest1) {
-            vastleggenGevondenMeldingRequest inValue = new vastleggenGevondenMeldingRequest();
-            inValue.vastleggenGevondenMeldingRequest1 = vastleggenGevondenMeldingRequest1;
-            vastleggenGevondenMeldingResponse retVal = ((MeldingenService)(this)).vastleggenGevondenMelding(inValue);
-            return retVal.vastleggenGevondenMeldingResponse1;
-        }
-        
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<vastleggenGevondenMeldingResponse> MeldingenService.vastleggenGevondenMeldingAsync(vastleggenGevondenMeldingRequest request) {
             return base.Channel.vastleggenGevondenMeldingAsync(request);
-        }
-        
-        public System.Threading.Tasks.Task<vastleggenGevondenMeldingResponse> vastleggenGevondenMeldingAsync(vastleggenGevondenMeldingRequestType vastleggenGevondenMeldingRequest1) {
-            vastleggenGevondenMeldingRequest inValue = new vastleggenGevondenMeldingRequest();
-            inValue.vastleggenGevondenMeldingRequest1 = vastleggenGevondenMeldingRequest1;
-            return ((MeldingenService)(this)).vastleggenGevondenMeldingAsync(inValue);
-        }
-    }
+        }}
 }
