@@ -107,15 +107,10 @@ namespace BralaLor.Core.KvsServiceV3 {
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="BaseRequestOfOpvragenAfkeurGewichtsklasseRequestOpvragenAfkeurGewichtsklasseResponseoDXVPxpG", Namespace="http://schemas.datacontract.org/2004/07/Skv.Kvs.Webservice.DataContracts.General")]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(BralaLor.Core.KvsServiceV3.OpvragenAfkeurGewichtsklasseRequest))]
-    public class BaseRequestOfOpvragenAfkeurGewichtsklasseRequestOpvragenAfkeurGewichtsklasseResponseoDXVPxpG : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+    public class BaseRequestOfOpvragenAfkeurGewichtsklasseRequestOpvragenAfkeurGewichtsklasseResponseoDXVPxpG : object, System.Runtime.Serialization.IExtensibleDataObject {
         [System.NonSerializedAttribute()] private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get { return this.extensionDataField; } set { this.extensionDataField = value; } }
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) { propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName)); }
-        }
     }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -130,15 +125,10 @@ namespace BralaLor.Core.KvsServiceV3 {
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="BaseRequestOfOpvragenAfkeurGezondheidRequestOpvragenAfkeurGezondheidResponseoDXVPxpG", Namespace="http://schemas.datacontract.org/2004/07/Skv.Kvs.Webservice.DataContracts.General")]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(BralaLor.Core.KvsServiceV3.OpvragenAfkeurGezondheidRequest))]
-    public class BaseRequestOfOpvragenAfkeurGezondheidRequestOpvragenAfkeurGezondheidResponseoDXVPxpG : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+    public class BaseRequestOfOpvragenAfkeurGezondheidRequestOpvragenAfkeurGezondheidResponseoDXVPxpG : object, System.Runtime.Serialization.IExtensibleDataObject {
         [System.NonSerializedAttribute()] private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get { return this.extensionDataField; } set { this.extensionDataField = value; } }
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) { propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName)); }
-        }
     }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -153,15 +143,10 @@ namespace BralaLor.Core.KvsServiceV3 {
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="BaseRequestOfAanmakenDummyRitRequestAanmakenDummyRitResponseoDXVPxpG", Namespace="http://schemas.datacontract.org/2004/07/Skv.Kvs.Webservice.DataContracts.General")]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(BralaLor.Core.KvsServiceV3.AanmakenDummyRitRequest))]
-    public class BaseRequestOfAanmakenDummyRitRequestAanmakenDummyRitResponseoDXVPxpG : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+    public class BaseRequestOfAanmakenDummyRitRequestAanmakenDummyRitResponseoDXVPxpG : object, System.Runtime.Serialization.IExtensibleDataObject {
         [System.NonSerializedAttribute()] private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get { return this.extensionDataField; } set { this.extensionDataField = value; } }
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) { propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName)); }
-        }
     }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]

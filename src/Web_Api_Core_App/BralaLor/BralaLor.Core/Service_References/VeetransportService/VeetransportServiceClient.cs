@@ -246,12 +246,7 @@ namespace BralaLor.Core.VeetransportService {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(KVSRideFinishRequest))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(KVSRideGetActiveRequest))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(KVSRideAddRequest))]
-    public partial class KVSBase : object, System.ComponentModel.INotifyPropertyChanged {
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) { propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName)); }
-        }
+    public partial class KVSBase {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3056.0")]
@@ -299,12 +294,7 @@ namespace BralaLor.Core.VeetransportService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://CalvaDor.nl/VeetransportWebservice")]
-    public partial class KVSRideAddResponse : object, System.ComponentModel.INotifyPropertyChanged {
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) { propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName)); }
-        }
+    public partial class KVSRideAddResponse {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3056.0")]
@@ -312,12 +302,7 @@ namespace BralaLor.Core.VeetransportService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://CalvaDor.nl/VeetransportWebservice")]
-    public partial class KVSRideFinishResponse : object, System.ComponentModel.INotifyPropertyChanged {
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) { propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName)); }
-        }
+    public partial class KVSRideFinishResponse {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3056.0")]
@@ -325,12 +310,7 @@ namespace BralaLor.Core.VeetransportService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://CalvaDor.nl/VeetransportWebservice")]
-    public partial class KVSRideDeleteResponse : object, System.ComponentModel.INotifyPropertyChanged {
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) { propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName)); }
-        }
+    public partial class KVSRideDeleteResponse {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3056.0")]
@@ -338,12 +318,7 @@ namespace BralaLor.Core.VeetransportService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://CalvaDor.nl/VeetransportWebservice")]
-    public partial class KVSRideGetActiveResponse : object, System.ComponentModel.INotifyPropertyChanged {
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) { propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName)); }
-        }
+    public partial class KVSRideGetActiveResponse {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3056.0")]
@@ -365,12 +340,7 @@ namespace BralaLor.Core.VeetransportService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://CalvaDor.nl/VeetransportWebservice")]
-    public partial class IRInfoRequest : object, System.ComponentModel.INotifyPropertyChanged {
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) { propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName)); }
-        }
+    public partial class IRInfoRequest {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3056.0")]
@@ -378,12 +348,7 @@ namespace BralaLor.Core.VeetransportService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://CalvaDor.nl/VeetransportWebservice")]
-    public partial class IRInfoResponse : object, System.ComponentModel.INotifyPropertyChanged {
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) { propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName)); }
-        }
+    public partial class IRInfoResponse {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3056.0")]
@@ -391,12 +356,7 @@ namespace BralaLor.Core.VeetransportService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://CalvaDor.nl/VeetransportWebservice")]
-    public partial class LoginRequest : object, System.ComponentModel.INotifyPropertyChanged {
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) { propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName)); }
-        }
+    public partial class LoginRequest {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3056.0")]
@@ -404,12 +364,7 @@ namespace BralaLor.Core.VeetransportService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://CalvaDor.nl/VeetransportWebservice")]
-    public partial class LoginResponse : object, System.ComponentModel.INotifyPropertyChanged {
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) { propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName)); }
-        }
+    public partial class LoginResponse {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3056.0")]
@@ -417,12 +372,7 @@ namespace BralaLor.Core.VeetransportService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://CalvaDor.nl/VeetransportWebservice")]
-    public partial class CreateOrganisationsResponse : object, System.ComponentModel.INotifyPropertyChanged {
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) { propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName)); }
-        }
+    public partial class CreateOrganisationsResponse {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3056.0")]
@@ -430,12 +380,7 @@ namespace BralaLor.Core.VeetransportService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://CalvaDor.nl/VeetransportWebservice")]
-    public partial class SaveMarktAnimalRequest : object, System.ComponentModel.INotifyPropertyChanged {
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) { propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName)); }
-        }
+    public partial class SaveMarktAnimalRequest {
     }
 }
 
