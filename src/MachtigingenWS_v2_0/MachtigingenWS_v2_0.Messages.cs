@@ -95,20 +95,9 @@ namespace BralaLor.Core.MachtigingenWS_v2_0 {
         public MachtigingenServiceClient() : base(BralaLor.Core.Services.ServiceEndpoints.GetBinding("MachtigingenWS_v2_0.MachtigingenService"), BralaLor.Core.Services.ServiceEndpoints.GetAddress("MachtigingenWS_v2_0.MachtigingenService")) {
         }
         
-        public MachtigingenServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(binding, remoteAddress) {
-        }
-        
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         rdplgnMEUBNWaarvoorGemachtigdResponse MachtigingenService.rdplgnMEUBNWaarvoorGemachtigd(rdplgnMEUBNWaarvoorGemachtigdRequest request) {
             return base.Channel.rdplgnMEUBNWaarvoorGemachtigd(request);
-        }
-        
-        public rdplnMEUBNWaarvoorGemachtigdResponseType rdplgnMEUBNWaarvoorGemachtigd(rdplnMEUBNWaarvoorGemachtigdRequestType rdplnMEUBNWaarvoorGemachtigdRequest) {
-            rdplgnMEUBNWaarvoorGemachtigdRequest inValue = new rdplgnMEUBNWaarvoorGemachtigdRequest();
-            inValue.rdplnMEUBNWaarvoorGemachtigdRequest = rdplnMEUBNWaarvoorGemachtigdRequest;
-            rdplgnMEUBNWaarvoorGemachtigdResponse retVal = ((MachtigingenService)(this)).rdplgnMEUBNWaarvoorGemachtigd(inValue);
-            return retVal.rdplnMEUBNWaarvoorGemachtigdResponse;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -127,13 +116,6 @@ namespace BralaLor.Core.MachtigingenWS_v2_0 {
             return base.Channel.rdplnHoudersWaarvoorGemachtigd(request);
         }
         
-        public rdplnHoudersWaarvoorGemachtigdResponseType rdplnHoudersWaarvoorGemachtigd(rdplnHoudersWaarvoorGemachtigdRequestType rdplnHoudersWaarvoorGemachtigdRequest1) {
-            rdplnHoudersWaarvoorGemachtigdRequest inValue = new rdplnHoudersWaarvoorGemachtigdRequest();
-            inValue.rdplnHoudersWaarvoorGemachtigdRequest1 = rdplnHoudersWaarvoorGemachtigdRequest1;
-            rdplnHoudersWaarvoorGemachtigdResponse retVal = ((MachtigingenService)(this)).rdplnHoudersWaarvoorGemachtigd(inValue);
-            return retVal.rdplnHoudersWaarvoorGemachtigdResponse1;
-        }
-        
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<rdplnHoudersWaarvoorGemachtigdResponse> MachtigingenService.rdplnHoudersWaarvoorGemachtigdAsync(rdplnHoudersWaarvoorGemachtigdRequest request) {
             return base.Channel.rdplnHoudersWaarvoorGemachtigdAsync(request);
@@ -148,13 +130,6 @@ namespace BralaLor.Core.MachtigingenWS_v2_0 {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         vastleggenMachtigingenResponse MachtigingenService.vastleggenMachtigingen(vastleggenMachtigingenRequest request) {
             return base.Channel.vastleggenMachtigingen(request);
-        }
-        
-        public vastleggenMachtigingenResponseType vastleggenMachtigingen(vastleggenMachtigingenRequestType vastleggenMachtigingenRequest1) {
-            vastleggenMachtigingenRequest inValue = new vastleggenMachtigingenRequest();
-            inValue.vastleggenMachtigingenRequest1 = vastleggenMachtigingenRequest1;
-            vastleggenMachtigingenResponse retVal = ((MachtigingenService)(this)).vastleggenMachtigingen(inValue);
-            return retVal.vastleggenMachtigingenResponse1;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
