@@ -11,14 +11,6 @@ namespace BralaLor.Core.InfoGeit {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="service.infogeit.nl", Order=0)]
         public BralaLor.Core.InfoGeit.SlachtkeurgegevensDetail[] Slachtkeurgegevensdetails;
-
-        public AddSlachtkeurGegevensRequest() {
-        }
-
-        public AddSlachtkeurGegevensRequest(BralaLor.Core.InfoGeit.AuthHeader AuthHeader, BralaLor.Core.InfoGeit.SlachtkeurgegevensDetail[] Slachtkeurgegevensdetails) {
-            this.AuthHeader = AuthHeader;
-            this.Slachtkeurgegevensdetails = Slachtkeurgegevensdetails;
-        }
     }
 
     /// <remarks/>
@@ -30,13 +22,6 @@ namespace BralaLor.Core.InfoGeit {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="service.infogeit.nl", Order=0)]
         public BralaLor.Core.InfoGeit.ResponseClass AddSlachtkeurGegevensResult;
-
-        public AddSlachtkeurGegevensResponse() {
-        }
-
-        public AddSlachtkeurGegevensResponse(BralaLor.Core.InfoGeit.ResponseClass AddSlachtkeurGegevensResult) {
-            this.AddSlachtkeurGegevensResult = AddSlachtkeurGegevensResult;
-        }
     }
 
     /// <remarks/>
@@ -48,13 +33,6 @@ namespace BralaLor.Core.InfoGeit {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="service.infogeit.nl", Order=0)]
         public BralaLor.Core.InfoGeit.SlachtkeurgegevensDetail[] GetSlachtkeurgegevensResult;
-
-        public GetSlachtkeurgegevensResponse() {
-        }
-
-        public GetSlachtkeurgegevensResponse(BralaLor.Core.InfoGeit.SlachtkeurgegevensDetail[] GetSlachtkeurgegevensResult) {
-            this.GetSlachtkeurgegevensResult = GetSlachtkeurgegevensResult;
-        }
     }
 
     /// <remarks/>

@@ -10,14 +10,6 @@ namespace BralaLor.Core.InfoRund {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "service.inforund.nl", Order = 0)]
         public VKIFormulier[] VKIformulieren;
-
-        public AddVKIFormulierenRequest() {
-        }
-
-        public AddVKIFormulierenRequest(AuthHeader AuthHeader, VKIFormulier[] VKIformulieren) {
-            this.AuthHeader = AuthHeader;
-            this.VKIformulieren = VKIformulieren;
-        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -27,13 +19,6 @@ namespace BralaLor.Core.InfoRund {
     public class AddVKIFormulierenResponse {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "service.inforund.nl", Order = 0)]
         public ResponseClass AddVKIFormulierenResult;
-
-        public AddVKIFormulierenResponse() {
-        }
-
-        public AddVKIFormulierenResponse(ResponseClass AddVKIFormulierenResult) {
-            this.AddVKIFormulierenResult = AddVKIFormulierenResult;
-        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -43,13 +28,6 @@ namespace BralaLor.Core.InfoRund {
     public class GetVKIDierenResponse {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "service.inforund.nl", Order = 0)]
         public VKIDier[] GetVKIDierenResult;
-
-        public GetVKIDierenResponse() {
-        }
-
-        public GetVKIDierenResponse(VKIDier[] GetVKIDierenResult) {
-            this.GetVKIDierenResult = GetVKIDierenResult;
-        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -62,14 +40,6 @@ namespace BralaLor.Core.InfoRund {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "service.inforund.nl", Order = 0)]
         public SlachtkeurgegevensDetail[] Slachtkeurgegevensdetails;
-
-        public AddSlachtkeurGegevensRequest() {
-        }
-
-        public AddSlachtkeurGegevensRequest(AuthHeader AuthHeader, SlachtkeurgegevensDetail[] Slachtkeurgegevensdetails) {
-            this.AuthHeader = AuthHeader;
-            this.Slachtkeurgegevensdetails = Slachtkeurgegevensdetails;
-        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -79,13 +49,6 @@ namespace BralaLor.Core.InfoRund {
     public class AddSlachtkeurGegevensResponse {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "service.inforund.nl", Order = 0)]
         public ResponseClass AddSlachtkeurGegevensResult;
-
-        public AddSlachtkeurGegevensResponse() {
-        }
-
-        public AddSlachtkeurGegevensResponse(ResponseClass AddSlachtkeurGegevensResult) {
-            this.AddSlachtkeurGegevensResult = AddSlachtkeurGegevensResult;
-        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -95,13 +58,6 @@ namespace BralaLor.Core.InfoRund {
     public class GetSlachtkeurgegevensResponse {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "service.inforund.nl", Order = 0)]
         public SlachtkeurgegevensDetail[] GetSlachtkeurgegevensResult;
-
-        public GetSlachtkeurgegevensResponse() {
-        }
-
-        public GetSlachtkeurgegevensResponse(SlachtkeurgegevensDetail[] GetSlachtkeurgegevensResult) {
-            this.GetSlachtkeurgegevensResult = GetSlachtkeurgegevensResult;
-        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -130,14 +86,6 @@ namespace BralaLor.Core.InfoRund {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "service.inforund.nl", Order = 0)]
         public string ubn;
-
-        public DeelnameKwaliteitssysteemRequest() {
-        }
-
-        public DeelnameKwaliteitssysteemRequest(AuthHeader AuthHeader, string ubn) {
-            this.AuthHeader = AuthHeader;
-            this.ubn = ubn;
-        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -147,12 +95,5 @@ namespace BralaLor.Core.InfoRund {
     public class DeelnameKwaliteitssysteemResponse {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "service.inforund.nl", Order = 0)]
         public DeelnameKwaliteitssysteemStatus DeelnameKwaliteitssysteemResult;
-
-        public DeelnameKwaliteitssysteemResponse() {
-        }
-
-        public DeelnameKwaliteitssysteemResponse(DeelnameKwaliteitssysteemStatus DeelnameKwaliteitssysteemResult) {
-            this.DeelnameKwaliteitssysteemResult = DeelnameKwaliteitssysteemResult;
-        }
     }
 }

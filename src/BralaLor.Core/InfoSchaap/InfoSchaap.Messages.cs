@@ -216,14 +216,6 @@ namespace BralaLor.Core.InfoSchaap {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="service.infoschaap.nl", Order=0)]
         public VKIFormulier[] VKIformulieren;
-
-        public AddVKIFormulierenRequest() {
-        }
-
-        public AddVKIFormulierenRequest(AuthHeader AuthHeader, VKIFormulier[] VKIformulieren) {
-            this.AuthHeader = AuthHeader;
-            this.VKIformulieren = VKIformulieren;
-        }
     }
 
     /// <remarks/>
@@ -234,13 +226,6 @@ namespace BralaLor.Core.InfoSchaap {
     public partial class AddVKIFormulierenResponse {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="service.infoschaap.nl", Order=0)]
         public ResponseClass AddVKIFormulierenResult;
-
-        public AddVKIFormulierenResponse() {
-        }
-
-        public AddVKIFormulierenResponse(ResponseClass AddVKIFormulierenResult) {
-            this.AddVKIFormulierenResult = AddVKIFormulierenResult;
-        }
     }
 
     /// <remarks/>
@@ -251,13 +236,6 @@ namespace BralaLor.Core.InfoSchaap {
     public partial class GetVKIDierenResponse {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="service.infoschaap.nl", Order=0)]
         public VKIDier[] GetVKIDierenResult;
-
-        public GetVKIDierenResponse() {
-        }
-
-        public GetVKIDierenResponse(VKIDier[] GetVKIDierenResult) {
-            this.GetVKIDierenResult = GetVKIDierenResult;
-        }
     }
 
     /// <remarks/>
@@ -271,14 +249,6 @@ namespace BralaLor.Core.InfoSchaap {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="service.infoschaap.nl", Order=0)]
         public SlachtkeurgegevensDetail[] Slachtkeurgegevensdetails;
-
-        public AddSlachtkeurGegevensRequest() {
-        }
-
-        public AddSlachtkeurGegevensRequest(AuthHeader AuthHeader, SlachtkeurgegevensDetail[] Slachtkeurgegevensdetails) {
-            this.AuthHeader = AuthHeader;
-            this.Slachtkeurgegevensdetails = Slachtkeurgegevensdetails;
-        }
     }
 
     /// <remarks/>
@@ -289,13 +259,6 @@ namespace BralaLor.Core.InfoSchaap {
     public partial class AddSlachtkeurGegevensResponse {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="service.infoschaap.nl", Order=0)]
         public ResponseClass AddSlachtkeurGegevensResult;
-
-        public AddSlachtkeurGegevensResponse() {
-        }
-
-        public AddSlachtkeurGegevensResponse(ResponseClass AddSlachtkeurGegevensResult) {
-            this.AddSlachtkeurGegevensResult = AddSlachtkeurGegevensResult;
-        }
     }
 
     /// <remarks/>
@@ -306,13 +269,6 @@ namespace BralaLor.Core.InfoSchaap {
     public partial class GetSlachtkeurgegevensResponse {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="service.infoschaap.nl", Order=0)]
         public SlachtkeurgegevensDetail[] GetSlachtkeurgegevensResult;
-
-        public GetSlachtkeurgegevensResponse() {
-        }
-
-        public GetSlachtkeurgegevensResponse(SlachtkeurgegevensDetail[] GetSlachtkeurgegevensResult) {
-            this.GetSlachtkeurgegevensResult = GetSlachtkeurgegevensResult;
-        }
     }
 
     /// <remarks/>
