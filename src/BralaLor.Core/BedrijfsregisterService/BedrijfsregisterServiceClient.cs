@@ -8,9 +8,6 @@ namespace BralaLor.Core.BedrijfsregisterService {
     public partial class BedrijfsregisterServiceSoapClient : System.ServiceModel.ClientBase<BedrijfsregisterServiceSoap>, BedrijfsregisterServiceSoap {
         public BedrijfsregisterServiceSoapClient() : base(BralaLor.Core.Services.ServiceEndpoints.GetBinding("BedrijfsregisterService.BedrijfsregisterServiceSoap"), BralaLor.Core.Services.ServiceEndpoints.GetAddress("BedrijfsregisterService.BedrijfsregisterServiceSoap")) {
         }
-        public BedrijfsregisterServiceSoapClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(binding, remoteAddress) {
-        }
         public string HelloWorld() { return base.Channel.HelloWorld(); }
         public System.Threading.Tasks.Task<string> HelloWorldAsync() { return base.Channel.HelloWorldAsync(); }
         public System.Data.DataTable GetRides(System.DateTime ridedate, int administrationID) { return base.Channel.GetRides(ridedate, administrationID); }

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-// Client, IServiceChannel and the data contracts of the KvsService (v1) reference; contract in KvsService.cs.
+// Client and the data contracts of the KvsService (v1) reference; contract in KvsService.cs.
 namespace BralaLor.Core.KvsService {
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -679,18 +679,11 @@ namespace BralaLor.Core.KvsService {
         [System.Runtime.Serialization.EnumMemberAttribute()] H = 2,
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public interface IServiceChannel : BralaLor.Core.KvsService.IService, System.ServiceModel.IClientChannel {
-    }
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class ServiceClient : System.ServiceModel.ClientBase<BralaLor.Core.KvsService.IService>, BralaLor.Core.KvsService.IService {
         public ServiceClient() : 
                 base(BralaLor.Core.Services.ServiceEndpoints.GetBinding("KvsService.IService"), BralaLor.Core.Services.ServiceEndpoints.GetAddress("KvsService.IService")) {
-        }
-        public ServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(binding, remoteAddress) {
         }
         public BralaLor.Core.KvsService.AanmakenRitResponse AanmakenRit(BralaLor.Core.KvsService.AanmakenRitRequest aanmakenRitRequest) { return base.Channel.AanmakenRit(aanmakenRitRequest); }
         public System.Threading.Tasks.Task<BralaLor.Core.KvsService.AanmakenRitResponse> AanmakenRitAsync(BralaLor.Core.KvsService.AanmakenRitRequest aanmakenRitRequest) { return base.Channel.AanmakenRitAsync(aanmakenRitRequest); }

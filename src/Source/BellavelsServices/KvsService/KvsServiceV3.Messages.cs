@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-// Client, IServiceChannel and the data contracts of the KvsServiceV3 reference that no other fragment holds; contract in KvsServiceV3.cs.
+// Client and the data contracts of the KvsServiceV3 reference that no other fragment holds; contract in KvsServiceV3.cs.
 namespace BralaLor.Core.KvsServiceV3 {
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -372,18 +372,11 @@ namespace BralaLor.Core.KvsServiceV3 {
         public System.Collections.Generic.List<BralaLor.Core.KvsServiceV3.OpvragenBeschikbareRittenResponse.Rit> Ritten { get { return this.RittenField; } set { if ((object.ReferenceEquals(this.RittenField, value) != true)) { this.RittenField = value; this.RaisePropertyChanged("Ritten"); } } }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public interface IServiceChannel : BralaLor.Core.KvsServiceV3.IService, System.ServiceModel.IClientChannel {
-    }
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class ServiceClient : System.ServiceModel.ClientBase<BralaLor.Core.KvsServiceV3.IService>, BralaLor.Core.KvsServiceV3.IService {
         public ServiceClient() : 
                 base(BralaLor.Core.Services.ServiceEndpoints.GetBinding("KvsServiceV3.IService"), BralaLor.Core.Services.ServiceEndpoints.GetAddress("KvsServiceV3.IService")) {
-        }
-        public ServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(binding, remoteAddress) {
         }
         public BralaLor.Core.KvsServiceV3.AuthenticatieResponse Authenticatie(BralaLor.Core.KvsServiceV3.AuthenticatieRequest authenticatieRequest) { return base.Channel.Authenticatie(authenticatieRequest); }
         public System.Threading.Tasks.Task<BralaLor.Core.KvsServiceV3.AuthenticatieResponse> AuthenticatieAsync(BralaLor.Core.KvsServiceV3.AuthenticatieRequest authenticatieRequest) { return base.Channel.AuthenticatieAsync(authenticatieRequest); }

@@ -8,9 +8,6 @@ namespace BralaLor.Core.VeehouderService {
     public partial class VeehouderServiceSoapClient : System.ServiceModel.ClientBase<VeehouderServiceSoap>, VeehouderServiceSoap {
         public VeehouderServiceSoapClient() : base(BralaLor.Core.Services.ServiceEndpoints.GetBinding("VeehouderService.VeehouderServiceSoap"), BralaLor.Core.Services.ServiceEndpoints.GetAddress("VeehouderService.VeehouderServiceSoap")) {
         }
-        public VeehouderServiceSoapClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(binding, remoteAddress) {
-        }
         public string HelloWorld() { return base.Channel.HelloWorld(); }
         public System.Threading.Tasks.Task<string> HelloWorldAsync() { return base.Channel.HelloWorldAsync(); }
         public void TestLogging() { base.Channel.TestLogging(); }

@@ -8,9 +8,6 @@ namespace BralaLor.Core.VeetransportService {
     public partial class VeetransportWebserviceSoapClient : System.ServiceModel.ClientBase<VeetransportWebserviceSoap>, VeetransportWebserviceSoap {
         public VeetransportWebserviceSoapClient() : base(BralaLor.Core.Services.ServiceEndpoints.GetBinding("VeetransportService.VeetransportWebserviceSoap"), BralaLor.Core.Services.ServiceEndpoints.GetAddress("VeetransportService.VeetransportWebserviceSoap")) {
         }
-        public VeetransportWebserviceSoapClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(binding, remoteAddress) {
-        }
         public void HelloWorld() { base.Channel.HelloWorld(); }
         public System.Threading.Tasks.Task HelloWorldAsync() { return base.Channel.HelloWorldAsync(); }
         public OrganisationsReponse GetOrganisatie(StamgegevensRequest request) { return base.Channel.GetOrganisatie(request); }
