@@ -20,16 +20,12 @@ namespace CalvaDorCore.Models.KvsV3
         public string KvsErrorreference { get; set; }
     }
 
-    public class CalfIdCode
+    public class CalfIdCode : Kvs.CalfIdCode
     {
-        public string CountryCode { get; set; }
-        public string LifeCode { get; set; }
     }
 
-    public class KvsCode
+    public class KvsCode : Kvs.KvsCode
     {
-        public string Code { get; set; }
-        public string Description { get; set; }
     }
 
     public class KvsRide
@@ -44,41 +40,16 @@ namespace CalvaDorCore.Models.KvsV3
         public string TraderName { get; set; }
     }
 
-    public class Calf
+    public class Calf : Kvs.Calf
     {
-        public string CountryCode { get; set; }
-        public string LifeCode { get; set; }
-        public string HairColour { get; set; }
-        public string Sex { get; set; }
-        public string Remarks { get; set; }
-        public int DaysOfLife { get; set; }
-        public bool IsHealthy { get; set; }
-        public bool IsQualified { get; set; }
-        public bool IsScanned { get; set; }
-        public bool IsWeightMoreThan36Kg { get; set; }
-        public bool IsExtra { get; set; }
     }
 
-    public class ReceiveRideCalf
+    public class ReceiveRideCalf : Kvs.ReceiveRideCalf
     {
-        public string CountryCode { get; set; }
-        public string LifeCode { get; set; }
-        public string RejectedWeightClassCode { get; set; }
-        public string RejectedHealthCode { get; set; }
-        public bool IsSexCorrect { get; set; }
-        public bool IsHealthy { get; set; }
-        public bool IsHairColourCorrect { get; set; }
-        public bool IsWeightMoreThan36Kg { get; set; }
-        public int DaysOfLife { get; set; }
-        public DateTime? ReceivedDate { get; set; }
     }
 
-    public class CreateKvsRideRequestModel
+    public class CreateKvsRideRequestModel : Kvs.CreateKvsRideRequestModel
     {
-        public string DestinationUbn { get; set; }
-        public string LicensePlate { get; set; }
-        public DateTime? ExpectedEndTime { get; set; }
-        public string Remarks { get; set; }
     }
 
     public class CreateKvsRideResultModel : KvsResultBase
@@ -87,9 +58,8 @@ namespace CalvaDorCore.Models.KvsV3
         public long RideNumber { get; set; }
     }
 
-    public class DeleteKvsRideRequestModel
+    public class DeleteKvsRideRequestModel : Kvs.DeleteKvsRideRequestModel
     {
-        public string RideId { get; set; }
     }
 
     public class DeleteKvsRideResultModel : KvsResultBase
@@ -151,10 +121,8 @@ namespace CalvaDorCore.Models.KvsV3
         public bool IsQualified { get; set; }
     }
 
-    public class RemoveCalfRequestModel
+    public class RemoveCalfRequestModel : Kvs.RemoveCalfRequestModel
     {
-        public string CountryCode { get; set; }
-        public string LifeCode { get; set; }
     }
 
     public class RemoveCalfResultModel : KvsResultBase
@@ -163,11 +131,8 @@ namespace CalvaDorCore.Models.KvsV3
         public string LifeCode { get; set; }
     }
 
-    public class ReportKvsRideFinishedRequestModel
+    public class ReportKvsRideFinishedRequestModel : Kvs.ReportKvsRideFinishedRequestModel
     {
-        public string RideId { get; set; }
-        public string DestinationUbn { get; set; }
-        public DateTime? ReportDateTime { get; set; }
     }
 
     public class ReportKvsRideFinishedResultModel : KvsResultBase
@@ -182,9 +147,8 @@ namespace CalvaDorCore.Models.KvsV3
         public List<KvsRide> Rides { get; set; }
     }
 
-    public class GetRideRequestModel
+    public class GetRideRequestModel : Kvs.GetRideRequestModel
     {
-        public string RideId { get; set; }
     }
 
     public class GetRideResultModel : KvsResultBase
@@ -209,9 +173,8 @@ namespace CalvaDorCore.Models.KvsV3
         public Guid RideId { get; set; }
     }
 
-    public class ReceiveRideFinishedRequestModel
+    public class ReceiveRideFinishedRequestModel : Kvs.ReceiveRideFinishedRequestModel
     {
-        public string RideId { get; set; }
     }
 
     public class ReceiveRideFinishedResultModel : KvsResultBase
