@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -23,6 +24,9 @@ namespace BralaLor
     /// </summary>
     public static class Program
     {
+        // The original host ran with Dutch culture; the RVO dates (dd-MM-yyyy) are read with it.
+        static Program() => CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo("nl-NL");
+
         private static string Setting(string key)
         {
             return ConfigurationManager.AppSettings[key];

@@ -301,7 +301,7 @@ namespace BralaLor.Core.Services
                             irAnimalResultModel.Descendants.Add(descendant);
 
                             DateTime currentGeboorteDatum;
-                            currentGeboorteDatum = nakomeling.geboorteDatum.FromShortLocalDate();
+                            DateTime.TryParse(nakomeling.geboorteDatum, out currentGeboorteDatum);
                             if (currentGeboorteDatum > birthdateLastChild)
                             {
                                 birthdateLastChild = currentGeboorteDatum;
@@ -473,7 +473,7 @@ namespace BralaLor.Core.Services
         private string AgeDescription(string geboortedatum, string eindDatum)
         {
             CalcAge calcAge = new CalcAge();
-            return calcAge.GetAgeInMonthsAndDays(geboortedatum.FromShortLocalDate(), string.IsNullOrEmpty(eindDatum) ? DateTime.Today : eindDatum.FromShortLocalDate());
+            return calcAge.GetAgeInMonthsAndDays(geboortedatum, eindDatum);
         }
 
         string RemoveCentury(string dateString)
@@ -838,7 +838,7 @@ namespace BralaLor.Core.Services
                             irAnimalResultModel.Descendants.Add(descendant);
 
                             DateTime currentGeboorteDatum;
-                            currentGeboorteDatum = nakomeling.geboorteDatum.FromShortLocalDate();
+                            DateTime.TryParse(nakomeling.geboorteDatum, out currentGeboorteDatum);
                             if (currentGeboorteDatum > birthdateLastChild)
                             {
                                 birthdateLastChild = currentGeboorteDatum;
