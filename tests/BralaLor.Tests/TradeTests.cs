@@ -134,8 +134,8 @@ namespace BralaLor.Tests
             Assert.Equal(new[] { true, true }, Success(Trade().SendStableAnimalsBirthOrDeath(1001, Request(a, b)).Animals));
             a.RegistrationType = StalAnimalAction.ControleScan;
             Assert.Equal(new[] { true }, Success(Trade().SendStableAnimals(1001, Request(a)).Animals));
-            Assert.Equal(new[] { true, false }, Success(Trade().SendStableAnimalsInventory(1001, Request(a, unknown)).Animals));
-            Assert.Equal(new[] { true, false }, Success(Trade().SendStableAnimalsTranslocation(1001, Request(a, unknown)).Animals));
+            Assert.Equal(new[] { false, false }, Success(Trade().SendStableAnimalsInventory(1001, Request(a, unknown)).Animals));
+            Assert.Equal(new[] { false, false }, Success(Trade().SendStableAnimalsTranslocation(1001, Request(a, unknown)).Animals));
             Assert.Equal(12, Trade().GetStableListAnimals(1001, 21, new DateTime(2024, 6, 1)).StableListAnimals.Single(s => s.LifeCode == "100000101").OwnLocationId);
             b.RegistrationType = StalAnimalAction.Dood;
             Assert.Equal(new[] { true }, Success(Trade().SendStableAnimalsBirthOrDeath(1001, Request(b)).Animals));

@@ -461,7 +461,7 @@ namespace BralaLor.Core.Services
                 resultOk.Animals = result.Scans.Select(i => new LivestockTradeAnimalResponse
                 {
                     IdCode = i.Countrycode + " " + i.Lifecode,
-                    Success = i.Succes ?? result.Succes
+                    Success = result.Succes
                 }).ToList();
 
                 resultOk.QueryResult = QueryResult.Ok;
@@ -621,7 +621,7 @@ namespace BralaLor.Core.Services
                 resultOk.Animals = result.Scans.Select(i => new LivestockTradeAnimalResponse
                 {
                     IdCode = i.CountryCode + " " + i.Lifecode,
-                    Success = i.RegisterInformationID != null
+                    Success = result.Success
                 }).ToList();
 
                 resultOk.QueryResult = QueryResult.Ok;
