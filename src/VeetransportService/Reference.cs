@@ -9,7 +9,7 @@ namespace BralaLor.Core.VeetransportService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://CalvaDor.nl/VeetransportWebservice")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://veetransport.example/VeetransportWebservice")]
     public partial class StamgegevensRequest : object, System.ComponentModel.INotifyPropertyChanged {
         
         private int administrationIDField;
@@ -39,7 +39,7 @@ namespace BralaLor.Core.VeetransportService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://CalvaDor.nl/VeetransportWebservice")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://veetransport.example/VeetransportWebservice")]
     public partial class KVSAnimalAddResponse : object, System.ComponentModel.INotifyPropertyChanged {
         
         private int administrationIDField;
@@ -95,7 +95,7 @@ namespace BralaLor.Core.VeetransportService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://CalvaDor.nl/VeetransportWebservice")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://veetransport.example/VeetransportWebservice")]
     public partial class KVSError : object, System.ComponentModel.INotifyPropertyChanged {
         
         private bool succesField;
@@ -164,7 +164,7 @@ namespace BralaLor.Core.VeetransportService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://CalvaDor.nl/VeetransportWebservice")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://veetransport.example/VeetransportWebservice")]
     public partial class KVSAnimal : KVSAnimalBase {
         
         private string hairColourConfirmationField;
