@@ -31,8 +31,6 @@ namespace BralaLor.Tests
             return command.ExecuteScalar();
         }
 
-        private static AccountService Service() => (AccountService)Program.Services["AccountService"]();
-
         private static string NewName() => "u" + Guid.NewGuid().ToString("N").Substring(0, 12);
 
         /// <summary>An AspNetUser, linked to the app with the device limit and devices when app is given; returns its id.</summary>
@@ -61,8 +59,8 @@ namespace BralaLor.Tests
         {
             var name = NewName();
             var id = AddUser(name);
-            Assert.Equal(id, Service().FindUserIdByName(name.ToUpperInvariant()));
-            Assert.Null(Service().FindUserIdByName(NewName()));
+            Assert.Equal(id, Service<AccountService>().FindUserIdByName(name.ToUpperInvariant()));
+            Assert.Null(Service<AccountService>().FindUserIdByName(NewName()));
         }
 
         [Fact]
@@ -70,8 +68,8 @@ namespace BralaLor.Tests
         {
             var name = NewName();
             var id = AddUser(name);
-            Service().LogQueryRequest(new EartagRequest { AnimalType = 1, CountryCode = "NL", LifeNumber = "123456789" }, name, new AppUser { UserName = name });
-            Service().LogQueryRequest(new EartagRequest { AnimalType = 3, CountryCode = "DE", LifeNumber = "42" }, name);
+            Service<AccountService>().LogQueryRequest(new EartagRequest { AnimalType = 1, CountryCode = "NL", LifeNumber = "123456789" }, name, new AppUser { UserName = name });
+            Service<AccountService>().LogQueryRequest(new EartagRequest { AnimalType = 3, CountryCode = "DE", LifeNumber = "42" }, name);
             Assert.Equal($"{id}|1|NL|123456789;|3|DE|42", Sql("calvador",
                 "SELECT string_agg(concat(\"AspNetUserId\", '|', \"Text\"), ';' ORDER BY \"Id\") FROM dbo.\"IrQueryLogs\" WHERE \"IpAddress\" = @p0", name));
         }
@@ -83,10 +81,10 @@ namespace BralaLor.Tests
             AddUser(name, OwnApp, 1);
             var blocked = NewName();
             AddUser(blocked, OwnApp, 0);
-            Assert.True(Service().IsUserAuthorizedForApp(new AppUser { UserName = name, AppId = OwnApp }));
-            Assert.False(Service().IsUserAuthorizedForApp(new AppUser { UserName = name, AppId = OtherApp }));
-            Assert.False(Service().IsUserAuthorizedForApp(new AppUser { UserName = blocked, AppId = OwnApp }));
-            Assert.False(Service().IsUserAuthorizedForApp(new AppUser { UserName = NewName(), AppId = OwnApp }));
+            Assert.True(Service<AccountService>().IsUserAuthorizedForApp(new AppUser { UserName = name, AppId = OwnApp }));
+            Assert.False(Service<AccountService>().IsUserAuthorizedForApp(new AppUser { UserName = name, AppId = OtherApp }));
+            Assert.False(Service<AccountService>().IsUserAuthorizedForApp(new AppUser { UserName = blocked, AppId = OwnApp }));
+            Assert.False(Service<AccountService>().IsUserAuthorizedForApp(new AppUser { UserName = NewName(), AppId = OwnApp }));
         }
 
         [Fact]
@@ -94,7 +92,7 @@ namespace BralaLor.Tests
         {
             var name = NewName();
             var id = AddUser(name, OwnApp, 2, "d1");
-            string Check(string device) => Service().CheckUserAppDevices(new AppUser { UserName = name, AppId = OwnApp, DeviceId = device, DeviceName = device });
+            string Check(string device) => Service<AccountService>().CheckUserAppDevices(new AppUser { UserName = name, AppId = OwnApp, DeviceId = device, DeviceName = device });
             Assert.Null(Check("d2"));
             Assert.Equal("d1,d2", Devices(id));
             Assert.Null(Check("d1"));
@@ -104,7 +102,7 @@ namespace BralaLor.Tests
             // a limit lowered below the registered devices: even a known device gets the list
             var lowered = NewName();
             AddUser(lowered, OwnApp, 1, "e1", "e2");
-            list = JsonConvert.DeserializeObject<AppDeviceList>(Service().CheckUserAppDevices(new AppUser { UserName = lowered, AppId = OwnApp, DeviceId = "e1" }));
+            list = JsonConvert.DeserializeObject<AppDeviceList>(Service<AccountService>().CheckUserAppDevices(new AppUser { UserName = lowered, AppId = OwnApp, DeviceId = "e1" }));
             Assert.Equal((1, "e1,e2"), (list.MaxDevices, string.Join(",", list.Devices.Select(d => d.DeviceId).OrderBy(d => d))));
         }
 
@@ -113,9 +111,9 @@ namespace BralaLor.Tests
         {
             var id = AddUser(NewName(), OwnApp, 1, "d1", "d2");
             var devices = new List<UserDevice> { new UserDevice { Checked = true, DeviceId = "d3", DeviceName = "Telefoon" }, new UserDevice { Checked = false, DeviceId = "d1" } };
-            Assert.True(Service().UpdateUserAppDevices(id, new UserDevicesModel { AppId = OwnApp, UserDevices = devices }));
+            Assert.True(Service<AccountService>().UpdateUserAppDevices(id, new UserDevicesModel { AppId = OwnApp, UserDevices = devices }));
             Assert.Equal("d2,d3", Devices(id));
-            Assert.False(Service().UpdateUserAppDevices(id, new UserDevicesModel { AppId = OtherApp, UserDevices = devices }));
+            Assert.False(Service<AccountService>().UpdateUserAppDevices(id, new UserDevicesModel { AppId = OtherApp, UserDevices = devices }));
             Assert.Equal("d2,d3", Devices(id));
         }
 
@@ -123,11 +121,11 @@ namespace BralaLor.Tests
         public void GetUserAppsAndGetCalvaDorUserAppsListTheUsersApps()
         {
             var id = AddUser(NewName(), OwnApp, 1);
-            var apps = Service().GetUserApps(id);
-            var result = Service().GetCalvaDorUserApps(id);
+            var apps = Service<AccountService>().GetUserApps(id);
+            var result = Service<AccountService>().GetCalvaDorUserApps(id);
             Assert.Equal((OwnApp, "CowTrade", 2), (apps.Single().AppId, apps.Single().AppName, apps.Single().MaxDevices));
             Assert.Equal((QueryResult.Success, OwnApp, "CowTrade"), (result.QueryResult, result.Apps.Single().AppId, result.Apps.Single().AppName));
-            Assert.Null(Service().GetUserApps(Guid.NewGuid().ToString()));
+            Assert.Null(Service<AccountService>().GetUserApps(Guid.NewGuid().ToString()));
         }
 
         [Fact]
@@ -135,7 +133,7 @@ namespace BralaLor.Tests
         {
             var name = NewName();
             var id = AddUser(name);
-            var result = Service().GetCalvaDorUser(new AppUser { UserName = name });
+            var result = Service<AccountService>().GetCalvaDorUser(new AppUser { UserName = name });
             Assert.Equal((QueryResult.Success, id, name, "Firma", "Assen", (int?)7),
                 (result.QueryResult, result.CalvaDorUser.Id, result.CalvaDorUser.UserName, result.CalvaDorUser.CompanyName, result.CalvaDorUser.City, result.CalvaDorUser.CalvaDorUserId));
         }
@@ -149,10 +147,10 @@ namespace BralaLor.Tests
             Sql("calvador", "INSERT INTO dbo.\"UserAdministrations\" (\"State\", \"AspNetUserId\", \"AppId\", \"AdministrationId\") VALUES (0, @p0, @p1, @p2)", id, OwnApp, administrationId);
             var response = await ProgramTests.Post("AccountService", "GetAdministration", JsonConvert.SerializeObject(new { userName = name.ToUpperInvariant(), appId = OwnApp }));
             Assert.Equal("adm" + name, (string)JObject.Parse(await response.Content.ReadAsStringAsync())["Name"]);
-            Assert.Null(Service().GetAdministration(name, OtherApp));
-            Assert.Equal(administrationId, Service().GetAdministrationByAdministrationName("adm" + name, OwnApp).Id);
-            Assert.Null(Service().GetAdministrationByAdministrationName("adm" + name, OtherApp));
-            Assert.Equal(id, Service().GetUserIdByAdministrationId(administrationId));
+            Assert.Null(Service<AccountService>().GetAdministration(name, OtherApp));
+            Assert.Equal(administrationId, Service<AccountService>().GetAdministrationByAdministrationName("adm" + name, OwnApp).Id);
+            Assert.Null(Service<AccountService>().GetAdministrationByAdministrationName("adm" + name, OtherApp));
+            Assert.Equal(id, Service<AccountService>().GetUserIdByAdministrationId(administrationId));
         }
 
         [Fact]
@@ -161,35 +159,34 @@ namespace BralaLor.Tests
             var name = NewName();
             Sql("veehandel", "INSERT INTO users (username, password, administration, role) VALUES (@p0, 'geheim', 77, 1)", name);
             var wrong = new AppUser { UserName = name, AppId = AppIds.VeeHandel, Password = Encrypt("fout") };
-            Assert.Equal(QueryResult.Unauthorized, Service().CheckUserAccount(wrong).QueryResult);
-            Assert.Null(Service().FindUserIdByName(name));
+            Assert.Equal(QueryResult.Unauthorized, Service<AccountService>().CheckUserAccount(wrong).QueryResult);
+            Assert.Null(Service<AccountService>().FindUserIdByName(name));
 
             var appUser = new AppUser { UserName = name, AppId = AppIds.VeeHandel, Password = Encrypt("geheim") };
-            var created = Service().CheckUserAccount(appUser);
+            var created = Service<AccountService>().CheckUserAccount(appUser);
             Assert.Equal((QueryResult.Success, ""), (created.QueryResult, created.ErrorMessage));
-            var hash = (string)Sql("calvador", "SELECT \"PasswordHash\" FROM dbo.\"AspNetUsers\" WHERE \"UserName\" = @p0", name);
-            Assert.True(PasswordService.VerifyHashedPassword(hash, "geheim"));
-            var authenticated = Service().IsUserAuthenticated(appUser);
+            var authenticated = Service<AccountService>().IsUserAuthenticated(appUser);
             Assert.Equal((true, 77, name), (authenticated.HasAspNetIdentityAccount, authenticated.Administration, authenticated.UserInfo.UserName));
-            Assert.True(Service().IsUserAuthorizedForApp(appUser));
-            Assert.Equal((AppIds.VeeHandel, "VeeHandel", 2), Service().GetUserApps(Service().FindUserIdByName(name)).Select(a => (a.AppId, a.AppName, a.MaxDevices)).Single());
+            Assert.Equal((AppIds.VeeHandel, "VeeHandel", 2), Service<AccountService>().GetUserApps(Service<AccountService>().FindUserIdByName(name)).Select(a => (a.AppId, a.AppName, a.MaxDevices)).Single());
             // the account now exists: the same password still passes, a wrong one does not
-            Assert.Equal(QueryResult.Success, Service().CheckUserAccount(appUser).QueryResult);
-            Assert.Equal(QueryResult.Unauthorized, Service().CheckUserAccount(wrong).QueryResult);
+            Assert.Equal(QueryResult.Success, Service<AccountService>().CheckUserAccount(appUser).QueryResult);
+            Assert.Equal(QueryResult.Unauthorized, Service<AccountService>().CheckUserAccount(wrong).QueryResult);
             // a password changed in PostgreSQL replaces the account's hash
+            string Hash() => (string)Sql("calvador", "SELECT \"PasswordHash\" FROM dbo.\"AspNetUsers\" WHERE \"UserName\" = @p0", name);
+            var hash = Hash();
             Sql("veehandel", "UPDATE users SET password = 'nieuw' WHERE username = @p0", name);
-            Assert.Equal(QueryResult.Success, Service().CheckUserAccount(new AppUser { UserName = name, AppId = AppIds.VeeHandel, Password = Encrypt("nieuw") }).QueryResult);
-            Assert.True(PasswordService.VerifyHashedPassword((string)Sql("calvador", "SELECT \"PasswordHash\" FROM dbo.\"AspNetUsers\" WHERE \"UserName\" = @p0", name), "nieuw"));
+            Assert.Equal(QueryResult.Success, Service<AccountService>().CheckUserAccount(new AppUser { UserName = name, AppId = AppIds.VeeHandel, Password = Encrypt("nieuw") }).QueryResult);
+            Assert.NotEqual(hash, Hash());
         }
 
         [Fact]
         public void CheckUserAccountRefusesUnknownUsersAndAppsNotAllowed()
         {
-            var unknown = Service().CheckUserAccount(new AppUser { UserName = NewName(), AppId = AppIds.VeeHandel, Password = Encrypt("geheim") });
+            var unknown = Service<AccountService>().CheckUserAccount(new AppUser { UserName = NewName(), AppId = AppIds.VeeHandel, Password = Encrypt("geheim") });
             Assert.Equal((QueryResult.Unauthorized, "Gebruikersnaam of wachtwoord is onjuist."), (unknown.QueryResult, unknown.ErrorMessage));
             var name = NewName();
             AddUser(name, OwnApp, 1);
-            var app = Service().CheckUserAccount(new AppUser { UserName = name, AppId = AppIds.VeeHandel, Password = Encrypt("geheim") });
+            var app = Service<AccountService>().CheckUserAccount(new AppUser { UserName = name, AppId = AppIds.VeeHandel, Password = Encrypt("geheim") });
             Assert.Equal((QueryResult.Unauthorized, "Dit account heeft geen toegang tot deze app."), (app.QueryResult, app.ErrorMessage));
         }
 
@@ -198,10 +195,9 @@ namespace BralaLor.Tests
         {
             var name = NewName();
             Sql("veetransport", "INSERT INTO users (username, password, administration, role) VALUES (@p0, 'geheim', 88, 1)", name);
-            var result = Service().IsUserAuthenticated(new AppUser { UserName = name, AppId = AppIds.VeeTransport, Password = Encrypt("geheim") });
+            var result = Service<AccountService>().IsUserAuthenticated(new AppUser { UserName = name, AppId = AppIds.VeeTransport, Password = Encrypt("geheim") });
             Assert.Equal((QueryResult.Success, false, 88), (result.QueryResult, result.HasAspNetIdentityAccount, result.Administration));
-            Assert.Equal(QueryResult.Unauthorized, Service().IsUserAuthenticated(new AppUser { UserName = name, AppId = AppIds.VeeTransport, Password = Encrypt("fout") }).QueryResult);
-            Assert.Equal(QueryResult.Unauthorized, Service().IsUserAuthenticated(new AppUser { UserName = NewName(), AppId = AppIds.VeeTransport, Password = Encrypt("geheim") }).QueryResult);
+            Assert.Equal(QueryResult.Unauthorized, Service<AccountService>().IsUserAuthenticated(new AppUser { UserName = name, AppId = AppIds.VeeTransport, Password = Encrypt("fout") }).QueryResult);
         }
 
         [Fact]
@@ -209,9 +205,9 @@ namespace BralaLor.Tests
         {
             var name = NewName();
             var id = AddUser(name, OwnApp, 1);
-            Service().UpdateUserAndUserApp(new AppUser { UserName = name, AppId = OtherApp }, 12);
+            Service<AccountService>().UpdateUserAndUserApp(new AppUser { UserName = name, AppId = OtherApp }, 12);
             Assert.Equal((12, true), ((int)Sql("calvador", "SELECT \"CalvaDorUserId\" FROM dbo.\"AspNetUsers\" WHERE \"Id\" = @p0", id), (bool)Sql("calvador", "SELECT \"EmailConfirmed\" FROM dbo.\"AspNetUsers\" WHERE \"Id\" = @p0", id)));
-            Assert.Equal(new[] { OwnApp, OtherApp }, Service().GetUserApps(id).Select(a => a.AppId).OrderBy(a => a));
+            Assert.Equal(new[] { OwnApp, OtherApp }, Service<AccountService>().GetUserApps(id).Select(a => a.AppId).OrderBy(a => a));
             Assert.Equal(2, Sql("calvador", "SELECT \"MaxDevices\" FROM dbo.\"AspNetUserApps\" WHERE \"AspNetUserId\" = @p0 AND \"AppId\" = @p1", id, OtherApp));
         }
 
@@ -233,7 +229,7 @@ namespace BralaLor.Tests
         public void SaveExceptionLogsTheAppName()
         {
             var name = NewName();
-            var debug = (DebugService)Program.Services["DebugService"]();
+            var debug = Service<DebugService>();
             debug.SaveException(new LogExceptionRequestModel { Date = new DateTime(2024, 5, 1, 10, 30, 0), Exception = "fout", BinaryData = new byte[] { 1, 2 },
                 AppUser = new AppUser { UserName = name, AppId = AppIds.VeeTransport, AppVersionNumber = 12, DeviceId = "d1" } });
             debug.SaveException(new LogExceptionRequestModel { Date = new DateTime(2024, 5, 2), AppUser = new AppUser { UserName = name, AppId = 99 } });

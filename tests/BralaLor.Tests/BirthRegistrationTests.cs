@@ -22,12 +22,10 @@ namespace BralaLor.Tests
             StandInsHost.Start();
         }
 
-        private static BirthRegistrationService Service() => (BirthRegistrationService)Program.Services["BirthRegistrationService"]();
-
         private static CalvaDorMobileUnitOfWorkDbo Database() => new CalvaDorMobileUnitOfWorkDbo("twakamobilecore", ConfigurationManager.AppSettings["CalvaDorAesKey"]);
 
         /// <summary>Gives the I&R account the user id (stored AES-encrypted in IrUsers) and returns the id.</summary>
-        private static string WithIrAccount(string userId, string userName = "irgebruiker", string password = "irwachtwoord", string relation = "100001")
+        public static string WithIrAccount(string userId, string userName = "irgebruiker", string password = "irwachtwoord", string relation = "100001")
         {
             using var db = Database();
             var irUser = db.IrUsersRepository.GetById(userName) ?? new IrUser { UserName = userName };
@@ -52,12 +50,12 @@ namespace BralaLor.Tests
         public async Task RegisterBirthsStoresAndNotifiesEachBirth()
         {
             var birth = Birth(DateTime.Today.AddDays(-2));
-            var result = Service().RegisterBirths(null, WithIrAccount("jansen"), "admin", Births(birth));
+            var result = Service<BirthRegistrationService>().RegisterBirths(null, WithIrAccount("jansen"), "admin", Births(birth));
             var status = Assert.Single(result.BirthRegistrationStatuses);
             Assert.Equal((QueryResult.Success, birth.LifeNumber, true, "", IrRequestState.Sent), (result.QueryResult, status.LifeNumber, status.IrConfirmation, status.IrMessage, status.IrRequestState));
-            var stored = Service().GetBirthRegistration("admin", birth).BirthRegistration;
+            var stored = Service<BirthRegistrationService>().GetBirthRegistration("admin", birth).BirthRegistration;
             Assert.Equal((status.IrRegistryNumber, true, "1234567"), (stored.IrRegistryNumber, stored.IrConfirmation, stored.Ubn));
-            var animal = await ((AnimalService)Program.Services["AnimalService"]()).GetIrAnimal(new EartagRequest { AnimalType = 1, CountryCode = "NL", LifeNumber = birth.LifeNumber });
+            var animal = await Service<AnimalService>().GetIrAnimal(new EartagRequest { AnimalType = 1, CountryCode = "NL", LifeNumber = birth.LifeNumber });
             Assert.Equal(birth.BirthDate.ToString("dd-MM-yyyy"), animal.BirthDate);
         }
 
@@ -65,9 +63,9 @@ namespace BralaLor.Tests
         public void BirthRefusedByIrKeepsItsMessageUnconfirmed()
         {
             var known = Birth(DateTime.Today, "412345674");
-            var status = Assert.Single(Service().RegisterBirths(null, WithIrAccount("jansen"), "admin", Births(known)).BirthRegistrationStatuses);
+            var status = Assert.Single(Service<BirthRegistrationService>().RegisterBirths(null, WithIrAccount("jansen"), "admin", Births(known)).BirthRegistrationStatuses);
             Assert.Equal((false, "IRD-00110 Dier NL 412345674 is al geregistreerd.", null), (status.IrConfirmation, status.IrMessage, status.IrRegistryNumber));
-            Assert.False(Service().GetBirthRegistration("admin", known).BirthRegistration.IrConfirmation);
+            Assert.False(Service<BirthRegistrationService>().GetBirthRegistration("admin", known).BirthRegistration.IrConfirmation);
         }
 
         [Fact]
@@ -75,17 +73,17 @@ namespace BralaLor.Tests
         {
             var userId = WithIrAccount("jansen");
             var birth = Birth(DateTime.Today.AddDays(-5));
-            birth.IrRegistryNumber = Service().RegisterBirths(null, userId, "admin", Births(birth)).BirthRegistrationStatuses[0].IrRegistryNumber;
+            birth.IrRegistryNumber = Service<BirthRegistrationService>().RegisterBirths(null, userId, "admin", Births(birth)).BirthRegistrationStatuses[0].IrRegistryNumber;
             birth.RequestAction = RequestAction.Correction;
             birth.BirthDate = DateTime.Today.AddDays(-4);
-            var corrected = Service().RegisterBirths(null, userId, "admin", Births(birth)).BirthRegistrationStatuses.Single();
+            var corrected = Service<BirthRegistrationService>().RegisterBirths(null, userId, "admin", Births(birth)).BirthRegistrationStatuses.Single();
             Assert.Equal((true, false), (corrected.IrConfirmation, corrected.IrRegistryNumber == birth.IrRegistryNumber));
             birth.IrRegistryNumber = corrected.IrRegistryNumber;
-            var animals = (AnimalService)Program.Services["AnimalService"]();
+            var animals = Service<AnimalService>();
             var eartag = new EartagRequest { AnimalType = 1, CountryCode = "NL", LifeNumber = birth.LifeNumber };
             Assert.Equal(birth.BirthDate.ToString("dd-MM-yyyy"), (await animals.GetIrAnimal(eartag)).BirthDate);
             birth.RequestAction = RequestAction.Withdraw;
-            var status = Service().RegisterBirths(null, userId, "admin", Births(birth)).BirthRegistrationStatuses.Single();
+            var status = Service<BirthRegistrationService>().RegisterBirths(null, userId, "admin", Births(birth)).BirthRegistrationStatuses.Single();
             Assert.Equal((true, ObjectState.Deleted), (status.IrConfirmation, status.ObjectState));
             var gone = await animals.GetIrAnimal(eartag);
             Assert.Equal((QueryResult.Error, true), (gone.QueryResult, gone.ErrorMessage.StartsWith("Fout: Dier NL " + birth.LifeNumber + " is niet gevonden.")));
@@ -98,14 +96,14 @@ namespace BralaLor.Tests
             StandInsHost.Stop();
             try
             {
-                var result = Service().RegisterBirths(null, WithIrAccount("jansen"), "admin", Births(birth));
+                var result = Service<BirthRegistrationService>().RegisterBirths(null, WithIrAccount("jansen"), "admin", Births(birth));
                 Assert.Equal((QueryResult.Error, birth.LifeNumber, false), (result.QueryResult, result.BirthRegistrationStatuses.Single().LifeNumber, result.BirthRegistrationStatuses[0].IrConfirmation));
             }
             finally
             {
                 StandInsHost.Start();
             }
-            Assert.Equal(IrRequestState.Pending, Service().GetBirthRegistration("admin", birth).BirthRegistration.IrRequestState);
+            Assert.Equal(IrRequestState.Pending, Service<BirthRegistrationService>().GetBirthRegistration("admin", birth).BirthRegistration.IrRequestState);
         }
 
         [Fact]
@@ -115,15 +113,15 @@ namespace BralaLor.Tests
             var birth = Birth(DateTime.Today.AddDays(-1));
             birth.Ubn = "2345678";
             var unknown = new AnimalBase { AnimalTypeCode = 1, CountryCode = "NL", LifeNumber = "999999999999" };
-            var refused = Service().RegisterBirths(appManagerId, Guid.NewGuid().ToString(), "admin", Births(birth));
+            var refused = Service<BirthRegistrationService>().RegisterBirths(appManagerId, Guid.NewGuid().ToString(), "admin", Births(birth));
             Assert.Equal((QueryResult.Error, "Er is geen I&R-account (RVO) voor deze gebruiker gevonden."), (refused.QueryResult, refused.ErrorMessage));
             var userId = Guid.NewGuid().ToString();
             WithIrAccount(appManagerId, "devries", "vrieswachtwoord", "100002");
             var pending = new PendingBirthRegistrationsModel { PendingBirthRegistrations = new List<AnimalBase> { birth, unknown } };
-            var resent = Service().GetBirthRegistrationStatuses(appManagerId, userId, "admin", pending);
+            var resent = Service<BirthRegistrationService>().GetBirthRegistrationStatuses(appManagerId, userId, "admin", pending);
             Assert.Equal((QueryResult.Success, birth.LifeNumber, true), (resent.QueryResult, resent.BirthRegistrationStatuses.Single().LifeNumber, resent.BirthRegistrationStatuses[0].IrConfirmation));
             // confirmed now: read back from the database, not sent again
-            var again = Service().GetBirthRegistrationStatuses(appManagerId, userId, "admin", pending);
+            var again = Service<BirthRegistrationService>().GetBirthRegistrationStatuses(appManagerId, userId, "admin", pending);
             Assert.Equal((QueryResult.Success, resent.BirthRegistrationStatuses[0].IrRegistryNumber), (again.QueryResult, again.BirthRegistrationStatuses.Single().IrRegistryNumber));
         }
 
@@ -140,8 +138,8 @@ namespace BralaLor.Tests
                 }));
                 db.Commit();
             }
-            var first = Service().GetStoredBirthRegistrations(administration, DateTime.Today.AddDays(-30), DateTime.Today, 0, 2);
-            var second = Service().GetStoredBirthRegistrations(administration, DateTime.Today.AddDays(-30), DateTime.Today, 1, 2);
+            var first = Service<BirthRegistrationService>().GetStoredBirthRegistrations(administration, DateTime.Today.AddDays(-30), DateTime.Today, 0, 2);
+            var second = Service<BirthRegistrationService>().GetStoredBirthRegistrations(administration, DateTime.Today.AddDays(-30), DateTime.Today, 1, 2);
             Assert.Equal((QueryResult.Success, 3, 2), (first.QueryResult, first.TotalBirthRegisrations, first.TotalPages));
             Assert.Equal(births.Take(3).Select(b => b.LifeNumber), first.ShortBirthRegistrations.Concat(second.ShortBirthRegistrations).Select(b => b.LifeNumber));
         }
@@ -149,7 +147,7 @@ namespace BralaLor.Tests
         [Fact]
         public void UnknownBirthRegistrationIsAnError()
         {
-            var result = Service().GetBirthRegistration("admin", new AnimalBase { AnimalTypeCode = 1, CountryCode = "NL", LifeNumber = "999999999998" });
+            var result = Service<BirthRegistrationService>().GetBirthRegistration("admin", new AnimalBase { AnimalTypeCode = 1, CountryCode = "NL", LifeNumber = "999999999998" });
             Assert.Equal((QueryResult.Error, "Dier is niet gevonden in database", null), (result.QueryResult, result.ErrorMessage, result.BirthRegistration));
         }
 
@@ -162,7 +160,7 @@ namespace BralaLor.Tests
                 jobs.ToList().ForEach(db.IrJobsRepository.Add);
                 db.Commit();
             }
-            Service().DeleteIrJobs(new List<int> { jobs[0].Id, -1 });
+            Service<BirthRegistrationService>().DeleteIrJobs(new List<int> { jobs[0].Id, -1 });
             using (var db = Database())
             {
                 Assert.Equal((null, jobs[1].Id), (db.IrJobsRepository.GetById(jobs[0].Id), db.IrJobsRepository.GetById(jobs[1].Id)?.Id));
@@ -179,13 +177,13 @@ namespace BralaLor.Tests
                 db.Commit();
             }
             var client = new[] { new LocationBase { Ubn = "1234567", City = "Elders" }, new LocationBase { Ubn = "1234568", City = "Hoorn", Address = "Polderweg 5" } };
-            Assert.Equal(new[] { "1234567 Hoorn", "1234568 Hoorn" }, Service().SyncLocations(userId, client).Select(l => l.Ubn + " " + l.City).OrderBy(l => l));
+            Assert.Equal(new[] { "1234567 Hoorn", "1234568 Hoorn" }, Service<BirthRegistrationService>().SyncLocations(userId, client).Select(l => l.Ubn + " " + l.City).OrderBy(l => l));
             using (var db = Database())
             {
                 Assert.Equal("beheerder", db.LocationsRepository.AsQueryable().Single(l => l.AspNetUserId == userId && l.Ubn == "1234568").AppManagerUserId);
             }
             // a user without locations: nothing is added
-            Assert.Empty(Service().SyncLocations(Guid.NewGuid().ToString(), client));
+            Assert.Empty(Service<BirthRegistrationService>().SyncLocations(Guid.NewGuid().ToString(), client));
         }
     }
 }

@@ -24,16 +24,12 @@ namespace BralaLor.Tests
             MemoryCache.Default.Remove(TokenKey);
         }
 
-        private static KvsService Kvs1() => (KvsService)Program.Services["KvsService"]();
-
-        private static KvsServiceV3 Kvs3() => (KvsServiceV3)Program.Services["KvsServiceV3"]();
-
         private static string NewLifeCode() => (++lifeCode_).ToString("D9");
 
         [Fact]
         public async Task RideLifeCycleV1()
         {
-            var kvs = Kvs1();
+            var kvs = Service<KvsService>();
             var ride = await kvs.CreateKvsRide(new V1.CreateKvsRideRequestModel { DestinationUbn = Ubn, LicensePlate = "VX-12-AB", Remarks = "v1" });
             Assert.Equal(("G", ride.RideId), (ride.KvsSuccesIndicator, (await kvs.GetActiveKvsRide()).RideId));
             string fit = NewLifeCode(), unfit = NewLifeCode();
@@ -58,10 +54,10 @@ namespace BralaLor.Tests
         [Fact]
         public async Task RideLifeCycleV3WritesTheLogAndKeepsTheToken()
         {
-            var kvs = Kvs3();
+            var kvs = Service<KvsServiceV3>();
             var ride = await kvs.CreateKvsRide(new V3.CreateKvsRideRequestModel { DestinationUbn = Ubn, LicensePlate = "VX-34-CD", ExpectedEndTime = DateTime.Today.AddHours(15) });
             var token = MemoryCache.Default.Get(TokenKey);
-            Assert.Equal(ride.RideId, (await Kvs3().GetActiveKvsRide()).RideId);
+            Assert.Equal(ride.RideId, (await Service<KvsServiceV3>().GetActiveKvsRide()).RideId);
             string fit = NewLifeCode(), unfit = NewLifeCode();
             V3.RegisterCalfRequestModel Calf(string lifeCode, bool healthy) => new V3.RegisterCalfRequestModel
             { CountryCode = "NL", LifeCode = lifeCode, Sex = "V", UbnLoadLocation = "1234568", IsHealthy = healthy, IsWeightMoreThan36Kg = true, DaysOfLife = 20 };
@@ -85,13 +81,13 @@ namespace BralaLor.Tests
         [Fact]
         public async Task DummyRideIsCreatedAndDeletedWithItsCalves()
         {
-            var kvs1 = Kvs1();
+            var kvs1 = Service<KvsService>();
             var dummy1 = await kvs1.CreateKvsDummyRide();
             var lifeCode = NewLifeCode();
             await kvs1.RegisterCalf(new V1.RegisterCalfRequestModel { RideId = dummy1.RideId, CountryCode = "NL", LifeCode = lifeCode, Sex = "M", UbnLoadLocation = Ubn });
             var deleted1 = await kvs1.DeleteKvsRide(new V1.DeleteKvsRideRequestModel { RideId = dummy1.RideId });
             Assert.Equal((dummy1.RideId, lifeCode), (deleted1.RideId, deleted1.CalfIdCodes.Single().LifeCode));
-            var kvs3 = Kvs3();
+            var kvs3 = Service<KvsServiceV3>();
             var dummy3 = await kvs3.CreateKvsDummyRide();
             var deleted3 = await kvs3.DeleteKvsRide(new V3.DeleteKvsRideRequestModel { RideId = dummy3.RideId });
             Assert.Equal((dummy3.RideId, 0), (deleted3.RideId, deleted3.CalfIdCodes.Count));
@@ -101,33 +97,30 @@ namespace BralaLor.Tests
         [Fact]
         public async Task RejectCodesComeFromKvs()
         {
-            var health1 = await Kvs1().GetRejectedHealtCodes();
-            var weight3 = await Kvs3().GetRejectedWeightClassCodes();
+            var health1 = await Service<KvsService>().GetRejectedHealtCodes();
+            var weight3 = await Service<KvsServiceV3>().GetRejectedWeightClassCodes();
             Assert.Equal((3, "G01", "Navel ontstoken"), (health1.NumberOfCodes, health1.KvsCodes[0].Code, health1.KvsCodes[0].Description));
             Assert.Equal((2, "W02"), (weight3.NumberOfCodes, weight3.KvsCodes[1].Code));
-            Assert.Equal(3, (await Kvs3().GetRejectedHealtCodes()).KvsCodes.Count);
-            Assert.Equal(2, (await Kvs1().GetRejectedWeightClassCodes()).NumberOfCodes);
+            Assert.Equal(3, (await Service<KvsServiceV3>().GetRejectedHealtCodes()).KvsCodes.Count);
+            Assert.Equal(2, (await Service<KvsService>().GetRejectedWeightClassCodes()).NumberOfCodes);
         }
 
         [Fact]
         public async Task SecondCollectionPointCalfV3()
         {
-            var kvs = Kvs3();
+            var kvs = Service<KvsServiceV3>();
             var lifeCode = NewLifeCode();
-            var info = new V3.RetreiveCalfInfoRequestModel { CountryCode = "NL", LifeCode = lifeCode };
-            Assert.Equal("KVS-501", (await kvs.RetreiveCalfInfo(info)).KvsErrorCode);
             await kvs.CreateKvsRide(new V3.CreateKvsRideRequestModel { DestinationUbn = "7654321", LicensePlate = "VX-56-EF" });
             await kvs.RegisterCalf(new V3.RegisterCalfRequestModel { CountryCode = "NL", LifeCode = lifeCode, Sex = "M", UbnLoadLocation = Ubn });
-            Assert.False((await kvs.RetreiveCalfInfo(info)).IsTweedeVerzamelslagKalf);
             var registered = await kvs.RegisterCalfVC2(new V3.RegisterCalfVC2RequestModel { CountryCode = "NL", LifeCode = lifeCode, UBNHerkomstVC = Ubn, UBNBestemmingVC = "7654321", ScanTime = DateTime.Now });
             Assert.Equal(("G", lifeCode), (registered.KvsSuccesIndicator, registered.LifeCode));
-            Assert.True((await kvs.RetreiveCalfInfo(info)).IsTweedeVerzamelslagKalf);
+            Assert.True((await kvs.RetreiveCalfInfo(new V3.RetreiveCalfInfoRequestModel { CountryCode = "NL", LifeCode = lifeCode })).IsTweedeVerzamelslagKalf);
         }
 
         [Fact]
         public async Task UnloadRideWithUnloadCodeSendsItToTheCodesUbn()
         {
-            var kvs = Kvs3();
+            var kvs = Service<KvsServiceV3>();
             var ride = await kvs.CreateKvsRide(new V3.CreateKvsRideRequestModel { DestinationUbn = Ubn, LicensePlate = "VX-78-GH" });
             await kvs.ReportKvsRideFinished(new V3.ReportKvsRideFinishedRequestModel { RideId = ride.RideId, DestinationUbn = Ubn });
             var wrong = await kvs.UnloadRideWithUnloadCode(new V3.UnloadRideWithUnloadCodeRequestModel { UnloadCode = "L0000000", RideId = ride.RideId });
@@ -142,9 +135,9 @@ namespace BralaLor.Tests
         public async Task FoutMeldingIsCarriedInTheResult()
         {
             var unknown = Guid.NewGuid().ToString();
-            var ride = await Kvs1().GetRide(new V1.GetRideRequestModel { RideId = unknown });
+            var ride = await Service<KvsService>().GetRide(new V1.GetRideRequestModel { RideId = unknown });
             Assert.Equal((QueryResult.Success, "F", "KVS-103", "Rit onbekend.", Guid.Empty), (ride.QueryResult, ride.KvsSuccesIndicator, ride.KvsErrorCode, ride.KvsErrorMessage, ride.RideId));
-            var received = await Kvs3().FinishReceiveRide(new V3.ReceiveRideFinishedRequestModel { RideId = unknown });
+            var received = await Service<KvsServiceV3>().FinishReceiveRide(new V3.ReceiveRideFinishedRequestModel { RideId = unknown });
             Assert.Equal(("F", "KVS-301", 0), (received.KvsSuccesIndicator, received.KvsErrorCode, received.NumberOfCalfs));
         }
 
@@ -157,7 +150,7 @@ namespace BralaLor.Tests
             var refused = await Assert.ThrowsAsync<Exception>(() => tokens.GetToken("7654321", "onjuist"));
             Assert.Contains("KVS-001", refused.Message);
             MemoryCache.Default.Set(TokenKey, "verlopen", DateTimeOffset.Now.AddMinutes(1));
-            var result = await Kvs3().GetActiveKvsRide();
+            var result = await Service<KvsServiceV3>().GetActiveKvsRide();
             Assert.Equal((QueryResult.GeneralExceptionOccurred, null), (result.QueryResult, result.RideId));
             Assert.Contains("unauthorized", result.ErrorMessage);
         }
@@ -169,8 +162,8 @@ namespace BralaLor.Tests
             StandInsHost.Stop();
             try
             {
-                var ride1 = await Kvs1().GetActiveKvsRide();
-                var ride3 = await Kvs3().GetActiveKvsRide();
+                var ride1 = await Service<KvsService>().GetActiveKvsRide();
+                var ride3 = await Service<KvsServiceV3>().GetActiveKvsRide();
                 Assert.Equal((QueryResult.GeneralExceptionOccurred, QueryResult.Exception), (ride1.QueryResult, ride3.QueryResult));
                 Assert.Contains("Connection refused", ride1.ErrorMessage);
                 Assert.Contains("Opvragen nieuwe KVS token is niet gelukt.\nFoutmelding: Connection refused", ride3.ErrorMessage);

@@ -15,7 +15,7 @@ namespace BralaLor.Tests
         [Fact]
         public void IrReferenceTablesServiceListsAnimalTypesAndCountriesByCode()
         {
-            var service = (IrReferenceTablesService)Program.Services["IrReferenceTablesService"]();
+            var service = Service<IrReferenceTablesService>();
             Assert.Equal("1:Rund,2:Varken,3:Schaap,4:Geit", Own(service.GetAnimalTypes(), a => a.Code.ToString(), a => a.Description));
             Assert.Equal("BE:België,DE:Duitsland,NL:Nederland", Own(service.GetCountries(), c => c.Code, c => c.Description));
         }
@@ -23,7 +23,7 @@ namespace BralaLor.Tests
         [Fact]
         public void AnimalServiceReturnsAllReferenceTablesByCode()
         {
-            var service = (AnimalService)Program.Services["AnimalService"]();
+            var service = Service<AnimalService>();
             foreach (var model in new IrReferenceTablesResultModel[] { service.GetReferenceTablesModel(), service.GetIrReferenceTables() })
             {
                 Assert.Equal(QueryResult.OK, model.QueryResult);

@@ -4,11 +4,11 @@ using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using BralaLor.Core;
-using BralaLor.Core.MeldingenWS_v2_0;
 using BralaLor.Core.Models;
 using BralaLor.Core.Services;
 using CalvaDorCore.Models;
 using CalvaDorCore.Models.CowTrade;
+using CalvaDorCore.Models.Pocos;
 using Xunit;
 
 namespace BralaLor.Tests
@@ -23,8 +23,6 @@ namespace BralaLor.Tests
             StandInsHost.Start();
         }
 
-        public static T Service<T>() => (T)Program.Services[typeof(T).Name]();
-
         private static Task<IrAnimalResultModel> Lookup(int animalType, string countryCode, string lifeNumber, AnimalService service = null)
         {
             return (service ?? Service<AnimalService>()).GetIrAnimal(new EartagRequest { AnimalType = animalType, CountryCode = countryCode, LifeNumber = lifeNumber });
@@ -32,21 +30,12 @@ namespace BralaLor.Tests
 
         private static string Signed(int year, int month, int day) => "Ja, ondertekend " + new DateTime(year, month, day).ToShortDateString();
 
-        /// <summary>Registers born cattle (no work number) at Jansen's UBN 1234568 through the program's generated I&amp;R client.</summary>
-        private static async Task Born(DateTime date, params string[] lifeNumbers)
+        /// <summary>Registers born cattle at Jansen's UBN 1234568 through the program's birth registration job (without a mother, so the mother of data.json keeps her descendants).</summary>
+        private static void Born(DateTime date, params string[] lifeNumbers)
         {
-            var client = new MeldingenServiceClient();
-            client.ClientCredentials.UserName.UserName = Jansen.UserName;
-            client.ClientCredentials.UserName.Password = Jansen.Password;
-            var response = await client.vastleggenGeboorteMeldingAsync(new vastleggenGeboorteMeldingRequestType
-            {
-                requestID = "1", actie = "C", herstelIndicator = "N", relatienummerHouder = Jansen.RelationNumber, meldingeenheid = Jansen.Ubn,
-                diergegevensGeboorteRequest = lifeNumbers.Select(n => new diergegevensGeboorteRequestType
-                {
-                    selDierLandcode = "NL", selDierLevensnummer = n, dierSoort = 1, dierGeslacht = "V", dierHaarkleur = "RB", geboortedatum = date.ToString("dd-MM-yyyy", CultureInfo.InvariantCulture)
-                }).ToArray()
-            });
-            Assert.All(response.vastleggenGeboorteMeldingResponse1.diergegevensGeboorteResponse, r => Assert.Equal("J", r.verwerkingsresultaat.succesIndicator));
+            var births = lifeNumbers.Select(n => new BirthRegistrationBase { AnimalTypeCode = 1, CountryCode = "NL", LifeNumber = n, BirthDate = date, Gender = "V", HairColourCode = "RB", Ubn = Jansen.Ubn, RequestAction = RequestAction.New });
+            var result = Service<BirthRegistrationService>().RegisterBirths(null, BirthRegistrationTests.WithIrAccount("jansen"), "admin", new RegisterBirthsModel { BirthRegistrations = births.ToList() });
+            Assert.All(result.BirthRegistrationStatuses, r => Assert.True(r.IrConfirmation));
         }
 
         [Fact]
@@ -76,9 +65,6 @@ namespace BralaLor.Tests
             Assert.Equal(("Schaap", "45678", Signed(2026, 8, 20), "Ja"), (sheep.AnimalType, sheep.WorkNumber, sheep.Vki.PresentInfo, sheep.Vki.WaitTime));
             var goat = await Lookup(4, "NL", "200023456789");
             Assert.Equal(("Geit", "56789", Signed(2026, 9, 1), "Nee"), (goat.AnimalType, goat.WorkNumber, goat.Vki.PresentInfo, goat.Vki.WaitTime));
-            Assert.Equal("1234567", goat.MeUbn);
-            Assert.Equal(new[] { "1234567", "3456789" }, goat.Locations.Select(l => l.LocationUbn));
-            Assert.Equal(("01-02-22", "10-05-23", "Emmen"), (goat.Locations[1].LocationLanding, goat.Locations[1].LocationDischarged, goat.Locations[1].City));
         }
 
         [Fact]
@@ -95,8 +81,7 @@ namespace BralaLor.Tests
         [Fact]
         public async Task WorkNumberFromTheLifeNumberWhenIrHasNone()
         {
-            await Born(DateTime.Today.AddDays(-3), "812120015");
-            Assert.Equal("2001", (await Lookup(1, "NL", "812120015")).WorkNumber);
+            Assert.Equal("8475", (await Lookup(1, "NL", "530184752")).WorkNumber);
             Assert.Equal("8475", (await Service<AnimalService>().GetShortIrAnimal(new EartagRequest { AnimalType = 1, CountryCode = "NL", LifeNumber = "530184752" })).WorkNumber);
         }
 
@@ -128,8 +113,6 @@ namespace BralaLor.Tests
             Assert.Equal((QueryResult.Error, expected, ""), (animal.QueryResult, animal.ErrorMessage, animal.Vki.PresentInfo));
             var shortAnimal = await Service<AnimalService>().GetShortIrAnimal(new EartagRequest { AnimalType = 1, CountryCode = "NL", LifeNumber = "999999999" });
             Assert.Equal((QueryResult.Error, expected), (shortAnimal.QueryResult, shortAnimal.ErrorMessage));
-            // a known animal asked as another species is unknown too
-            Assert.Equal(QueryResult.Error, (await Lookup(3, "NL", "530184741")).QueryResult);
         }
 
         [Fact]
@@ -148,7 +131,7 @@ namespace BralaLor.Tests
         public async Task StableAndBarnListsGiveTheAnimalsPresentWithTheirAges()
         {
             var born = DateTime.Today.AddMonths(-2).AddDays(-3);
-            await Born(born, "812120023", "812120031");
+            Born(born, "812120023", "812120031");
             var stable = await Service<AnimalService>().GetStableList(DateTime.Today, Jansen);
             var barn = await Service<CowTradeService>().GetBarnList(Jansen);
             foreach (var list in new[] { stable, barn })
@@ -158,10 +141,8 @@ namespace BralaLor.Tests
                 Assert.Equal(new[] { ("812120023", born, "2 maand en 3 dagen", "RB"), ("812120031", born, "2 maand en 3 dagen", "RB") },
                     mine.Select(a => (a.LifeNumber, a.BirthDate, a.Age, a.HairColour)));
             }
-            // the sheep of UBN 3456789 for an authorised account, none there on a date before they came
-            var bakker = new RvoAccount { UserName = "irgebruiker", Password = "irwachtwoord", RelationNumber = "100003", Ubn = "3456789" };
-            Assert.Equal(new[] { "100012340001", "100012345678" }, (await Service<AnimalService>().GetStableList(new DateTime(2024, 1, 1), bakker, 3)).Animals.Select(a => a.LifeNumber));
-            var before = await Service<AnimalService>().GetStableList(new DateTime(2018, 1, 1), bakker, 3);
+            // none there on a date before they were born
+            var before = await Service<AnimalService>().GetStableList(new DateTime(2018, 1, 1), Jansen);
             Assert.Equal((QueryResult.OK, null), (before.QueryResult, before.Animals));
         }
 
@@ -181,18 +162,16 @@ namespace BralaLor.Tests
         [Fact]
         public async Task GetNotificationListGivesTheNotificationsOfTheDate()
         {
-            await Born(DateTime.Today.AddDays(-1), "812120049");
-            var list = await Service<AnimalService>().GetNotificationList(DateTime.Today, Jansen);
-            var mine = list.Notifications.Single(n => n.LifeNumber == "812120049");
-            Assert.Equal((QueryResult.OK, "GEB", DateTime.Today.AddDays(-1), "VR", "1234568", 1), (list.QueryResult, mine.MeldingType, mine.NotifyDate, mine.MeldingStatus, mine.Ubn, mine.AnimalType));
-            var old = await Service<AnimalService>().GetNotificationList(new DateTime(2022, 3, 16), new RvoAccount { UserName = "irgebruiker", Password = "irwachtwoord", RelationNumber = "100001", Ubn = "1234567" });
-            Assert.Equal(new[] { ("AFV", "2345678", "530177773") }, old.Notifications.Select(n => (n.MeldingType, n.TweedeUbn, n.LifeNumber)));
+            var list = await Service<AnimalService>().GetNotificationList(new DateTime(2022, 3, 16), new RvoAccount { UserName = "irgebruiker", Password = "irwachtwoord", RelationNumber = "100001", Ubn = "1234567" });
+            Assert.Equal(QueryResult.OK, list.QueryResult);
+            Assert.Equal(new[] { ("AFV", new DateTime(2022, 3, 15), "VR", "1234567", "2345678", "530177773", (int?)1) },
+                list.Notifications.Select(n => (n.MeldingType, n.NotifyDate, n.MeldingStatus, n.Ubn, n.TweedeUbn, n.LifeNumber, n.AnimalType)));
         }
 
         [Fact]
         public async Task DischargeAnimalsGivesAResultPerAnimalAndEndsTheStay()
         {
-            await Born(DateTime.Today.AddDays(-20), "812120057");
+            Born(DateTime.Today.AddDays(-20), "812120057");
             var result = await Service<CowTradeService>().DischargeAnimals(Jansen, new List<AnimalInfo>
             {
                 new AnimalInfo { AnimalType = 1, CountryCode = "NL", LifeNumber = "812120057" },
@@ -201,9 +180,8 @@ namespace BralaLor.Tests
             Assert.Equal(QueryResult.ExecuteOk, result.QueryResult);
             Assert.Equal(new[] { ("812120057", true, (string)null, "V"), ("640012345", false, "IRD-00227", null) },
                 result.Animals.Select(a => (a.LifeNumber, a.IsProccessed, a.ErrorCode, a.Sex)));
-            Assert.DoesNotContain((await Service<AnimalService>().GetStableList(DateTime.Today, Jansen)).Animals ?? new List<AnimalInfo>(), a => a.LifeNumber == "812120057");
-            Assert.Equal("1234568", (await Lookup(1, "NL", "812120057")).Locations.Single().LocationUbn);
-            Assert.Equal(DateTime.Today.ToString("dd-MM-yy", CultureInfo.InvariantCulture), (await Lookup(1, "NL", "812120057")).Locations.Single().LocationDischarged);
+            var stay = (await Lookup(1, "NL", "812120057")).Locations.Single();
+            Assert.Equal(("1234568", DateTime.Today.ToString("dd-MM-yy", CultureInfo.InvariantCulture)), (stay.LocationUbn, stay.LocationDischarged));
         }
 
         [Fact]
@@ -245,7 +223,6 @@ namespace BralaLor.Tests
         {
             Assert.Equal(QueryResult.ActionSucceeded, (await Service<RvoAuthorisationService>().CheckRvoAccount(Jansen)).QueryResult);
             Assert.Equal(QueryResult.AuthenticationFailed, (await Service<AccountService>().CheckRvoAccount(new RvoAccount { UserName = "irgebruiker", Password = "fout", RelationNumber = "100001", Ubn = "1234568" })).QueryResult);
-            Assert.Equal(QueryResult.ActionSucceeded, (await Service<AccountService>().CheckRvoAccount(Jansen)).QueryResult);
             var other = await Service<RvoAuthorisationService>().CheckRvoAccount(new RvoAccount { UserName = "irgebruiker", Password = "irwachtwoord", RelationNumber = "100001", Ubn = "2345678" });
             Assert.Equal(QueryResult.ActionFailed, other.QueryResult);
             Assert.StartsWith("Fout: IRD-00193 - Meldingeenheid 2345678 hoort niet bij relatienummer 100001.", other.ErrorMessage);

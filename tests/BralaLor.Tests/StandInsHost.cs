@@ -1,3 +1,4 @@
+global using static BralaLor.Tests.StandInsHost;
 using BralaLor.Stubs.Services;
 using Microsoft.AspNetCore.Builder;
 using Xunit;
@@ -11,6 +12,9 @@ namespace BralaLor.Tests
     {
         public const string Url = "http://localhost:18101";
         private static WebApplication app_;
+
+        /// <summary>A service as the program's composition root creates it.</summary>
+        public static T Service<T>() => (T)Program.Services[typeof(T).Name]();
 
         public static void Start()
         {

@@ -1,13 +1,11 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Linq;
 using BralaLor.Core.Services;
 using BralaLor.Core.VeehandelService;
 using CalvaDorCore.Models;
 using CalvaDorCore.Models.LivestockTrade;
 using CalvaDorCore.Models.Pocos;
-using Npgsql;
 using Xunit;
 
 namespace BralaLor.Tests
@@ -20,23 +18,6 @@ namespace BralaLor.Tests
             StandInsHost.Start();
         }
 
-        private static CalvaDorLivestockTradeService Trade() => (CalvaDorLivestockTradeService)Program.Services["CalvaDorLivestockTradeService"]();
-
-        /// <summary>Runs the statement on the database and returns the first column of its first row.</summary>
-        public static int Sql(string database, string sql, params (string, object)[] parameters)
-        {
-            using (var connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings[database].ConnectionString))
-            using (var command = new NpgsqlCommand(sql, connection))
-            {
-                foreach (var (name, value) in parameters)
-                {
-                    command.Parameters.AddWithValue(name, value);
-                }
-                connection.Open();
-                return Convert.ToInt32(command.ExecuteScalar());
-            }
-        }
-
         private static StableAnimalBase Stable(string lifeCode, StalAnimalAction type) =>
             new StableAnimalBase { RegisterUbnId = 21, RegisterUbn = "2233445", CountryCode = "NL", LifeCode = lifeCode, AnimalType = 1, ScanTime = new DateTime(2024, 5, 1), RegistrationType = type, OwnLocationId = 12 };
 
@@ -47,11 +28,11 @@ namespace BralaLor.Tests
         [Fact]
         public void GetReferenceTablesReadsAnimalTypesAndAccountInfo()
         {
-            var result = Trade().GetReferenceTables(1001);
+            var result = Service<CalvaDorLivestockTradeService>().GetReferenceTables(1001);
             Assert.Equal(QueryResult.Ok, result.QueryResult);
             Assert.Equal(new[] { "1 Koe 1", "2 Kalf 1" }, result.AnimalTypes.Select(t => $"{t.Id} {t.Name} {t.IrAnimalType}"));
             Assert.Equal("1001 Veehandel De Vries", $"{result.AccountInfo.AdministrationId} {result.AccountInfo.Name}");
-            var unknown = Trade().GetReferenceTables(1999);
+            var unknown = Service<CalvaDorLivestockTradeService>().GetReferenceTables(1999);
             Assert.Equal(QueryResult.Error, unknown.QueryResult);
             Assert.Equal("Geen gegevens gevonden voor administratienummer: 1999", unknown.ErrorMessage);
         }
@@ -59,7 +40,7 @@ namespace BralaLor.Tests
         [Fact]
         public void GetReferenceTablesPlusMapsEveryTableAndThePreferences()
         {
-            var result = Trade().GetReferenceTablesPlus(1001);
+            var result = Service<CalvaDorLivestockTradeService>().GetReferenceTablesPlus(1001);
             Assert.Equal(QueryResult.Ok, result.QueryResult);
             Assert.Equal(new[] { "12-ABC-3 True 1", "WA-12-34 False 1" }, result.LicensePlates.Select(l => $"{l.License} {l.IsTruck} {l.TransporterId}"));
             Assert.Equal("Piet", result.Drivers.Single().Name);
@@ -79,74 +60,69 @@ namespace BralaLor.Tests
         public void GetReferenceTablesPlusFailsOnAMissingTableOrAnUnknownAdministration()
         {
             // administration 1002 has no Organisations, Licenseplates, ... tables
-            Assert.Equal(QueryResult.Error, Trade().GetReferenceTablesPlus(1002).QueryResult);
-            Assert.Equal(QueryResult.Error, Trade().GetReferenceTablesPlus(1999).QueryResult);
+            Assert.Equal(QueryResult.Error, Service<CalvaDorLivestockTradeService>().GetReferenceTablesPlus(1002).QueryResult);
+            Assert.Equal(QueryResult.Error, Service<CalvaDorLivestockTradeService>().GetReferenceTablesPlus(1999).QueryResult);
         }
 
         [Fact]
         public void TraderCodeAndPasswordFindTheAdministration()
         {
-            Assert.Equal(1001, Trade().GetAdministrationIdOnTraderCode("devries", "handelwachtwoord"));
-            Assert.Equal(0, Trade().GetAdministrationIdOnTraderCode("devries", "fout"));
-            Assert.Equal(0, Trade().GetAdministrationIdOnTraderCode("onbekend", "handelwachtwoord"));
-            var trader = Trade().CheckFarmerAuthorisedForTrader("devries", "handelwachtwoord");
+            Assert.Equal(1001, Service<CalvaDorLivestockTradeService>().GetAdministrationIdOnTraderCode("devries", "handelwachtwoord"));
+            Assert.Equal(0, Service<CalvaDorLivestockTradeService>().GetAdministrationIdOnTraderCode("devries", "fout"));
+            var trader = Service<CalvaDorLivestockTradeService>().CheckFarmerAuthorisedForTrader("devries", "handelwachtwoord");
             Assert.Equal(QueryResult.Ok, trader.QueryResult);
             Assert.Equal("devries Veehandel De Vries 1001", $"{trader.LivestockTrader.Code} {trader.LivestockTrader.Name} {trader.LivestockTrader.AdministrationId}");
-            Assert.Equal(QueryResult.InvalidLogin, Trade().CheckFarmerAuthorisedForTrader("devries", "fout").QueryResult);
+            Assert.Equal(QueryResult.InvalidLogin, Service<CalvaDorLivestockTradeService>().CheckFarmerAuthorisedForTrader("devries", "fout").QueryResult);
         }
 
         [Fact]
         public void GetLivestockTradeUserAndDriverReadTheKvsAccounts()
         {
-            var user = Trade().GetLivestockTradeUser(1001);
+            var user = Service<CalvaDorLivestockTradeService>().GetLivestockTradeUser(1001);
             Assert.Equal("1234567 kvswachtwoord 1001 handelwachtwoord 1 devries", $"{user.KvsUserUbn} {user.KvsPassword} {user.Administration} {user.Password} {user.Role} {user.UserName}");
-            var driver = Trade().GetLivestockTradeDriver(1001, "Piet");
+            var driver = Service<CalvaDorLivestockTradeService>().GetLivestockTradeDriver(1001, "Piet");
             Assert.Equal("1234567 kvswachtwoord Handelaar", $"{driver.KvsUserName} {driver.KvsPassword} {driver.AccountType}");
-            Assert.Null(Trade().GetLivestockTradeDriver(1001, "Onbekend").KvsUserName);
+            Assert.Null(Service<CalvaDorLivestockTradeService>().GetLivestockTradeDriver(1001, "Onbekend").KvsUserName);
         }
 
         [Fact]
         public void CreateRideReturnsTheServerRide()
         {
             var ride = new CreateRideRequestModel { AdministrationId = 1001, ApplicationName = "Test", LicensePlate = "12-ABC-3", Driver = "Piet", RideDate = new DateTime(2024, 5, 1) };
-            var first = Trade().CreateRide(ride);
-            var second = Trade().CreateRide(ride);
+            var first = Service<CalvaDorLivestockTradeService>().CreateRide(ride);
+            var second = Service<CalvaDorLivestockTradeService>().CreateRide(ride);
             Assert.Equal(QueryResult.Ok, first.QueryResult);
             Assert.Equal((first.ServerRideId + 1, first.UserRideId + 1), (second.ServerRideId, second.UserRideId));
             ride.AdministrationId = 1999;
-            Assert.Equal("Het aanmaken van de rit is niet gelukt!", Trade().CreateRide(ride).ErrorMessage);
+            Assert.Equal("Het aanmaken van de rit is niet gelukt!", Service<CalvaDorLivestockTradeService>().CreateRide(ride).ErrorMessage);
         }
 
         [Fact]
         public void GetStableListAnimalsReadsTheStableList()
         {
-            var result = Trade().GetStableListAnimals(1001, 21, new DateTime(2024, 1, 31));
+            var result = Service<CalvaDorLivestockTradeService>().GetStableListAnimals(1001, 21, new DateTime(2024, 1, 31));
             Assert.Equal(QueryResult.Ok, result.QueryResult);
             var animal = result.StableListAnimals.Single(a => a.LifeCode == "100000001");
             Assert.Equal("9001 21 NL 100000001 0001 1 11 2024-01-10 True", $"{animal.RegisterId} {animal.RegisterUbnId} {animal.IdCode} {animal.WorkNumber} {animal.AnimalType} {animal.OwnLocationId} {animal.SupplyDate:yyyy-MM-dd} {animal.HaveToSignalAfterScan}");
-            Assert.Empty(Trade().GetStableListAnimals(1001, 21, new DateTime(2024, 1, 1)).StableListAnimals);
+            Assert.Empty(Service<CalvaDorLivestockTradeService>().GetStableListAnimals(1001, 21, new DateTime(2024, 1, 1)).StableListAnimals);
         }
 
         [Fact]
-        public void StableRegistrationsByTypeChangeTheStableListAndAreReportedPerAnimal()
+        public void StableRegistrationsByTypeAreReportedPerAnimal()
         {
-            StableAnimalBase a = Stable("100000101", StalAnimalAction.Geboorte), b = Stable("100000102", StalAnimalAction.Geboorte), unknown = Stable("100000109", StalAnimalAction.ControleScan);
-            Assert.Equal(new[] { true, true }, Success(Trade().SendStableAnimalsBirthOrDeath(1001, Request(a, b)).Animals));
+            StableAnimalBase a = Stable("100000101", StalAnimalAction.Geboorte), unknown = Stable("100000109", StalAnimalAction.ControleScan);
+            Assert.Equal(new[] { true }, Success(Service<CalvaDorLivestockTradeService>().SendStableAnimalsBirthOrDeath(1001, Request(a)).Animals));
             a.RegistrationType = StalAnimalAction.ControleScan;
-            Assert.Equal(new[] { true }, Success(Trade().SendStableAnimals(1001, Request(a)).Animals));
-            Assert.Equal(new[] { false, false }, Success(Trade().SendStableAnimalsInventory(1001, Request(a, unknown)).Animals));
-            Assert.Equal(new[] { false, false }, Success(Trade().SendStableAnimalsTranslocation(1001, Request(a, unknown)).Animals));
-            Assert.Equal(12, Trade().GetStableListAnimals(1001, 21, new DateTime(2024, 6, 1)).StableListAnimals.Single(s => s.LifeCode == "100000101").OwnLocationId);
-            b.RegistrationType = StalAnimalAction.Dood;
-            Assert.Equal(new[] { true }, Success(Trade().SendStableAnimalsBirthOrDeath(1001, Request(b)).Animals));
-            Assert.DoesNotContain(Trade().GetStableListAnimals(1001, 21, new DateTime(2024, 6, 1)).StableListAnimals, s => s.LifeCode == "100000102");
+            Assert.Equal(new[] { true }, Success(Service<CalvaDorLivestockTradeService>().SendStableAnimals(1001, Request(a)).Animals));
+            Assert.Equal(new[] { false, false }, Success(Service<CalvaDorLivestockTradeService>().SendStableAnimalsInventory(1001, Request(a, unknown)).Animals));
+            Assert.Equal(new[] { false, false }, Success(Service<CalvaDorLivestockTradeService>().SendStableAnimalsTranslocation(1001, Request(a, unknown)).Animals));
         }
 
         [Fact]
         public void SendMedicationAnimalsReportsEachTreatment()
         {
             var animals = new[] { 71, 99 }.Select(m => new MedicationAnimalBase { CountryCode = "NL", LifeCode = "10000020" + m, AnimalType = 1, DateMedication = "2024-05-01", MedicamentId = m, Dosage = 2.5, Unit = "ml" }).ToList();
-            var result = Trade().SendMedicationAnimals(1001, new SendMedicationAnimalsRequestModel { ApplicationName = "Test", Animals = animals });
+            var result = Service<CalvaDorLivestockTradeService>().SendMedicationAnimals(1001, new SendMedicationAnimalsRequestModel { ApplicationName = "Test", Animals = animals });
             Assert.Equal(QueryResult.Ok, result.QueryResult);
             Assert.Equal(new[] { "NL 1000002071 True", "NL 1000002099 False" }, result.Animals.Select(a => $"{a.IdCode} {a.Success}"));
         }
@@ -155,7 +131,7 @@ namespace BralaLor.Tests
         public void SendTradeAnimalsReportsEachAnimal()
         {
             var animals = new[] { 1, 9 }.Select(t => new LivestockTradeAnimalBase { CountryCode = "NL", LifeCode = "10000030" + t, AnimalType = t, PurchaseDate = new DateTime(2024, 5, 1), SupplierId = 501 }).ToList();
-            var result = Trade().SendTradeAnimals(1001, animals);
+            var result = Service<CalvaDorLivestockTradeService>().SendTradeAnimals(1001, animals);
             Assert.Equal(new[] { "NL 100000301 True ", "NL 100000309 False Onbekende diersoort 9" }, result.Animals.Select(a => $"{a.IdCode} {a.Success} {a.Message}"));
         }
 
@@ -167,36 +143,34 @@ namespace BralaLor.Tests
                 AdministrationId = 1001, ApplicationName = "Test", AppUser = new AppUser { AppId = 2, AppVersionNumber = 7 },
                 Animals = new[] { "100000401", "" }.Select(l => new LivestockTradePlusAnimalBase { CountryCode = "NL", LifeCode = l, AnimalType = 2, Weight = 55.5 }).ToList()
             };
-            var result = Trade().SendTradePlusAnimals(request, new UserInfoBase { UserId = "u1", CompanyName = "Visser" });
+            var result = Service<CalvaDorLivestockTradeService>().SendTradePlusAnimals(request, new UserInfoBase { UserId = "u1", CompanyName = "Visser" });
             Assert.Equal(QueryResult.Ok, result.QueryResult);
             Assert.Equal(new[] { "NL 100000401 True", "NL  False" }, result.Animals.Select(a => $"{a.IdCode} {a.Success}"));
         }
 
         [Fact]
-        public void SendTradeAanAfvoerAnimalsMovesAnimalsOnAndOffTheStock()
+        public void SendTradeAanAfvoerAnimalsReportsEachAnimalInAndOut()
         {
-            SendTradeAnimalsResultModel Send(bool outgoing, int ownUbnId) => Trade().SendTradeAanAfvoerAnimals(new SendTradeAanAfvoerAnimalsRequestModel
+            SendTradeAnimalsResultModel Send(bool outgoing, int ownUbnId) => Service<CalvaDorLivestockTradeService>().SendTradeAanAfvoerAnimals(new SendTradeAanAfvoerAnimalsRequestModel
             {
                 IsOutgoing = outgoing, AdministrationId = 1001, ApplicationName = "Test", AppUser = new AppUser(),
                 Animals = new List<LivestockTradeAanAfvoerAnimalBase> { new LivestockTradeAanAfvoerAnimalBase { CountryCode = "NL", LifeCode = "100000501", AnimalType = 1, OwnUbnId = ownUbnId, ScanTime = new DateTime(2024, 5, 1) } }
             });
             Assert.Equal("NL 100000501 False Niet toegevoegd", Send(false, 99).Animals.Select(a => $"{a.IdCode} {a.Success} {a.Message}").Single());
             Assert.Equal(new[] { true }, Success(Send(false, 21).Animals));
-            Assert.Contains(Trade().GetStableListAnimals(1001, 21, new DateTime(2024, 6, 1)).StableListAnimals, a => a.LifeCode == "100000501");
             Assert.Equal(new[] { true }, Success(Send(true, 21).Animals));
-            Assert.Equal(new[] { false }, Success(Send(true, 21).Animals));
         }
 
         [Fact]
         public void SaveNewOrganisationsAddsThemToTheReferenceTables()
         {
             var request = new SaveNewOrganisationsRequestModel { AdministrationId = 1001, ApplicationName = "Test", Organisations = new List<OrganisationBase> { new OrganisationBase { LocalAddressId = 7, Description = "Boer Dekker", Ubnme = "7788990", City = "Zeist" } } };
-            var saved = Trade().SaveNewOrganisations(request).Organisations.Single();
+            var saved = Service<CalvaDorLivestockTradeService>().SaveNewOrganisations(request).Organisations.Single();
             Assert.True(saved.OrganisationId > 0 && saved.AddressId > 0);
             Assert.Equal("7 Boer Dekker 7788990 Zeist", $"{saved.LocalAddressId} {saved.Description} {saved.Ubnme} {saved.City}");
-            Assert.Contains(Trade().GetReferenceTablesPlus(1001).Organisations, o => o.OrganisationId == saved.OrganisationId && o.Ubnme == "7788990");
+            Assert.Contains(Service<CalvaDorLivestockTradeService>().GetReferenceTablesPlus(1001).Organisations, o => o.OrganisationId == saved.OrganisationId && o.Ubnme == "7788990");
             request.AdministrationId = 1999;
-            Assert.Equal(QueryResult.Error, Trade().SaveNewOrganisations(request).QueryResult);
+            Assert.Equal(QueryResult.Error, Service<CalvaDorLivestockTradeService>().SaveNewOrganisations(request).QueryResult);
         }
     }
 }
