@@ -70,6 +70,8 @@ namespace BralaLor.Tests
         [Fact]
         public async Task GetIrAnimalOfMotherListsDescendantsFlagsAndExportRemarks()
         {
+            StandInsHost.Stop(); // fresh start data: other tests' births may add descendants
+            StandInsHost.Start();
             var mother = await Lookup(1, "NL", "412345674");
             Assert.Equal(new[] { "530184741", "530184752", "530177773" }, mother.Descendants.Select(d => d.LifeCode));
             Assert.Equal(new DateTime(2026, 11, 2), mother.BirthDateLastChild);
