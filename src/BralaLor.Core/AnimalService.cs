@@ -422,9 +422,10 @@ namespace BralaLor.Core.Services
                 queryResultModel.QueryResult = QueryResult.Crendentials;
                 if (ex.InnerException != null && ex.InnerException is WebException)
                 {
-                    if (((HttpWebResponse)((WebException)ex.InnerException).Response).ResponseUri == dierenServiceClient_.Endpoint.Address.Uri)
+                    HttpWebResponse webResponse = ((WebException)ex.InnerException).Response as HttpWebResponse;
+                    if (webResponse != null && (webResponse.ResponseUri == dierenServiceClient_.Endpoint.Address.Uri || webResponse.ResponseUri == meldingenServiceClient_.Endpoint.Address.Uri))
                     {
-                        if (((HttpWebResponse)((WebException)ex.InnerException).Response).StatusCode == HttpStatusCode.Unauthorized)
+                        if (webResponse.StatusCode == HttpStatusCode.Unauthorized)
                         {
                             queryResultModel.ErrorMessage = string.Format("Fout: Het inloggen bij {0} is niet gelukt. Controleer de gebruikerscode en het wachtwoord.{1}", serviceHost, Environment.NewLine);
                         }
@@ -974,7 +975,7 @@ namespace BralaLor.Core.Services
             dierenRequest.selGeboorteDatumHoog = maximumBirthdate.ToString("dd-MM-yyyy");
 
             DierenWS_v2_0.raadplegenDierenResponse raadplegenDierResponse = await dierenServiceClient_.raadplegenDierenAsync(dierenRequest);
-            if (raadplegenDierResponse?.dierenResponse?.verwerkingsresultaat?.foutcode != null)
+            if (raadplegenDierResponse?.dierenResponse?.verwerkingsresultaat?.foutcode != null && (minimumBirthdate == maximumBirthdate || raadplegenDierResponse.dierenResponse.dieren == null))
             {
                 throw new Exception(raadplegenDierResponse.dierenResponse.verwerkingsresultaat.foutcode + " - " + raadplegenDierResponse.dierenResponse.verwerkingsresultaat.foutmelding);
             }
@@ -985,6 +986,7 @@ namespace BralaLor.Core.Services
                 DateTime midDateTime = minimumBirthdate.AddDays((maximumBirthdate - minimumBirthdate).Days / 2);
                 await GetStableAnimals(dierenRequest, minimumBirthdate, midDateTime, responseList);
                 await GetStableAnimals(dierenRequest, midDateTime.AddDays(1), maximumBirthdate, responseList);
+                return;
             }
 
             if (raadplegenDierResponse.dierenResponse.dieren != null)
