@@ -43,6 +43,7 @@ namespace BralaLor.Core.Models
             catch (Exception ex)
             {
                 Elmah.ErrorLog.GetDefault(null).Log(new Elmah.Error(ex));
+                throw;
             }
         }
 
