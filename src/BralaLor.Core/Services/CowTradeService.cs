@@ -87,7 +87,7 @@ namespace BralaLor.Core.Services {
             dierenRequest.selGeboorteDatumHoog = maximumBirthdate.ToString( "dd-MM-yyyy" );
 
             raadplegenDierenResponse raadplegenDierResponse = await dierenServiceClient_.raadplegenDierenAsync( dierenRequest );
-            if ( raadplegenDierResponse?.dierenResponse?.verwerkingsresultaat?.foutcode != null ) {
+            if ( raadplegenDierResponse?.dierenResponse?.verwerkingsresultaat?.foutcode != null && ( minimumBirthdate == maximumBirthdate || raadplegenDierResponse.dierenResponse.dieren == null ) ) {
                 throw new Exception( $"{raadplegenDierResponse.dierenResponse.verwerkingsresultaat.foutcode} - {raadplegenDierResponse.dierenResponse.verwerkingsresultaat.foutmelding}" );
             }
 
@@ -95,6 +95,7 @@ namespace BralaLor.Core.Services {
                 DateTime midDateTime = minimumBirthdate.AddDays( ( maximumBirthdate - minimumBirthdate ).Days / 2 );
                 await GetStableAnimals( dierenRequest, minimumBirthdate, midDateTime, responseList );
                 await GetStableAnimals( dierenRequest, midDateTime.AddDays( 1 ), maximumBirthdate, responseList );
+                return;
             }
 
             if ( raadplegenDierResponse.dierenResponse.dieren != null ) {
@@ -171,8 +172,9 @@ namespace BralaLor.Core.Services {
             if ( ex is MessageSecurityException ) {
                 queryResultModel.QueryResult = QueryResult.AuthenticationExecption;
                 if ( ex.InnerException != null && ex.InnerException is WebException ) {
-                    if ( ( ( HttpWebResponse )( ( WebException )ex.InnerException ).Response ).ResponseUri == dierenServiceClient_.Endpoint.Address.Uri ) {
-                        if ( ( ( HttpWebResponse )( ( WebException )ex.InnerException ).Response ).StatusCode == HttpStatusCode.Unauthorized ) {
+                    HttpWebResponse webResponse = ( ( WebException )ex.InnerException ).Response as HttpWebResponse;
+                    if ( webResponse != null && ( webResponse.ResponseUri == dierenServiceClient_.Endpoint.Address.Uri || webResponse.ResponseUri == meldingenServiceClient_.Endpoint.Address.Uri ) ) {
+                        if ( webResponse.StatusCode == HttpStatusCode.Unauthorized ) {
                             queryResultModel.ErrorMessage = $"Fout: Het inloggen bij {serviceHost} is niet gelukt. Controleer de gebruikerscode en het wachtwoord.{Environment.NewLine}";
                         }
                     }
