@@ -20,10 +20,11 @@ namespace BralaLor.Core.Services
         public static Binding GetBinding(string configurationName)
         {
             // https: the user name in the message; http (the local stand-ins): the user name as HTTP Basic
+            var isUserNameContract = Array.IndexOf(userNameContracts_, configurationName) >= 0;
             var binding = new BasicHttpBinding(GetAddress(configurationName).Uri.Scheme == "https"
-                ? BasicHttpSecurityMode.TransportWithMessageCredential
-                : Array.IndexOf(userNameContracts_, configurationName) >= 0 ? BasicHttpSecurityMode.TransportCredentialOnly : BasicHttpSecurityMode.None);
-            binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.Basic;
+                ? (isUserNameContract ? BasicHttpSecurityMode.TransportWithMessageCredential : BasicHttpSecurityMode.Transport)
+                : isUserNameContract ? BasicHttpSecurityMode.TransportCredentialOnly : BasicHttpSecurityMode.None);
+            binding.Security.Transport.ClientCredentialType = isUserNameContract ? HttpClientCredentialType.Basic : HttpClientCredentialType.None;
             binding.MaxReceivedMessageSize = int.MaxValue;
             binding.SendTimeout = binding.ReceiveTimeout = TimeSpan.FromMinutes(1);
             return binding;
