@@ -133,7 +133,8 @@ namespace BralaLor.Core.Services
                             LifeNumberMother = birthRegistration.LifeNumberMother,
                             ReceivedByServerOn = DateTime.Now,
                             Ubn = birthRegistration.Ubn,
-                            RequestAction = birthRegistration.RequestAction
+                            RequestAction = birthRegistration.RequestAction,
+                            IrRegistryNumber = birthRegistration.IrRegistryNumber
                         });
                     }
                     else
