@@ -45,7 +45,7 @@ namespace BralaLor.Core.Services
 
                 if (response?.rdplnHoudersWaarvoorGemachtigdResponse1?.verwerkingsresultaat?.succesIndicator == "J")
                 {
-                    foreach (houdergegevensType houderGegevens in response.rdplnHoudersWaarvoorGemachtigdResponse1.houdergegevens)
+                    foreach (houdergegevensType houderGegevens in response.rdplnHoudersWaarvoorGemachtigdResponse1.houdergegevens ?? Array.Empty<houdergegevensType>())
                     {
                         authorisationsResultModel.RvoWarranters.Add(new RvoWarranter
                         {
@@ -93,7 +93,7 @@ namespace BralaLor.Core.Services
 
                 if (response?.rdplnHoudersWaarvoorGemachtigdResponse1?.verwerkingsresultaat?.succesIndicator == "J")
                 {
-                    foreach (houdergegevensType houderGegevens in response.rdplnHoudersWaarvoorGemachtigdResponse1.houdergegevens)
+                    foreach (houdergegevensType houderGegevens in response.rdplnHoudersWaarvoorGemachtigdResponse1.houdergegevens ?? Array.Empty<houdergegevensType>())
                     {
                         authorisationsResultModel.RvoWarranters.Add(new RvoWarranter
                         {
@@ -250,10 +250,11 @@ namespace BralaLor.Core.Services
                 queryResultModel.QueryResult = QueryResult.AuthenticationFailed;
                 if (ex.InnerException != null && ex.InnerException is System.Net.WebException)
                 {
-                    if (((System.Net.HttpWebResponse)((System.Net.WebException)ex.InnerException).Response).ResponseUri ==
-                        machtigingenServiceClient_.Endpoint.Address.Uri)
+                    System.Net.HttpWebResponse webResponse = ((System.Net.WebException)ex.InnerException).Response as System.Net.HttpWebResponse;
+                    if (webResponse != null && (webResponse.ResponseUri == machtigingenServiceClient_.Endpoint.Address.Uri ||
+                        webResponse.ResponseUri == dierenServiceClient_.Endpoint.Address.Uri))
                     {
-                        if (((System.Net.HttpWebResponse)((System.Net.WebException)ex.InnerException).Response).StatusCode == System.Net.HttpStatusCode.Unauthorized)
+                        if (webResponse.StatusCode == System.Net.HttpStatusCode.Unauthorized)
                         {
                             queryResultModel.ErrorMessage =
                                 $"Fout: Het inloggen bij {serviceHost} is niet gelukt. Controleer de gebruikerscode en het wachtwoord.{Environment.NewLine}";
