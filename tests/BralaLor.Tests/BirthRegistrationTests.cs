@@ -90,6 +90,28 @@ namespace BralaLor.Tests
         }
 
         [Fact]
+        public void RefusedWithdrawalIsResentWithTheStoredRegistryNumber()
+        {
+            var userId = WithIrAccount("jansen");
+            var birth = Birth(DateTime.Today.AddDays(-6));
+            var registryNumber = Service<BirthRegistrationService>().RegisterBirths(null, userId, "admin", Births(birth)).BirthRegistrationStatuses[0].IrRegistryNumber;
+            (birth.RequestAction, birth.IrRegistryNumber) = (RequestAction.Withdraw, "0");
+            Assert.False(Service<BirthRegistrationService>().RegisterBirths(null, userId, "admin", Births(birth)).BirthRegistrationStatuses.Single().IrConfirmation);
+            var pending = new PendingBirthRegistrationsModel { PendingBirthRegistrations = new List<AnimalBase> { birth } };
+            var status = Service<BirthRegistrationService>().GetBirthRegistrationStatuses(null, userId, "admin", pending).BirthRegistrationStatuses.Single();
+            Assert.Equal((true, ObjectState.Deleted, registryNumber), (status.IrConfirmation, status.ObjectState, status.IrRegistryNumber));
+        }
+
+        [Fact]
+        public void BirthThatCannotBeStoredIsAnError()
+        {
+            var birth = Birth(DateTime.Today.AddDays(-2));
+            var result = Service<BirthRegistrationService>().RegisterBirths(null, WithIrAccount("jansen"), "administratie met een lange naam", Births(birth));
+            Assert.Equal((QueryResult.Error, null), (result.QueryResult, result.BirthRegistrationStatuses));
+            Assert.Null(Service<BirthRegistrationService>().GetBirthRegistration("administratie met een lange naam", birth).BirthRegistration);
+        }
+
+        [Fact]
         public void UnreachableIrLeavesTheBirthStoredAndPending()
         {
             var birth = Birth(DateTime.Today.AddDays(-3));
