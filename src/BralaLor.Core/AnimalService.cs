@@ -17,9 +17,9 @@ using BralaLor.Core.Models;
 using AuthHeader = BralaLor.Core.InfoRund.AuthHeader; //rund
 using dierenRequestType = BralaLor.Core.DierenWS_v2_0.dierenRequestType;
 using dierenType = BralaLor.Core.DierenWS_v2_0.dierenType;
-using Levensnummer = BralaLor.Core.InfoGeit.Levensnummer; //geit
-using Levensnummer1 = BralaLor.Core.InfoRund.Levensnummer; //rund
-using Levensnummer2 = BralaLor.Core.InfoSchaap.Levensnummer; //schaap
+using GeitLevensnummer = BralaLor.Core.InfoGeit.Levensnummer; //geit
+using RundLevensnummer = BralaLor.Core.InfoRund.Levensnummer; //rund
+using SchaapLevensnummer = BralaLor.Core.InfoSchaap.Levensnummer; //schaap
 using LocationInfo = CalvaDorCore.Models.LocationInfo;
 using Measure = CalvaDorCore.Models.Measure;
 
@@ -169,21 +169,18 @@ namespace BralaLor.Core.Services
             try
             {
                 //Raadplegen dier I&R
-                DierenWS_v2_0.raadplegenDierDetailsRequest request4 = new DierenWS_v2_0.raadplegenDierDetailsRequest
+                var detailsRequest = new DierenWS_v2_0.dierDetailsRequestType
                 {
-                    raadplegenDierDetailsRequest1 = new DierenWS_v2_0.dierDetailsRequestType
-                    {
-                        selDierLandcode = earTagRequest.CountryCode,
-                        selDierSoort = earTagRequest.AnimalType,
-                        selDierLevensnummer = earTagRequest.LifeNumber,
-                        selRelatienummerHouder = irCbdCrvAccount_.Relation,
-                        selMeldingeenheid = irCbdCrvAccount_.Ubn,
-                        requestID = DateTime.Now.Ticks.ToString(CultureInfo.InvariantCulture),
-                        indExportwaardigheid = "EXP",
-                        indNakomelingen = "J"
-                    }
+                    selDierLandcode = earTagRequest.CountryCode,
+                    selDierSoort = earTagRequest.AnimalType,
+                    selDierLevensnummer = earTagRequest.LifeNumber,
+                    selRelatienummerHouder = irCbdCrvAccount_.Relation,
+                    selMeldingeenheid = irCbdCrvAccount_.Ubn,
+                    requestID = DateTime.Now.Ticks.ToString(CultureInfo.InvariantCulture),
+                    indExportwaardigheid = "EXP",
+                    indNakomelingen = "J"
                 };
-                var response = await dierenServiceClient_.raadplegenDierDetailsAsync(request4.raadplegenDierDetailsRequest1);
+                var response = await dierenServiceClient_.raadplegenDierDetailsAsync(detailsRequest);
 
                 if (response.dierDetailsResponse.verwerkingsresultaat.foutcode == null)
                 {
@@ -211,27 +208,27 @@ namespace BralaLor.Core.Services
                     irAnimalResultModel.Locations = new List<LocationInfo>();
                     string currentUBN = string.Empty;
                     int volgnr = 0;
-                    foreach (var pt in response.dierDetailsResponse.dierDetailsVerblijfplaatsen)
+                    foreach (var verblijfplaats in response.dierDetailsResponse.dierDetailsVerblijfplaatsen)
                     {
                         if (currentUBN == string.Empty)
                         {
-                            currentUBN = pt.meldingeenheid;
+                            currentUBN = verblijfplaats.meldingeenheid;
                         }
 
                         string afvoerdatum = "";
-                        if (pt.afvoerDatumME != null)
+                        if (verblijfplaats.afvoerDatumME != null)
                         {
-                            afvoerdatum = pt.afvoerDatumME;
+                            afvoerdatum = verblijfplaats.afvoerDatumME;
                         }
 
-                        if (string.IsNullOrEmpty(pt.adresOmsME))
+                        if (string.IsNullOrEmpty(verblijfplaats.adresOmsME))
                         {
-                            LocationInfo locationInfo = await GetLocationInfo(pt.meldingeenheid);
-                            locationInfo.LocationUbn = pt.meldingeenheid;
-                            locationInfo.LocationLanding = RemoveCentury(pt.aanvoerDatumME);
+                            LocationInfo locationInfo = await GetLocationInfo(verblijfplaats.meldingeenheid);
+                            locationInfo.LocationUbn = verblijfplaats.meldingeenheid;
+                            locationInfo.LocationLanding = RemoveCentury(verblijfplaats.aanvoerDatumME);
                             locationInfo.LocationDischarged = RemoveCentury(afvoerdatum);
-                            locationInfo.Telephone = pt.telefoonME;
-                            locationInfo.LocationType = IrDictionaries.GetDictionaryValue(IrDictionaries.CompanyTypes, pt.typeBedrijfsvestiging);
+                            locationInfo.Telephone = verblijfplaats.telefoonME;
+                            locationInfo.LocationType = IrDictionaries.GetDictionaryValue(IrDictionaries.CompanyTypes, verblijfplaats.typeBedrijfsvestiging);
                             locationInfo.SequenceNumber = volgnr++;
                             irAnimalResultModel.Locations.Add(locationInfo);
                         }
@@ -239,14 +236,14 @@ namespace BralaLor.Core.Services
                         {
                             LocationInfo locationInfo = new LocationInfo
                             {
-                                LocationUbn = pt.meldingeenheid,
-                                LocationLanding = pt.aanvoerDatumME,
+                                LocationUbn = verblijfplaats.meldingeenheid,
+                                LocationLanding = verblijfplaats.aanvoerDatumME,
                                 LocationDischarged = afvoerdatum,
-                                Address = pt.adresOmsME,
-                                PostalCode = pt.postcodeOmsME,
-                                City = pt.woonplaatsME,
-                                Telephone = pt.telefoonME,
-                                LocationType = IrDictionaries.GetDictionaryValue(IrDictionaries.CompanyTypes, pt.typeBedrijfsvestiging),
+                                Address = verblijfplaats.adresOmsME,
+                                PostalCode = verblijfplaats.postcodeOmsME,
+                                City = verblijfplaats.woonplaatsME,
+                                Telephone = verblijfplaats.telefoonME,
+                                LocationType = IrDictionaries.GetDictionaryValue(IrDictionaries.CompanyTypes, verblijfplaats.typeBedrijfsvestiging),
                                 SequenceNumber = volgnr++
                             };
                             irAnimalResultModel.Locations.Add(locationInfo);
@@ -473,8 +470,7 @@ namespace BralaLor.Core.Services
 
         private string AgeDescription(string geboortedatum, string eindDatum)
         {
-            CalcAge calcAge = new CalcAge();
-            return calcAge.GetAgeInMonthsAndDays(geboortedatum, eindDatum);
+            return new CalcAge().GetAgeInMonthsAndDays(geboortedatum, eindDatum);
         }
 
         string RemoveCentury(string dateString)
@@ -515,7 +511,7 @@ namespace BralaLor.Core.Services
         private async Task<VkiResultModel> GetVkiBovine(string countryCode, string lifeNumber)
         {
             VkiResultModel result = new VkiResultModel();
-            InfoRund.GetVKIResponse vkiResponse = await infoRundWebserviceSoapClient_.GetVKIAsync(new AuthHeader { Username = irCbdCrvAccount_.CbdUsername, Password = irCbdCrvAccount_.CbdPassword }, new[] { new Levensnummer1 { Dierlandcode = countryCode, Dierlevensnummer = lifeNumber } });
+            InfoRund.GetVKIResponse vkiResponse = await infoRundWebserviceSoapClient_.GetVKIAsync(new AuthHeader { Username = irCbdCrvAccount_.CbdUsername, Password = irCbdCrvAccount_.CbdPassword }, new[] { new RundLevensnummer { Dierlandcode = countryCode, Dierlevensnummer = lifeNumber } });
 
             bool checkCrv = false;
 
@@ -550,8 +546,8 @@ namespace BralaLor.Core.Services
         {
             VkiResultModel result = new VkiResultModel();
 
-            var listFoodChainInformation = await GetListFoodChainInformation(countryCode, lifeNumber);
-            var responseMessages = listFoodChainInformation.getFoodChainInfoAvailableResponse.responseMessage;
+            var foodChainInfoAvailable = await GetFoodChainInfoAvailable(countryCode, lifeNumber);
+            var responseMessages = foodChainInfoAvailable.getFoodChainInfoAvailableResponse.responseMessage;
             if (responseMessages == null)
             {
                 result.QueryResult = QueryResult.Error;
@@ -562,7 +558,7 @@ namespace BralaLor.Core.Services
                 if (responseMessages.Length == 0)
                 {
                     result.QueryResult = QueryResult.Error;
-                    result.ErrorMessage = "VKI-CRV: " + listFoodChainInformation?.getFoodChainInfoAvailableResponse?.serviceMessage?.messageText;
+                    result.ErrorMessage = "VKI-CRV: " + foodChainInfoAvailable?.getFoodChainInfoAvailableResponse?.serviceMessage?.messageText;
                 }
                 else
                 {
@@ -583,13 +579,13 @@ namespace BralaLor.Core.Services
             return result;
         }
 
-        private async Task<RsAnimalService.getFoodChainInfoAvailableResponse1> GetListFoodChainInformation(string countryCode, string LifeNumber)
+        private async Task<RsAnimalService.getFoodChainInfoAvailableResponse1> GetFoodChainInfoAvailable(string countryCode, string lifeNumber)
         {
             RsAnimalService.getFoodChainInfoAvailableRequest request = new RsAnimalService.getFoodChainInfoAvailableRequest();
             request.requestMessage = new RsAnimalService.getFoodChainInfoAvailableRequestType()
             {
                 animal = new[]{ new RsAnimalService.animalId
-                    { animalNumber = countryCode + " " + LifeNumber, animalNumberType = "IR" } },
+                    { animalNumber = countryCode + " " + lifeNumber, animalNumberType = "IR" } },
                 chainType = "VKI"
             };
             request.contextMessage = new RsAnimalService.contextMessage
@@ -617,7 +613,7 @@ namespace BralaLor.Core.Services
         private async Task<VkiResultModel> GetVkiSheep(string countryCode, string lifeNumber)
         {
             VkiResultModel result = new VkiResultModel();
-            InfoSchaap.GetVKIResponse vkiResponse = await infoSchaapWebserviceSoapClient_.GetVKIAsync(new InfoSchaap.AuthHeader { Username = irCbdCrvAccount_.CbdUsername, Password = irCbdCrvAccount_.CbdPassword }, new[] { new Levensnummer2 { Dierlandcode = countryCode, Dierlevensnummer = lifeNumber } });
+            InfoSchaap.GetVKIResponse vkiResponse = await infoSchaapWebserviceSoapClient_.GetVKIAsync(new InfoSchaap.AuthHeader { Username = irCbdCrvAccount_.CbdUsername, Password = irCbdCrvAccount_.CbdPassword }, new[] { new SchaapLevensnummer { Dierlandcode = countryCode, Dierlevensnummer = lifeNumber } });
 
             if (vkiResponse.GetVKIResult.Length == 1)
             {
@@ -645,7 +641,7 @@ namespace BralaLor.Core.Services
         private async Task<VkiResultModel> GetVkiGoat(string countryCode, string lifeNumber)
         {
             VkiResultModel result = new VkiResultModel();
-            InfoGeit.GetVKIResponse vkiResponse = await infoGeitWebserviceSoapClient_.GetVKIAsync(new InfoGeit.AuthHeader { Username = irCbdCrvAccount_.CbdUsername, Password = irCbdCrvAccount_.CbdPassword }, new[] { new Levensnummer { Dierlandcode = countryCode, Dierlevensnummer = lifeNumber } });
+            InfoGeit.GetVKIResponse vkiResponse = await infoGeitWebserviceSoapClient_.GetVKIAsync(new InfoGeit.AuthHeader { Username = irCbdCrvAccount_.CbdUsername, Password = irCbdCrvAccount_.CbdPassword }, new[] { new GeitLevensnummer { Dierlandcode = countryCode, Dierlevensnummer = lifeNumber } });
 
             if (vkiResponse.GetVKIResult.Length == 1)
             {
@@ -707,21 +703,18 @@ namespace BralaLor.Core.Services
             try
             {
                 //Raadplegen dier I&R
-                DierenWS_v2_0.raadplegenDierDetailsRequest request4 = new DierenWS_v2_0.raadplegenDierDetailsRequest
+                var detailsRequest = new DierenWS_v2_0.dierDetailsRequestType
                 {
-                    raadplegenDierDetailsRequest1 = new DierenWS_v2_0.dierDetailsRequestType
-                    {
-                        selDierLandcode = earTagRequest.CountryCode,
-                        selDierSoort = earTagRequest.AnimalType,
-                        selDierLevensnummer = earTagRequest.LifeNumber,
-                        selRelatienummerHouder = irCbdCrvAccount_.Relation,
-                        selMeldingeenheid = irCbdCrvAccount_.Ubn,
-                        requestID = DateTime.Now.Ticks.ToString(CultureInfo.InvariantCulture),
-                        indExportwaardigheid = "EXP",
-                        indNakomelingen = "J"
-                    }
+                    selDierLandcode = earTagRequest.CountryCode,
+                    selDierSoort = earTagRequest.AnimalType,
+                    selDierLevensnummer = earTagRequest.LifeNumber,
+                    selRelatienummerHouder = irCbdCrvAccount_.Relation,
+                    selMeldingeenheid = irCbdCrvAccount_.Ubn,
+                    requestID = DateTime.Now.Ticks.ToString(CultureInfo.InvariantCulture),
+                    indExportwaardigheid = "EXP",
+                    indNakomelingen = "J"
                 };
-                var response = await dierenServiceClient_.raadplegenDierDetailsAsync(request4.raadplegenDierDetailsRequest1);
+                var response = await dierenServiceClient_.raadplegenDierDetailsAsync(detailsRequest);
 
                 if (response.dierDetailsResponse.verwerkingsresultaat.foutcode == null)
                 {
@@ -749,27 +742,27 @@ namespace BralaLor.Core.Services
                     irAnimalResultModel.Locations = new List<LocationInfo>();
                     string currentUBN = string.Empty;
                     int volgnr = 0;
-                    foreach (var pt in response.dierDetailsResponse.dierDetailsVerblijfplaatsen)
+                    foreach (var verblijfplaats in response.dierDetailsResponse.dierDetailsVerblijfplaatsen)
                     {
                         if (currentUBN == string.Empty)
                         {
-                            currentUBN = pt.meldingeenheid;
+                            currentUBN = verblijfplaats.meldingeenheid;
                         }
 
                         string afvoerdatum = "";
-                        if (pt.afvoerDatumME != null)
+                        if (verblijfplaats.afvoerDatumME != null)
                         {
-                            afvoerdatum = pt.afvoerDatumME;
+                            afvoerdatum = verblijfplaats.afvoerDatumME;
                         }
 
-                        if (string.IsNullOrEmpty(pt.adresOmsME))
+                        if (string.IsNullOrEmpty(verblijfplaats.adresOmsME))
                         {
-                            LocationInfo locationInfo = await GetLocationInfo(pt.meldingeenheid);
-                            locationInfo.LocationUbn = pt.meldingeenheid;
-                            locationInfo.LocationLanding = RemoveCentury(pt.aanvoerDatumME);
+                            LocationInfo locationInfo = await GetLocationInfo(verblijfplaats.meldingeenheid);
+                            locationInfo.LocationUbn = verblijfplaats.meldingeenheid;
+                            locationInfo.LocationLanding = RemoveCentury(verblijfplaats.aanvoerDatumME);
                             locationInfo.LocationDischarged = RemoveCentury(afvoerdatum);
-                            locationInfo.Telephone = pt.telefoonME;
-                            locationInfo.LocationType = IrDictionaries.GetDictionaryValue(IrDictionaries.CompanyTypes, pt.typeBedrijfsvestiging);
+                            locationInfo.Telephone = verblijfplaats.telefoonME;
+                            locationInfo.LocationType = IrDictionaries.GetDictionaryValue(IrDictionaries.CompanyTypes, verblijfplaats.typeBedrijfsvestiging);
                             locationInfo.SequenceNumber = volgnr++;
                             irAnimalResultModel.Locations.Add(locationInfo);
                         }
@@ -777,14 +770,14 @@ namespace BralaLor.Core.Services
                         {
                             LocationInfo locationInfo = new LocationInfo
                             {
-                                LocationUbn = pt.meldingeenheid,
-                                LocationLanding = pt.aanvoerDatumME,
+                                LocationUbn = verblijfplaats.meldingeenheid,
+                                LocationLanding = verblijfplaats.aanvoerDatumME,
                                 LocationDischarged = afvoerdatum,
-                                Address = pt.adresOmsME,
-                                PostalCode = pt.postcodeOmsME,
-                                City = pt.woonplaatsME,
-                                Telephone = pt.telefoonME,
-                                LocationType = IrDictionaries.GetDictionaryValue(IrDictionaries.CompanyTypes, pt.typeBedrijfsvestiging),
+                                Address = verblijfplaats.adresOmsME,
+                                PostalCode = verblijfplaats.postcodeOmsME,
+                                City = verblijfplaats.woonplaatsME,
+                                Telephone = verblijfplaats.telefoonME,
+                                LocationType = IrDictionaries.GetDictionaryValue(IrDictionaries.CompanyTypes, verblijfplaats.typeBedrijfsvestiging),
                                 SequenceNumber = volgnr++
                             };
                             irAnimalResultModel.Locations.Add(locationInfo);
@@ -1005,7 +998,7 @@ namespace BralaLor.Core.Services
 
             try
             {
-                MeldingenWS_v2_0.raadplegenMeldingAlgRequestType dierenRequest = new MeldingenWS_v2_0.raadplegenMeldingAlgRequestType
+                MeldingenWS_v2_0.raadplegenMeldingAlgRequestType meldingenRequest = new MeldingenWS_v2_0.raadplegenMeldingAlgRequestType
                 {
                     requestID = DateTime.Now.Ticks.ToString(CultureInfo.InvariantCulture), //verplicht in schema
                     relatienummerHouder = lnvAccount.RelationNumber,
@@ -1020,7 +1013,7 @@ namespace BralaLor.Core.Services
 
                 List<MeldingenWS_v2_0.raadplegenMeldingAlgResponseType> responseList = new List<MeldingenWS_v2_0.raadplegenMeldingAlgResponseType>();
 
-                await GetAnimalNotificationList(dierenRequest, referenceDate, DateTime.Today, responseList);
+                await GetAnimalNotificationList(meldingenRequest, referenceDate, DateTime.Today, responseList);
 
                 if (responseList.Any())
                 {
@@ -1047,7 +1040,7 @@ namespace BralaLor.Core.Services
                                 MeldingNummer = j.meldingnummer,
                                 MeldingStatus = j.meldingStatus,
                                 TweedeUbn = j.meldingeenheidTweedePartij,
-                                Ubn = dierenRequest.meldingeenheid
+                                Ubn = meldingenRequest.meldingeenheid
                             }).ToList();
 
 
