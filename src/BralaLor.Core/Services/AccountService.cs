@@ -110,25 +110,25 @@ namespace BralaLor.Core.Services
             {
                 Utils.DebugLog(2, $"CheckUserAppDevices_2 - UserName: {user.UserName}");
 
-                var aspNetUserApps = user.AspNetUserApps.FirstOrDefault(i => i.App.Id.Equals(appUser.AppId));
+                var aspNetUserApp = user.AspNetUserApps.FirstOrDefault(i => i.App.Id.Equals(appUser.AppId));
 
-                if (aspNetUserApps != null)
+                if (aspNetUserApp != null)
                 {
-                    var userAppDevicesCount = aspNetUserApps.AspNetUserAppDevices.Count();
-                    if (userAppDevicesCount <= aspNetUserApps.MaxDevices)
+                    var userAppDevicesCount = aspNetUserApp.AspNetUserAppDevices.Count();
+                    if (userAppDevicesCount <= aspNetUserApp.MaxDevices)
                     {
-                        Utils.DebugLog(2, $"CheckUserAppDevices_3 - aspNetUserApps.Id: {aspNetUserApps.Id}");
+                        Utils.DebugLog(2, $"CheckUserAppDevices_3 - aspNetUserApps.Id: {aspNetUserApp.Id}");
 
-                        var device = aspNetUserApps.AspNetUserAppDevices.FirstOrDefault(i => i.DeviceId == appUser.DeviceId);
+                        var device = aspNetUserApp.AspNetUserAppDevices.FirstOrDefault(i => i.DeviceId == appUser.DeviceId);
                         if (device == null)//New device  - device not found in list.
                         {
                             Utils.DebugLog(2, "CheckUserAppDevices_4 - New device");
 
-                            if (userAppDevicesCount < aspNetUserApps.MaxDevices)
+                            if (userAppDevicesCount < aspNetUserApp.MaxDevices)
                             {
                                 try
                                 {
-                                    aspNetUserApps.AspNetUserAppDevices.Add(new AspNetUserAppDevice
+                                    aspNetUserApp.AspNetUserAppDevices.Add(new AspNetUserAppDevice
                                     {
                                         CreatedOn = DateTime.Now,
                                         UpdatedOn = DateTime.Now,
@@ -149,7 +149,7 @@ namespace BralaLor.Core.Services
                                 Utils.DebugLog($"CheckUserAppDevices_5 - Maximum devices exceeded with new device");
 
                                 //Return list in error message
-                                deviceList = GetAspNetUserAppDevices(aspNetUserApps);
+                                deviceList = GetAspNetUserAppDevices(aspNetUserApp);
                                 deviceList.Add(new DeviceInfo
                                 {
                                     Date = $"{DateTime.Now:dd-MM-yyyy HH:mm}",
@@ -163,7 +163,7 @@ namespace BralaLor.Core.Services
                     {
                         ErrorSignal.FromCurrentContext().Raise(new Exception("CheckUserAppDevices_6 - Maximum devices exceeded"));
 
-                        deviceList = GetAspNetUserAppDevices(aspNetUserApps);
+                        deviceList = GetAspNetUserAppDevices(aspNetUserApp);
                     }
 
                     if (deviceList != null)
@@ -171,7 +171,7 @@ namespace BralaLor.Core.Services
                         AppDeviceList appDeviceList = new AppDeviceList
                         {
                             AppId = appUser.AppId,
-                            MaxDevices = aspNetUserApps.MaxDevices ?? 0,
+                            MaxDevices = aspNetUserApp.MaxDevices ?? 0,
                             Devices = deviceList
                         };
 
@@ -185,48 +185,46 @@ namespace BralaLor.Core.Services
 
         private List<DeviceInfo> GetAspNetUserAppDevices(AspNetUserApp aspNetUserApp)
         {
-            List<DeviceInfo> deviceList = aspNetUserApp.AspNetUserAppDevices.Select(i => new DeviceInfo {
+            return aspNetUserApp.AspNetUserAppDevices.Select(i => new DeviceInfo {
                 DeviceName = i.Name,
                 DeviceId = i.DeviceId,
                 Date = $"{i.CreatedOn ?? DateTime.Now:dd-MM-yyyy HH:mm}"
             }).ToList();
-
-            return deviceList;
         }
 
         public bool UpdateUserAppDevices(string userId, UserDevicesModel userDevicesModel)
         {
             var user = unitOfWork_.AspNetUsersRepository.GetById(userId);
-            var aspNetUserApps =  user.AspNetUserApps.FirstOrDefault(i => i.AppId == userDevicesModel.AppId);
-            if (aspNetUserApps != null)
+            var aspNetUserApp =  user.AspNetUserApps.FirstOrDefault(i => i.AppId == userDevicesModel.AppId);
+            if (aspNetUserApp != null)
             {
                 foreach (var device in userDevicesModel.UserDevices)
                 {
                     if (device.Checked)
                     {
                         //Device not found.. so new device should be added
-                        var aspNetUserAppDevice = aspNetUserApps.AspNetUserAppDevices.FirstOrDefault(i => i.DeviceId.Equals(device.DeviceId));
+                        var aspNetUserAppDevice = aspNetUserApp.AspNetUserAppDevices.FirstOrDefault(i => i.DeviceId.Equals(device.DeviceId));
                         if (aspNetUserAppDevice == null)
                         {
-                            var device_ = new AspNetUserAppDevice
+                            var newDevice = new AspNetUserAppDevice
                             {
                                 CreatedOn = DateTime.Now,
                                 UpdatedOn = DateTime.Now,
                                 UpdatedBy = "System",
                                 DeviceId = device.DeviceId,
                                 Name = device.DeviceName,
-                                AspNetUserAppId = aspNetUserApps.Id
+                                AspNetUserAppId = aspNetUserApp.Id
                             };
 
-                            unitOfWork_.AspNetUserAppDevicesRepository.Add(device_);
+                            unitOfWork_.AspNetUserAppDevicesRepository.Add(newDevice);
                         }
                     }
                     else//device has been deleted
                     {
-                        var device_ = aspNetUserApps.AspNetUserAppDevices.FirstOrDefault(i => i.DeviceId.Equals(device.DeviceId));
-                        if (device_ != null)
+                        var storedDevice = aspNetUserApp.AspNetUserAppDevices.FirstOrDefault(i => i.DeviceId.Equals(device.DeviceId));
+                        if (storedDevice != null)
                         {
-                            unitOfWork_.AspNetUserAppDevicesRepository.Delete(device_);
+                            unitOfWork_.AspNetUserAppDevicesRepository.Delete(storedDevice);
                         }
                     }
                 }
@@ -262,14 +260,14 @@ namespace BralaLor.Core.Services
                 .FirstOrDefault(i => i.UserName.Equals(userName, StringComparison.InvariantCultureIgnoreCase));
             if (user != null)
             {
-                var administration = 
+                var userAdministration = 
                     user.UserAdministrations.FirstOrDefault(i => i.AppId == appId);
-                if (administration != null)
+                if (userAdministration != null)
                 {
-                    var administration_ = administration.Administration;
-                    if (administration_ != null)
+                    var administration = userAdministration.Administration;
+                    if (administration != null)
                     {
-                        return administration_;
+                        return administration;
                     }
                 }
             }
@@ -278,10 +276,8 @@ namespace BralaLor.Core.Services
 
         public Administration GetAdministrationByAdministrationName(string administrationName, int appId)
         {
-            var queryable = unitOfWork_.UserAdministrationsRepository.AsQueryable()
-                .Where(i => i.Administration.Name.Equals(administrationName) && i.AppId == appId);
-
-            var userAdministration = queryable.FirstOrDefault();
+            var userAdministration = unitOfWork_.UserAdministrationsRepository.AsQueryable()
+                .Where(i => i.Administration.Name.Equals(administrationName) && i.AppId == appId).FirstOrDefault();
             if (userAdministration != null)
             {
                 return userAdministration.Administration;
@@ -293,8 +289,7 @@ namespace BralaLor.Core.Services
         public string GetUserIdByAdministrationId(int administrationId)
         {
             var administration = unitOfWork_.AdministrationsRepository.GetById(administrationId);
-            var user = administration.AspNetUser;
-            return user.Id;
+            return administration.AspNetUser.Id;
         }
 
         public CalvaDorUserAppsResultModel GetCalvaDorUserApps(string userId)
@@ -305,14 +300,12 @@ namespace BralaLor.Core.Services
                 var user = unitOfWork_.AspNetUsersRepository.GetById(userId);
                 if (user != null)
                 {
-                    var apps = user.AspNetUserApps.Select(i => new AppInfo
+                    calvaDorUserAppsResultModel.Apps = user.AspNetUserApps.Select(i => new AppInfo
                     {
                         AppId = i.App.Id,
                         AppName = i.App.Name,
                         MaxDevices = i.App.DefaultMaxDevices ?? 0
                     }).ToList();
-
-                    calvaDorUserAppsResultModel.Apps = apps;
                     calvaDorUserAppsResultModel.QueryResult = QueryResult.Success;
                 }
             }
@@ -409,9 +402,7 @@ namespace BralaLor.Core.Services
             }
             PostgreSqlService postgreSqlService = new PostgreSqlService(dbName);
 
-            var postgreSqlUser = postgreSqlService.GetUser(appUser.UserName, noPasswordCheck ? string.Empty : DecryptAppUserPassword(appUser.Password));
-
-            return postgreSqlUser;
+            return postgreSqlService.GetUser(appUser.UserName, noPasswordCheck ? string.Empty : DecryptAppUserPassword(appUser.Password));
         }
 
         public UserAccountCheckResultModel CheckUserAccount(AppUser appUser)
@@ -461,8 +452,8 @@ namespace BralaLor.Core.Services
                 else
                 { //Account exists
                     
-                    var userApp = user.AspNetUserApps.Any(i => i.AppId == appUser.AppId);
-                    if (userApp)
+                    var hasApp = user.AspNetUserApps.Any(i => i.AppId == appUser.AppId);
+                    if (hasApp)
                     {
                         Utils.DebugLog(2, $"BralaLor.Core AccountService CheckUserAccount postgreSqlUser.UserName: {postgreSqlUser.UserName}");
                         if (!String.IsNullOrEmpty(postgreSqlUser.UserName))
@@ -609,8 +600,7 @@ namespace BralaLor.Core.Services
 
         public async Task<QueryResultModel> CheckRvoAccount(CalvaDorCore.Models.CowTrade.RvoAccount rvoAccount)
         {
-            RvoAuthorisationService rvoAuthorisationService = new RvoAuthorisationService();
-            return await rvoAuthorisationService.CheckRvoAccount(rvoAccount);
+            return await new RvoAuthorisationService().CheckRvoAccount(rvoAccount);
         }
     }
 }
