@@ -23,7 +23,7 @@ namespace BralaLor.Core.Services
 
         public SendTradeAnimalsResultModel SendTradeAnimals(int administrationId, List<LivestockTradeAnimalBase> animals)
         {
-            var resultOk = new SendTradeAnimalsResultModel();
+            var resultModel = new SendTradeAnimalsResultModel();
 
             try
             {
@@ -48,90 +48,89 @@ namespace BralaLor.Core.Services
 
                 if (Global.Debuglevel > 0)
                 {
-                    var json = JsonConvert.SerializeObject(animalAddRequest);
-                    Utils.DebugLog(json);
+                    Utils.DebugLog(JsonConvert.SerializeObject(animalAddRequest));
                 }
 
                 var result = veehandelServiceSoapClient_.SendAnimals(animalAddRequest);
 
-                resultOk.Animals = result.Animals.Select(i => new LivestockTradeAnimalResponse
+                resultModel.Animals = result.Animals.Select(i => new LivestockTradeAnimalResponse
                 {
                     IdCode = i.Countrycode + " " + i.Lifecode,
                     Message = i.Message,
                     Success = i.Succes
                 }).ToList();
 
-                resultOk.QueryResult = QueryResult.Ok;
+                resultModel.QueryResult = QueryResult.Ok;
             }
             catch (Exception ex)
             {
                 Utils.Log(ex.ToString());
-                resultOk.ErrorMessage = ex.Message;
-                resultOk.QueryResult = QueryResult.Error;
+                resultModel.ErrorMessage = ex.Message;
+                resultModel.QueryResult = QueryResult.Error;
             }
 
-            return resultOk;
+            return resultModel;
         }
 
         public ReferenceTablesResultModel GetReferenceTables(int administrationId)
         {
-            var resultOk = new ReferenceTablesResultModel();
+            var resultModel = new ReferenceTablesResultModel();
             try
             {
                 var stamgegevensRequest = new VeehandelService.StamgegevensRequest { AdministrationID = administrationId };
                 var dataSet = veehandelServiceSoapClient_.GetAllBaseInformationWithoutOrganisations(stamgegevensRequest);
 
-                resultOk = GetAnimalTypesAndAccountInfo<ReferenceTablesResultModel>(dataSet);
-                if (resultOk.AccountInfo == null)
+                resultModel = GetAnimalTypesAndAccountInfo<ReferenceTablesResultModel>(dataSet);
+                if (resultModel.AccountInfo == null)
                 {
-                    resultOk.QueryResult = QueryResult.Error; // Geen accountnummer gevonden
-                    resultOk.ErrorMessage = "Geen gegevens gevonden voor administratienummer: " + administrationId;
+                    resultModel.QueryResult = QueryResult.Error; // Geen accountnummer gevonden
+                    resultModel.ErrorMessage = "Geen gegevens gevonden voor administratienummer: " + administrationId;
                 }
                 else
                 {
-                    resultOk.QueryResult = QueryResult.Ok;
+                    resultModel.QueryResult = QueryResult.Ok;
                 }
                 
             }
             catch (Exception ex)
             {
                 Utils.Log(ex.ToString());
-                resultOk.ErrorMessage = ex.ToString();
-                resultOk.QueryResult = QueryResult.Error;
+                resultModel.ErrorMessage = ex.ToString();
+                resultModel.QueryResult = QueryResult.Error;
             }
-            return resultOk;
+            return resultModel;
         }
         private T GetAnimalTypesAndAccountInfo<T>(DataSet dataSet) where T : ReferenceTablesResultModel, new()
         {
-            var resultOk = new T {AnimalTypes = new List<LivestockTradeAnimalTypeBase>()};
+            var resultModel = new T {AnimalTypes = new List<LivestockTradeAnimalTypeBase>()};
 
-            var animaltypes = dataSet.Tables.Cast<DataTable>().FirstOrDefault(i => i.TableName.Equals("Animaltype"));
-            if (animaltypes != null)
+            var animalTypeTable = dataSet.Tables.Cast<DataTable>().FirstOrDefault(i => i.TableName.Equals("Animaltype"));
+            if (animalTypeTable != null)
             {
-                var ls = Utils.ToList<TwaKaAnimalType>(animaltypes.Rows);
-                foreach (var item in ls)
+                var animalTypes = Utils.ToList<TwaKaAnimalType>(animalTypeTable.Rows);
+                foreach (var item in animalTypes)
                 {
-                    var betAniObj = new LivestockTradeAnimalTypeBase { Id = item.AnimalTypeId, Name = item.DierType, IrAnimalType = item.Ir_AnimalType };
-                    resultOk.AnimalTypes.Add(betAniObj);
+                    var animalType = new LivestockTradeAnimalTypeBase { Id = item.AnimalTypeId, Name = item.DierType, IrAnimalType = item.Ir_AnimalType };
+                    resultModel.AnimalTypes.Add(animalType);
                 }
             }
 
             var accountNumbers = Utils.ToList<AccountInfoBase>(dataSet.Tables["AccountInfo"].Rows);
             if (accountNumbers != null)
-                resultOk.AccountInfo = accountNumbers.FirstOrDefault();// Eerste regel teruggeven
+                resultModel.AccountInfo = accountNumbers.FirstOrDefault();// Eerste regel teruggeven
             
-            return resultOk;
+            return resultModel;
         }
 
         public ReferenceTablesPlusResultModel GetReferenceTablesPlus(int administrationId)
         {
-            var resultOk = new ReferenceTablesPlusResultModel();
+            var resultModel = new ReferenceTablesPlusResultModel();
             try
             {
                 var stamgegevensRequest = new VeehandelService.StamgegevensRequest { AdministrationID = administrationId };
                 var dataSet = veehandelServiceSoapClient_.GetAllBaseInformation(stamgegevensRequest);
 
-                resultOk = GetAnimalTypesAndAccountInfo<ReferenceTablesPlusResultModel>(dataSet);
+                resultModel = GetAnimalTypesAndAccountInfo<ReferenceTablesPlusResultModel>(dataSet);
                 #region "OTHER TABLES"
                 var organisationColumns = new Dictionary<string, string>
                 {
@@ -140,7 +139,7 @@ namespace BralaLor.Core.Services
                 var organisations = Utils.ToList<OrganisationBase>(dataSet.Tables["Organisations"].Rows, organisationColumns);
                 if (organisations != null)
                 {
-                    resultOk.Organisations = organisations;
+                    resultModel.Organisations = organisations;
                 }
 
                 var licensePlateColumns = new Dictionary<string, string>
@@ -155,47 +154,47 @@ namespace BralaLor.Core.Services
                 
                 var licensePlates2 = Utils.ToList<LicensePlateBase>(dataSet.Tables["Licenseplates2"].Rows, licensePlateColumns);
 
-                resultOk.LicensePlates = licensePlates.Concat(licensePlates2).ToList();
-                resultOk.Drivers = Utils.ToList<DriverBase>(dataSet.Tables["Drivers"].Rows, new Dictionary<string, string>{{ "Name", "driver"}});
-                resultOk.OwnLocations = Utils.ToList<OwnLocationBase>(dataSet.Tables["Stables"].Rows, new Dictionary<string, string>
+                resultModel.LicensePlates = licensePlates.Concat(licensePlates2).ToList();
+                resultModel.Drivers = Utils.ToList<DriverBase>(dataSet.Tables["Drivers"].Rows, new Dictionary<string, string>{{ "Name", "driver"}});
+                resultModel.OwnLocations = Utils.ToList<OwnLocationBase>(dataSet.Tables["Stables"].Rows, new Dictionary<string, string>
                 {
                     { "OwnLocationId", "stableid"},
                     { "RegisterUbnId", "registerubnid"},
                     { "Description", "description"},
                 });
-                resultOk.OwnUbns = Utils.ToList<OwnUbnBase>(dataSet.Tables["Stallen"].Rows, new Dictionary<string, string>
+                resultModel.OwnUbns = Utils.ToList<OwnUbnBase>(dataSet.Tables["Stallen"].Rows, new Dictionary<string, string>
                 {
                     {"RegisterUbnId", "registerubnid"},
                     {"Ubn", "ubn"},
                     {"Name", "ubnname"},
                 });
-                resultOk.AnimalQualities = Utils.ToList<AnimalQualityBase>(dataSet.Tables["Animalquality"].Rows, new Dictionary<string, string>
+                resultModel.AnimalQualities = Utils.ToList<AnimalQualityBase>(dataSet.Tables["Animalquality"].Rows, new Dictionary<string, string>
                 {
                     {"AnimalQualityId", "animalcategoryid"},
                     {"Quality", "dierquality"},
                     {"SortOrder", "serialno"},
                 });
-                resultOk.AnimalCharacteristics = Utils.ToList<AnimalCharacteristicBase>(dataSet.Tables["Animalrace"].Rows, new Dictionary<string, string>
+                resultModel.AnimalCharacteristics = Utils.ToList<AnimalCharacteristicBase>(dataSet.Tables["Animalrace"].Rows, new Dictionary<string, string>
                 {
                     {"AnimalCharacteristicId", "animalraceid"},
                     {"Characteristic", "dierrace"},
                     {"SortOrder", "serialno"},
                 });
-                resultOk.AnimalBreeds = Utils.ToList<AnimalBreedBase>(dataSet.Tables["Animalbreed"].Rows, new Dictionary<string, string>
+                resultModel.AnimalBreeds = Utils.ToList<AnimalBreedBase>(dataSet.Tables["Animalbreed"].Rows, new Dictionary<string, string>
                 {
                     {"AnimalBreedId", "animalbreedid"},
                     {"Breed", "dierbreed"},
                     {"SortOrder", "serialno"},
                 });
 
-                resultOk.HairColours = Utils.ToList<CtHairColourBase>(dataSet.Tables["HairColors"].Rows, new Dictionary<string, string>
+                resultModel.HairColours = Utils.ToList<CtHairColourBase>(dataSet.Tables["HairColors"].Rows, new Dictionary<string, string>
                 {
                     {"CtHairColourId", "haircolorid"},
                     {"Colour", "code"},
                     {"SortOrder", "serialno"},
                 });
 
-                resultOk.Medicaments = Utils.ToList<MedicamentBase>(dataSet.Tables["Geneesmiddelen"].Rows, new Dictionary<string, string>
+                resultModel.Medicaments = Utils.ToList<MedicamentBase>(dataSet.Tables["Geneesmiddelen"].Rows, new Dictionary<string, string>
                 {
                     {"MedicamentId", "geneesmiddelid"},
                     {"Description", "omschrijving"},
@@ -208,76 +207,76 @@ namespace BralaLor.Core.Services
                 #endregion
                 
                 var preferences = veehandelServiceSoapClient_.GetPreferences(administrationId);
-                resultOk.HasCompanyRegister = preferences.HasBedrijfsregister;
-                resultOk.HasMedicationRegister = preferences.HasMedication;
-                resultOk.ShowStallijstMenuOptions = preferences.AppStallijstOptionsInMenu;
-                resultOk.ShowScanMenuOptions = preferences.AppScanOptionsInMenu;
+                resultModel.HasCompanyRegister = preferences.HasBedrijfsregister;
+                resultModel.HasMedicationRegister = preferences.HasMedication;
+                resultModel.ShowStallijstMenuOptions = preferences.AppStallijstOptionsInMenu;
+                resultModel.ShowScanMenuOptions = preferences.AppScanOptionsInMenu;
 
-                resultOk.QueryResult = QueryResult.Ok;
+                resultModel.QueryResult = QueryResult.Ok;
 
             }
             catch (Exception ex)
             {
                 Utils.Log(ex.ToString());
-                resultOk.ErrorMessage = ex.Message;
-                resultOk.QueryResult = QueryResult.Error;
+                resultModel.ErrorMessage = ex.Message;
+                resultModel.QueryResult = QueryResult.Error;
             }
-            return resultOk;
+            return resultModel;
         }
 
         public int GetAdministrationIdOnTraderCode(string traderCode, string password)
         {
-            var value = 0;
+            var administrationId = 0;
 
             var administration = GetPostgreSqlAdministration(traderCode, password);
 
             if (administration != null)
             {
-                value = administration.AdministrationId;
+                administrationId = administration.AdministrationId;
             }
 
-            return value;
+            return administrationId;
         }
 
         public LivestockTradeUser GetLivestockTradeUser(int administrationId)
         {
-            var resultOk = new LivestockTradeUser();
+            var resultModel = new LivestockTradeUser();
 
             var administration = livestockTradeUnitOfWork_.AdministrationsRepository.AsQueryable().FirstOrDefault(i => i.AdministrationId == administrationId);
-            resultOk.KvsUserUbn = administration?.KvsAccount?.UserName;
-            resultOk.KvsPassword = administration?.KvsAccount?.Password;
+            resultModel.KvsUserUbn = administration?.KvsAccount?.UserName;
+            resultModel.KvsPassword = administration?.KvsAccount?.Password;
 
             var user = livestockTradeUnitOfWork_.UsersRepository.AsQueryable().FirstOrDefault(i => i.Administration == administrationId);
             if (user != null)
             {
-                resultOk.Administration = user.Administration;
-                resultOk.Password = user.Password;
-                resultOk.Role = user.Role;
-                resultOk.UserId = user.UserId;
-                resultOk.UserName = user.UserName;
+                resultModel.Administration = user.Administration;
+                resultModel.Password = user.Password;
+                resultModel.Role = user.Role;
+                resultModel.UserId = user.UserId;
+                resultModel.UserName = user.UserName;
             }
 
-            return resultOk;
+            return resultModel;
         }
 
         public LivestockTradeDriver GetLivestockTradeDriver(int administrationId, string driverName)
         {
-            var resultOk = new LivestockTradeDriver();
+            var resultModel = new LivestockTradeDriver();
 
             var driver = livestockTradeUnitOfWork_.RideDriversRepository.AsQueryable().FirstOrDefault(i => i.AdministrationId == administrationId && i.Name == driverName);
             if (driver?.KvsAccount != null)
             {
-                resultOk.KvsUserName = driver.KvsAccount.UserName;
-                resultOk.KvsPassword = driver.KvsAccount.Password;
-                resultOk.AccountType = driver.KvsAccount.AccountType;
+                resultModel.KvsUserName = driver.KvsAccount.UserName;
+                resultModel.KvsPassword = driver.KvsAccount.Password;
+                resultModel.AccountType = driver.KvsAccount.AccountType;
             }
 
-            return resultOk;
+            return resultModel;
         }
 
         public CreateRideResultModel CreateRide(CreateRideRequestModel createRideRequestModel)
         {
-            var resultOk = new CreateRideResultModel();
+            var resultModel = new CreateRideResultModel();
 
             try
             {
@@ -300,28 +299,28 @@ namespace BralaLor.Core.Services
                 var rideAddResponse = veehandelServiceSoapClient_.SaveNewRides(rideAddRequest);
                 if (rideAddResponse.Rides.Any())
                 {
-                    resultOk.ServerRideId = rideAddResponse.Rides.FirstOrDefault().ServerRideID.Value;
-                    resultOk.UserRideId = rideAddResponse.Rides.FirstOrDefault().UserRideID;
-                    resultOk.QueryResult = QueryResult.Ok;
+                    resultModel.ServerRideId = rideAddResponse.Rides.FirstOrDefault().ServerRideID.Value;
+                    resultModel.UserRideId = rideAddResponse.Rides.FirstOrDefault().UserRideID;
+                    resultModel.QueryResult = QueryResult.Ok;
                 }
                 else
                 {
-                    resultOk.ErrorMessage = "Het aanmaken van de rit is niet gelukt!";
-                    resultOk.QueryResult = QueryResult.Error;
+                    resultModel.ErrorMessage = "Het aanmaken van de rit is niet gelukt!";
+                    resultModel.QueryResult = QueryResult.Error;
                 }
             }
             catch (Exception ex)
             {
                 Utils.Log(ex.ToString());
-                resultOk.ErrorMessage = ex.Message;
-                resultOk.QueryResult = QueryResult.Error;
+                resultModel.ErrorMessage = ex.Message;
+                resultModel.QueryResult = QueryResult.Error;
             }
-            return resultOk;
+            return resultModel;
         }
 
         public StableListAnimalsResultModel GetStableListAnimals(int AdministrationId, int RegisterUbnID, DateTime ReferenceDate)
         {
-            var resultOk = new StableListAnimalsResultModel();
+            var resultModel = new StableListAnimalsResultModel();
             try
             {
                 var getStallijstRequest = new VeehandelService.GetStallijstRequest
@@ -334,23 +333,23 @@ namespace BralaLor.Core.Services
                 var getStallijstResponse = veehandelServiceSoapClient_.GetStallijst(getStallijstRequest);
 
 
-                resultOk = GetStableListAnimals<StableListAnimalsResultModel>(getStallijstResponse.Stallijst);
-                resultOk.QueryResult = QueryResult.Ok;
+                resultModel = GetStableListAnimals<StableListAnimalsResultModel>(getStallijstResponse.Stallijst);
+                resultModel.QueryResult = QueryResult.Ok;
             }
             catch (Exception ex)
             {
                 Utils.Log(ex.ToString());
-                resultOk.ErrorMessage = ex.ToString();
-                resultOk.QueryResult = QueryResult.Error;
+                resultModel.ErrorMessage = ex.ToString();
+                resultModel.QueryResult = QueryResult.Error;
             }
-            return resultOk;
+            return resultModel;
         }
         private T GetStableListAnimals<T>(VeehandelService.StallijstInformation[] stallijst) where T : StableListAnimalsResultModel, new()
         {
-            var resultOk = new T { StableListAnimals = new List<StableListAnimalBase>() };
+            var resultModel = new T { StableListAnimals = new List<StableListAnimalBase>() };
             foreach (var stallijstItem in stallijst)
             {
-                var stAniObj = new StableListAnimalBase
+                var stableListAnimal = new StableListAnimalBase
                 {
                     RegisterId = stallijstItem.ExternalIdentifier,
                     RegisterUbnId = stallijstItem.RegisterUBNID,
@@ -368,15 +367,15 @@ namespace BralaLor.Core.Services
                     HaveToSignalAfterScan = true
                 };
 
-                resultOk.StableListAnimals.Add(stAniObj);
+                resultModel.StableListAnimals.Add(stableListAnimal);
             }
 
-            return resultOk;
+            return resultModel;
         }
 
         public SendStableAnimalsResultModel SendStableAnimals(int AdministrationId, SendStableAnimalsRequestModel sendStableAnimalsRequestModel)
         {
-            var resultOk = new SendStableAnimalsResultModel();
+            var resultModel = new SendStableAnimalsResultModel();
 
             try
             {
@@ -404,32 +403,31 @@ namespace BralaLor.Core.Services
 
                 if (Global.Debuglevel > 0)
                 {
-                    var json = JsonConvert.SerializeObject(scanRequest);
-                    Utils.DebugLog(json);
+                    Utils.DebugLog(JsonConvert.SerializeObject(scanRequest));
                 }
 
                 var result = veehandelServiceSoapClient_.SendControleScansStal(scanRequest);
-                resultOk.Animals = result.Scans.Select(i => new LivestockTradeAnimalResponse
+                resultModel.Animals = result.Scans.Select(i => new LivestockTradeAnimalResponse
                 {
                     IdCode = i.CountryCode + " " + i.Lifecode,
                     Success = result.Success
                 }).ToList();
 
-                resultOk.QueryResult = QueryResult.Ok;
+                resultModel.QueryResult = QueryResult.Ok;
             }
             catch (Exception ex)
             {
                 Utils.Log(ex.ToString());
-                resultOk.ErrorMessage = ex.Message;
-                resultOk.QueryResult = QueryResult.Error;
+                resultModel.ErrorMessage = ex.Message;
+                resultModel.QueryResult = QueryResult.Error;
             }
 
-            return resultOk;
+            return resultModel;
         }
 
         public SendStableAnimalsResultModel SendStableAnimalsInventory(int AdministrationId, SendStableAnimalsRequestModel sendStableAnimalsInventoryRequestModel)
         {
-            var resultOk = new SendStableAnimalsResultModel();
+            var resultModel = new SendStableAnimalsResultModel();
 
             try
             {
@@ -453,32 +451,31 @@ namespace BralaLor.Core.Services
 
                 if (Global.Debuglevel > 0)
                 {
-                    var json = JsonConvert.SerializeObject(scanRequest);
-                    Utils.DebugLog(json);
+                    Utils.DebugLog(JsonConvert.SerializeObject(scanRequest));
                 }
 
                 var result = veehandelServiceSoapClient_.SendControleScans(scanRequest);
-                resultOk.Animals = result.Scans.Select(i => new LivestockTradeAnimalResponse
+                resultModel.Animals = result.Scans.Select(i => new LivestockTradeAnimalResponse
                 {
                     IdCode = i.Countrycode + " " + i.Lifecode,
                     Success = result.Succes
                 }).ToList();
 
-                resultOk.QueryResult = QueryResult.Ok;
+                resultModel.QueryResult = QueryResult.Ok;
             }
             catch (Exception ex)
             {
                 Utils.Log(ex.ToString());
-                resultOk.ErrorMessage = ex.Message;
-                resultOk.QueryResult = QueryResult.Error;
+                resultModel.ErrorMessage = ex.Message;
+                resultModel.QueryResult = QueryResult.Error;
             }
 
-            return resultOk;
+            return resultModel;
         }
 
         public SendStableAnimalsResultModel SendStableAnimalsBirthOrDeath(int AdministrationId, SendStableAnimalsRequestModel sendStableAnimalsBirtOrDeathRequestModel)
         {
-            var resultOk = new SendStableAnimalsResultModel();
+            var resultModel = new SendStableAnimalsResultModel();
 
             try
             {
@@ -498,7 +495,7 @@ namespace BralaLor.Core.Services
                         RegistrationType = i.RegistrationType,
                     }).ToArray();
 
-                var scanRequest = new VeehandelService.ProcessStalAnimalRequest
+                var stalAnimalRequest = new VeehandelService.ProcessStalAnimalRequest
                 {
                     AdministrationID = AdministrationId,
                     ApplicationName = sendStableAnimalsBirtOrDeathRequestModel.ApplicationName,
@@ -507,32 +504,31 @@ namespace BralaLor.Core.Services
 
                 if (Global.Debuglevel > 0)
                 {
-                    var json = JsonConvert.SerializeObject(scanRequest);
-                    Utils.DebugLog(json);
+                    Utils.DebugLog(JsonConvert.SerializeObject(stalAnimalRequest));
                 }
 
-                var result = veehandelServiceSoapClient_.SendStalAnimals(scanRequest);
-                resultOk.Animals = result.Animals.Select(i => new LivestockTradeAnimalResponse
+                var result = veehandelServiceSoapClient_.SendStalAnimals(stalAnimalRequest);
+                resultModel.Animals = result.Animals.Select(i => new LivestockTradeAnimalResponse
                 {
                     IdCode = i.CountryCode + " " + i.Lifecode,
                     Success = result.Success
                 }).ToList();
 
-                resultOk.QueryResult = QueryResult.Ok;
+                resultModel.QueryResult = QueryResult.Ok;
             }
             catch (Exception ex)
             {
                 Utils.Log(ex.ToString());
-                resultOk.ErrorMessage = ex.Message;
-                resultOk.QueryResult = QueryResult.Error;
+                resultModel.ErrorMessage = ex.Message;
+                resultModel.QueryResult = QueryResult.Error;
             }
 
-            return resultOk;
+            return resultModel;
         }
 
         public SendMedicationAnimalsResultModel SendMedicationAnimals(int AdministrationId, SendMedicationAnimalsRequestModel sendMedicationAnimalsRequestModel)
         {
-            var resultOk = new SendMedicationAnimalsResultModel();
+            var resultModel = new SendMedicationAnimalsResultModel();
 
             try
             {
@@ -552,7 +548,7 @@ namespace BralaLor.Core.Services
                         Omschrijving = i.Description,
                     }).ToArray();
 
-                var scanRequest = new VeehandelService.ProcessMedicationRequest
+                var medicationRequest = new VeehandelService.ProcessMedicationRequest
                 {
                     AdministrationID = AdministrationId,
                     ApplicationName = sendMedicationAnimalsRequestModel.ApplicationName,
@@ -561,32 +557,31 @@ namespace BralaLor.Core.Services
 
                 if (Global.Debuglevel > 0)
                 {
-                    var json = JsonConvert.SerializeObject(scanRequest);
-                    Utils.DebugLog(json);
+                    Utils.DebugLog(JsonConvert.SerializeObject(medicationRequest));
                 }
 
-                var result = veehandelServiceSoapClient_.SendMedicationAnimals(scanRequest);
-                resultOk.Animals = result.Animals.Select(i => new LivestockTradeAnimalResponse
+                var result = veehandelServiceSoapClient_.SendMedicationAnimals(medicationRequest);
+                resultModel.Animals = result.Animals.Select(i => new LivestockTradeAnimalResponse
                 {
                     IdCode = i.CountryCode + " " + i.Lifecode,
                     Success = i.BehandelingID != null
                 }).ToList();
 
-                resultOk.QueryResult = QueryResult.Ok;
+                resultModel.QueryResult = QueryResult.Ok;
             }
             catch (Exception ex)
             {
                 Utils.Log(ex.ToString());
-                resultOk.ErrorMessage = ex.Message;
-                resultOk.QueryResult = QueryResult.Error;
+                resultModel.ErrorMessage = ex.Message;
+                resultModel.QueryResult = QueryResult.Error;
             }
 
-            return resultOk;
+            return resultModel;
         }
 
         public SendStableAnimalsResultModel SendStableAnimalsTranslocation(int AdministrationId, SendStableAnimalsRequestModel sendStableAnimalsTranslocationRequestModel)
         {
-            var resultOk = new SendStableAnimalsResultModel();
+            var resultModel = new SendStableAnimalsResultModel();
 
             try
             {
@@ -613,32 +608,31 @@ namespace BralaLor.Core.Services
 
                 if (Global.Debuglevel > 0)
                 {
-                    var json = JsonConvert.SerializeObject(scanRequest);
-                    Utils.DebugLog(json);
+                    Utils.DebugLog(JsonConvert.SerializeObject(scanRequest));
                 }
 
                 var result = veehandelServiceSoapClient_.SendVerplaatsingen(scanRequest);
-                resultOk.Animals = result.Scans.Select(i => new LivestockTradeAnimalResponse
+                resultModel.Animals = result.Scans.Select(i => new LivestockTradeAnimalResponse
                 {
                     IdCode = i.CountryCode + " " + i.Lifecode,
                     Success = result.Success
                 }).ToList();
 
-                resultOk.QueryResult = QueryResult.Ok;
+                resultModel.QueryResult = QueryResult.Ok;
             }
             catch (Exception ex)
             {
                 Utils.Log(ex.ToString());
-                resultOk.ErrorMessage = ex.Message;
-                resultOk.QueryResult = QueryResult.Error;
+                resultModel.ErrorMessage = ex.Message;
+                resultModel.QueryResult = QueryResult.Error;
             }
 
-            return resultOk;
+            return resultModel;
         }
 
         public SendTradeAnimalsResultModel SendTradePlusAnimals(SendTradePlusAnimalsRequestModel sendTradePlusAnimalsRequestModel, UserInfoBase userInfoBase)
         {
-            var resultOk = new SendTradeAnimalsResultModel();
+            var resultModel = new SendTradeAnimalsResultModel();
 
             try
             {
@@ -713,41 +707,40 @@ namespace BralaLor.Core.Services
                 }
                 if (Global.Debuglevel > 0)
                 {
-                    var json = JsonConvert.SerializeObject(animalAddRequest);
-                    Utils.DebugLog(json);
+                    Utils.DebugLog(JsonConvert.SerializeObject(animalAddRequest));
                 }
 
                 var result = veehandelServiceSoapClient_.SendAnimals(animalAddRequest);
 
-                resultOk.Animals = result.Animals.Select(i => new LivestockTradeAnimalResponse
+                resultModel.Animals = result.Animals.Select(i => new LivestockTradeAnimalResponse
                 {
                     IdCode = i.Countrycode + " " + i.Lifecode,
                     Message = i.Message,
                     Success = i.Succes
                 }).ToList();
 
-                resultOk.QueryResult = QueryResult.Ok;
+                resultModel.QueryResult = QueryResult.Ok;
             }
             catch (Exception ex)
             {
                 Utils.Log(ex.ToString());
-                resultOk.ErrorMessage = ex.Message;
-                resultOk.QueryResult = QueryResult.Error;
+                resultModel.ErrorMessage = ex.Message;
+                resultModel.QueryResult = QueryResult.Error;
             }
 
-            return resultOk;
+            return resultModel;
         }
 
         public SendTradeAnimalsResultModel SendTradeAanAfvoerAnimals(SendTradeAanAfvoerAnimalsRequestModel sendTradePlusAnimalsRequestModel)
         {
-            var resultOk = new SendTradeAnimalsResultModel();
+            var resultModel = new SendTradeAnimalsResultModel();
 
             try
             {
                 if (sendTradePlusAnimalsRequestModel.IsOutgoing)
                 {
                     var result = SendTradePlusOutAnimals(sendTradePlusAnimalsRequestModel);
-                    resultOk.Animals = result.Afvoer.Select(i => new LivestockTradeAnimalResponse
+                    resultModel.Animals = result.Afvoer.Select(i => new LivestockTradeAnimalResponse
                     {
                         IdCode = i.IDCountry + " " + i.IDLifecode,
                         Message = i.RegisterInformationID == null ? "Niet toegevoegd" : string.Empty,
@@ -757,23 +750,23 @@ namespace BralaLor.Core.Services
                 else
                 {
                     var result = SendTradePlusInAnimals(sendTradePlusAnimalsRequestModel);
-                    resultOk.Animals = result.Aanvoer.Select(i => new LivestockTradeAnimalResponse
+                    resultModel.Animals = result.Aanvoer.Select(i => new LivestockTradeAnimalResponse
                     {
                         IdCode = i.IDCountry + " " + i.IDLifecode,
                         Message = i.RegisterInformationID == null ? "Niet toegevoegd" : string.Empty,
                         Success = i.RegisterInformationID != null
                     }).ToList();
                 }
-                resultOk.QueryResult = QueryResult.Ok;
+                resultModel.QueryResult = QueryResult.Ok;
             }
             catch (Exception ex)
             {
                 Utils.Log(ex.ToString());
-                resultOk.ErrorMessage = ex.Message;
-                resultOk.QueryResult = QueryResult.Error;
+                resultModel.ErrorMessage = ex.Message;
+                resultModel.QueryResult = QueryResult.Error;
             }
 
-            return resultOk;
+            return resultModel;
         }
 
         public VeehandelService.ProcessAfvoerResponse SendTradePlusOutAnimals(SendTradeAanAfvoerAnimalsRequestModel sendTradePlusAnimalsRequestModel)
@@ -813,12 +806,10 @@ namespace BralaLor.Core.Services
 
             if (Global.Debuglevel > 0)
             {
-                var json = JsonConvert.SerializeObject(processAfvoerRequest);
-                Utils.DebugLog(json);
+                Utils.DebugLog(JsonConvert.SerializeObject(processAfvoerRequest));
             }
 
-            var result = veehandelServiceSoapClient_.SaveAfvoerAnimals(processAfvoerRequest);
-            return result;
+            return veehandelServiceSoapClient_.SaveAfvoerAnimals(processAfvoerRequest);
         }
 
         public VeehandelService.ProcessAanvoerResponse SendTradePlusInAnimals(SendTradeAanAfvoerAnimalsRequestModel sendTradePlusAnimalsRequestModel)
@@ -857,17 +848,15 @@ namespace BralaLor.Core.Services
 
             if (Global.Debuglevel > 0)
             {
-                var json = JsonConvert.SerializeObject(processAanvoerRequest);
-                Utils.DebugLog(json);
+                Utils.DebugLog(JsonConvert.SerializeObject(processAanvoerRequest));
             }
 
-            var result = veehandelServiceSoapClient_.SaveAanvoerAnimals(processAanvoerRequest);
-            return result;
+            return veehandelServiceSoapClient_.SaveAanvoerAnimals(processAanvoerRequest);
         }
 
         public SaveNewOrganisationsResultModel SaveNewOrganisations(SaveNewOrganisationsRequestModel saveNewOrganisationsRequestModel)
         {
-            var resultOk = new SaveNewOrganisationsResultModel();
+            var resultModel = new SaveNewOrganisationsResultModel();
 
             try
             {
@@ -893,7 +882,7 @@ namespace BralaLor.Core.Services
                 };
 
                 var response = veehandelServiceSoapClient_.SaveNewOrganisations(createOrganisationsRequest);
-                resultOk.Organisations = response.Organisations.Select(i => new OrganisationBase
+                resultModel.Organisations = response.Organisations.Select(i => new OrganisationBase
                 { 
                     AddressId = i.AddressID.GetValueOrDefault(),
                     City = i.City,
@@ -911,50 +900,49 @@ namespace BralaLor.Core.Services
                     Zipcode = i.Zipcode
                 }).ToList();
 
-                resultOk.QueryResult = QueryResult.Ok;
+                resultModel.QueryResult = QueryResult.Ok;
             }
             catch (Exception ex)
             {
                 Utils.Log(ex.ToString());
-                resultOk.ErrorMessage = ex.Message;
-                resultOk.QueryResult = QueryResult.Error;
+                resultModel.ErrorMessage = ex.Message;
+                resultModel.QueryResult = QueryResult.Error;
             }
 
-            return resultOk;
+            return resultModel;
         }
 
         public FarmerForTraderResultModel CheckFarmerAuthorisedForTrader(string code, string password)
         {
             Utils.DebugLog(2, $"BralaLor.Core CalvadorLivestockTradeService CheckFarmerAuthorisedForTrader Code:{code}");
-            var resultOk = new FarmerForTraderResultModel();
+            var resultModel = new FarmerForTraderResultModel();
 
             var administration = GetPostgreSqlAdministration(code, password);
 
             if (administration != null)
             {
-                resultOk.LivestockTrader = new LivestockTraderBase
+                resultModel.LivestockTrader = new LivestockTraderBase
                 {
                     Code = administration.Code,
                     Name = administration.Name,
                     Logo = administration.Logo,
                     AdministrationId = administration.AdministrationId
                 };
-                resultOk.QueryResult = QueryResult.Ok;
+                resultModel.QueryResult = QueryResult.Ok;
             }
             else
             {
-                resultOk.QueryResult = QueryResult.InvalidLogin;
+                resultModel.QueryResult = QueryResult.InvalidLogin;
             }
 
-            return resultOk;
+            return resultModel;
         }
         private PostgreSqlAdministration GetPostgreSqlAdministration(string code, string password, bool noPasswordCheck = false)
         {
-            const string schemaName = "veehandel";
+            const string database = "veehandel";
 
-            var postgreSqlService = new PostgreSqlService(schemaName);
-            var administration = postgreSqlService.GetAdministration(code, noPasswordCheck? string.Empty : password);
-            return administration;
+            var postgreSqlService = new PostgreSqlService(database);
+            return postgreSqlService.GetAdministration(code, noPasswordCheck? string.Empty : password);
         }
     }
 }
