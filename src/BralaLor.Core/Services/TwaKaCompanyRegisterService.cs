@@ -23,34 +23,34 @@ namespace BralaLor.Core.Services
 
             try
             {
-                DataSet cdataSet = bedrijfsregisterServiceSoapClient_.GetAllBaseInformation(administrationId);
-                result = GetAnimalTypesAndAccountInfo<ReferenceTablesPlusResultModel>(cdataSet);
+                DataSet dataSet = bedrijfsregisterServiceSoapClient_.GetAllBaseInformation(administrationId);
+                result = GetAnimalTypesAndAccountInfo<ReferenceTablesPlusResultModel>(dataSet);
 
                 var dictOrganisation = new Dictionary<string, string> { { "Ubnme", "ubnme" } };
-                var lstOrganisations = Utils.ToList<OrganisationBase>(cdataSet.Tables["Organisations"].Rows, dictOrganisation);
+                var lstOrganisations = Utils.ToList<OrganisationBase>(dataSet.Tables["Organisations"].Rows, dictOrganisation);
                 if (lstOrganisations != null)
                 {
                     result.Organisations = lstOrganisations;
                 }
 
                 var dictLicenseplate = new Dictionary<string, string> { { "License", "licenseplate" }, { "TransporterId", "transporter" } };
-                var lstLicensePlates = Utils.ToList<LicensePlateBase>(cdataSet.Tables["Licenseplates"].Rows, dictLicenseplate);
-                foreach (var data in lstLicensePlates)
+                var lstLicensePlates = Utils.ToList<LicensePlateBase>(dataSet.Tables["Licenseplates"].Rows, dictLicenseplate);
+                foreach (var licensePlate in lstLicensePlates)
                 {
-                    data.IsTruck = true;
+                    licensePlate.IsTruck = true;
                 }
 
-                result.LicensePlates = lstLicensePlates.Concat(Utils.ToList<LicensePlateBase>(cdataSet.Tables["Licenseplates2"].Rows, dictLicenseplate)).ToList();
+                result.LicensePlates = lstLicensePlates.Concat(Utils.ToList<LicensePlateBase>(dataSet.Tables["Licenseplates2"].Rows, dictLicenseplate)).ToList();
 
                 var dictDriver = new Dictionary<string, string> { { "Name", "driver" }, { "TransporterId", "transporter" } };
-                result.Drivers = Utils.ToList<DriverBase>(cdataSet.Tables["Drivers"].Rows, dictDriver);
+                result.Drivers = Utils.ToList<DriverBase>(dataSet.Tables["Drivers"].Rows, dictDriver);
 
 
                 var dictOwnUbn = new Dictionary<string, string> { { "RegisterUbnId", "registerubnid" }, { "Ubn", "ubn" }, { "Name", "ubnname" } };
-                result.OwnUbns = Utils.ToList<OwnUbnBase>(cdataSet.Tables["Ownubns"].Rows, dictOwnUbn);
+                result.OwnUbns = Utils.ToList<OwnUbnBase>(dataSet.Tables["Ownubns"].Rows, dictOwnUbn);
 
                 var dictUserHaircolour = new Dictionary<string, string> { { "CtHairColourId", "haircolorid" }, { "Colour", "code" }, { "SortOrder", "serialno" } };
-                result.HairColours = Utils.ToList<CtHairColourBase>(cdataSet.Tables["HairColors"].Rows, dictUserHaircolour);
+                result.HairColours = Utils.ToList<CtHairColourBase>(dataSet.Tables["HairColors"].Rows, dictUserHaircolour);
 
                 result.QueryResult = QueryResult.Success;
             }
@@ -78,13 +78,13 @@ namespace BralaLor.Core.Services
                 List<TwaKaAnimalType> animalTypes = Utils.ToList<TwaKaAnimalType>(dataTable.Rows, dictAnimalType);
                 foreach (TwaKaAnimalType animalType in animalTypes)
                 {
-                    var animalt = new LivestockTradeAnimalTypeBase()
+                    var animalTypeBase = new LivestockTradeAnimalTypeBase()
                     {
                         Id = animalType.AnimalTypeId,
                         Name = animalType.DierType,
                         IrAnimalType = animalType.Ir_AnimalType
                     };
-                    result.AnimalTypes.Add(animalt);
+                    result.AnimalTypes.Add(animalTypeBase);
                 }
             }
 
@@ -225,12 +225,10 @@ namespace BralaLor.Core.Services
 
             if (Global.Debuglevel > 0)
             {
-                string inJson = Newtonsoft.Json.JsonConvert.SerializeObject(arrIncomings);
-                Utils.DebugLog(inJson);
+                Utils.DebugLog(Newtonsoft.Json.JsonConvert.SerializeObject(arrIncomings));
             }
 
-            var saveAnimalsResponse = bedrijfsregisterServiceSoapClient_.SaveIncomingAnimals(saveIncomingRequest);
-            return saveAnimalsResponse;
+            return bedrijfsregisterServiceSoapClient_.SaveIncomingAnimals(saveIncomingRequest);
         }
 
         internal SaveAnimalsResponse SendTradePlusOutAnimals(SendTradePlusExtAnimalsRequestModel sendTradePlusAnimalsRequestModel)
@@ -283,12 +281,10 @@ namespace BralaLor.Core.Services
 
             if (Global.Debuglevel > 0)
             {
-                string outJson = Newtonsoft.Json.JsonConvert.SerializeObject(arrOutgoings);
-                Utils.DebugLog(outJson);
+                Utils.DebugLog(Newtonsoft.Json.JsonConvert.SerializeObject(arrOutgoings));
             }
 
-            var saveAnimalsResponse = bedrijfsregisterServiceSoapClient_.SaveOutgoingAnimals(saveOutgoingRequest);
-            return saveAnimalsResponse;
+            return bedrijfsregisterServiceSoapClient_.SaveOutgoingAnimals(saveOutgoingRequest);
         }
 
         public SendTradeAnimalsResultModel SendControlregisterAnimals(SendTradePlusAnimalsRequestModel sendControlregisterAnimalsRequestModel)
@@ -315,8 +311,7 @@ namespace BralaLor.Core.Services
 
                 if (Global.Debuglevel > 0)
                 {
-                    string inJson = Newtonsoft.Json.JsonConvert.SerializeObject(saveControlscanRequest);
-                    Utils.DebugLog(inJson);
+                    Utils.DebugLog(Newtonsoft.Json.JsonConvert.SerializeObject(saveControlscanRequest));
                 }
 
                 var saveControleScansResponse = bedrijfsregisterServiceSoapClient_.SaveControleScanRequest(saveControlscanRequest);

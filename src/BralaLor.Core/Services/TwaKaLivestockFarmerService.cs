@@ -62,10 +62,9 @@ namespace BralaLor.Core.Services
         /// <returns></returns>
         private PostgreSqlAdministration GetPostgreSqlAdministration(string userId)
         {
-            string schemaName = "veehouder";
-            PostgreSqlService postgreSqlService = new PostgreSqlService(schemaName);
-            PostgreSqlAdministration administration = postgreSqlService.GetAdministration(userId);
-            return administration;
+            string database = "veehouder";
+            PostgreSqlService postgreSqlService = new PostgreSqlService(database);
+            return postgreSqlService.GetAdministration(userId);
         }
 
 
@@ -132,8 +131,7 @@ namespace BralaLor.Core.Services
 
                 if (Global.Debuglevel > 0)
                 {
-                    var debugString = JsonConvert.SerializeObject(requestObject);
-                    Utils.DebugLog(debugString);
+                    Utils.DebugLog(JsonConvert.SerializeObject(requestObject));
                 }
 
                 // do call !!
@@ -208,7 +206,7 @@ namespace BralaLor.Core.Services
                 }
 
                 // do call !!
-                var responseObject = livestockFarmerServiceSoapClient_.SaveRvoAccount(requestObject);
+                livestockFarmerServiceSoapClient_.SaveRvoAccount(requestObject);
 
                 // no more props to return
                 //
@@ -249,8 +247,7 @@ namespace BralaLor.Core.Services
 
                 if (Global.Debuglevel > 0)
                 {
-                    var debugString = JsonConvert.SerializeObject(requestObject);
-                    Utils.DebugLog(debugString);
+                    Utils.DebugLog(JsonConvert.SerializeObject(requestObject));
                 }
 
                 // do call !!
@@ -292,20 +289,20 @@ namespace BralaLor.Core.Services
 
             if (barnlist != null)
             {                
-                foreach (var a in barnlist)
+                foreach (var animalInformation in barnlist)
                 {
                     var animal = new AnimalInfo()
                     {                        
-                        LifeNumber = a.LifeNumber,
-                        CountryCode = a.CountryCode,
-                        WorkNumber = a.WorkNumber,                        
-                        AnimalType = a.IRAnimaltypeID,
-                        ArrivalDate = a.ArrivalDate,
-                        BirthDate = a.BirthDate,
-                        BirthDateString = a.BirthDateString,
-                        Age = a.Age,
-                        HairColour = a.HairColour,
-                        Sex = a.Sex
+                        LifeNumber = animalInformation.LifeNumber,
+                        CountryCode = animalInformation.CountryCode,
+                        WorkNumber = animalInformation.WorkNumber,                        
+                        AnimalType = animalInformation.IRAnimaltypeID,
+                        ArrivalDate = animalInformation.ArrivalDate,
+                        BirthDate = animalInformation.BirthDate,
+                        BirthDateString = animalInformation.BirthDateString,
+                        Age = animalInformation.Age,
+                        HairColour = animalInformation.HairColour,
+                        Sex = animalInformation.Sex
                     };
 
                     result.Animals.Add(animal);
