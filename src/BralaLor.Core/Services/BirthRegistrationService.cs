@@ -213,7 +213,7 @@ namespace BralaLor.Core.Services
                     userId)));
             }
 
-            var locationsModel = calvaDorMobileUnitOfWorkDbo_.LocationsRepository
+            return calvaDorMobileUnitOfWorkDbo_.LocationsRepository
                 .AsQueryable()
                 .Where(i => i.AspNetUserId.Equals(userId))
                 .Select(i => new LocationBase
@@ -224,8 +224,6 @@ namespace BralaLor.Core.Services
                     Postcode = i.Postcode,
                     Ubn = i.Ubn
                 }).ToList();
-
-            return locationsModel;
         }
 
         private MeldingenWS_v2_0.MeldingenServiceClient GetMeldingenServiceClient(string userName, string password)
@@ -259,7 +257,7 @@ namespace BralaLor.Core.Services
                 if (irUser == null)
                 {
                     birthRegistrationStatusesModel.QueryResult = QueryResult.Error;
-                    birthRegistrationStatusesModel.ErrorMessage = string.Format(Resources.Messages.ErrMsgNoIrUserAccount);
+                    birthRegistrationStatusesModel.ErrorMessage = Resources.Messages.ErrMsgNoIrUserAccount;
 
                     ErrorLog.GetDefault(null)
                         .Log(new Error(new Exception(birthRegistrationStatusesModel.ErrorMessage)));
@@ -337,14 +335,14 @@ namespace BralaLor.Core.Services
                     }
                 }
 
-                vastleggenGeboorteMeldingResponseType vastleggenGeboorteMeldingResponse;
+                vastleggenGeboorteMeldingResponseType newBirthsResponse;
 
-                vastleggenGeboorteMeldingResponse = new vastleggenGeboorteMeldingResponseType
+                newBirthsResponse = new vastleggenGeboorteMeldingResponseType
                     { diergegevensGeboorteResponse = new diergegevensGeboorteResponseType[] { } };
 
 
-                vastleggenGeboorteMeldingResponseType vastleggenGeboorteMeldingResponse1;
-                vastleggenGeboorteMeldingResponse1 = new vastleggenGeboorteMeldingResponseType
+                vastleggenGeboorteMeldingResponseType correctionsResponse;
+                correctionsResponse = new vastleggenGeboorteMeldingResponseType
                     { diergegevensGeboorteResponse = new diergegevensGeboorteResponseType[] { } };
 
                 try
@@ -356,7 +354,7 @@ namespace BralaLor.Core.Services
                         vastleggenGeboorteMeldingRequest.diergegevensGeboorteRequest =
                             birthRegistrationNewRequests.ToArray();
 
-                        vastleggenGeboorteMeldingResponse =
+                        newBirthsResponse =
                             irMeldingenServiceClient.vastleggenGeboorteMelding(
                                 vastleggenGeboorteMeldingRequest);
                     }
@@ -367,14 +365,14 @@ namespace BralaLor.Core.Services
                         vastleggenGeboorteMeldingRequest.diergegevensGeboorteRequest =
                             birthRegistrationCorrectionRequests.ToArray();
 
-                        vastleggenGeboorteMeldingResponse1 =
+                        correctionsResponse =
                             irMeldingenServiceClient.vastleggenGeboorteMelding(
                                 vastleggenGeboorteMeldingRequest);
                     }
 
 
-                    foreach (var diergegevensGeboorteResponse in vastleggenGeboorteMeldingResponse
-                                 .diergegevensGeboorteResponse.Union(vastleggenGeboorteMeldingResponse1
+                    foreach (var diergegevensGeboorteResponse in newBirthsResponse
+                                 .diergegevensGeboorteResponse.Union(correctionsResponse
                                      .diergegevensGeboorteResponse))
                     {
                         var birthRegistration =
@@ -501,8 +499,7 @@ namespace BralaLor.Core.Services
                                         if (httpWebResponse.StatusCode == HttpStatusCode.Unauthorized)
                                         {
                                             birthRegistrationStatusesModel.QueryResult = QueryResult.Unauthorized;
-                                            birthRegistrationStatusesModel.ErrorMessage = string.Format(
-                                                Resources.Messages.ErrMsgIrUnauthorized);
+                                            birthRegistrationStatusesModel.ErrorMessage = Resources.Messages.ErrMsgIrUnauthorized;
                                         }
                                     }
                                 }

@@ -130,7 +130,7 @@ namespace BralaLor.Core.Services
 
             try
             {
-                vastleggenMachtigingenRequestType rdplnMachtigingenRequestType = new vastleggenMachtigingenRequestType
+                vastleggenMachtigingenRequestType vastleggenMachtigingenRequest = new vastleggenMachtigingenRequestType
                 {
                     actie = "V",
                     machtiging = new machtigingVastleggenType[]
@@ -146,7 +146,7 @@ namespace BralaLor.Core.Services
                     requestID = DateTime.Now.Ticks.ToString(System.Globalization.CultureInfo.InvariantCulture)
                 };
 
-                vastleggenMachtigingenResponse response = await machtigingenServiceClient_.vastleggenMachtigingenAsync(rdplnMachtigingenRequestType);
+                await machtigingenServiceClient_.vastleggenMachtigingenAsync(vastleggenMachtigingenRequest);
 
                 queryResultModel.QueryResult = QueryResult.ActionSucceeded;
             }
