@@ -8,9 +8,9 @@ namespace BralaLor
 
         static Global()
         {
-            if ( int.TryParse( ConfigurationManager.AppSettings["Debuglevel"] , out int x ) )
+            if ( int.TryParse( ConfigurationManager.AppSettings["Debuglevel"] , out int level ) )
             {
-                debuglevel_ = x;
+                debuglevel_ = level;
             }
             else
             {

@@ -74,8 +74,7 @@ namespace BralaLor.Core
             int currMonth = endMonth;
             int currYear = endYear;
 
-            int upperLimit;
-            upperLimit = upperLimit = CalcUpperLimit(currYear, currMonth);
+            int upperLimit = CalcUpperLimit(currYear, currMonth);
 
             // clear calculation variables
             years_ = 0;

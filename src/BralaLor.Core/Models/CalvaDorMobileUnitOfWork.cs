@@ -49,7 +49,7 @@ namespace BralaLor.Core.Models
             modelBuilder.HasDefaultSchema(schema_);
         }
 
-        public CalvaDorMobileUnitOfWork(string calvaDorMobileUnitOfWorkDboConnectionStringName, string schema = "dbo") : base(calvaDorMobileUnitOfWorkDboConnectionStringName)
+        public CalvaDorMobileUnitOfWork(string calvaDorMobileUnitOfWorkConnectionStringName, string schema = "dbo") : base(calvaDorMobileUnitOfWorkConnectionStringName)
         {
             schema_ = schema;
 
@@ -57,7 +57,7 @@ namespace BralaLor.Core.Models
 
 
             Database.Initialize(false); //https://msdn.microsoft.com/en-us/library/jj200620(v=vs.113).aspx
-            connectionName_ = calvaDorMobileUnitOfWorkDboConnectionStringName;
+            connectionName_ = calvaDorMobileUnitOfWorkConnectionStringName;
         }
 
         /// <summary>

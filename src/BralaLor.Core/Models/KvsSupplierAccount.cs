@@ -1,7 +1,7 @@
 namespace BralaLor.Core.Models
 {
     /// <summary>
-    /// Defines the salescode to user to log into the KingViewServices. As this password is the same on
+    /// Defines the salescode to user to log into KVS. As this password is the same on
     /// ACC and PRD. It must be removed from any logging.
     /// Password is typed out in view!
     /// </summary>

@@ -21,7 +21,7 @@ namespace BralaLor.Core.Services
         Task<KvsReferenceTableResultModel> GetRejectedHealtCodes();
         Task<KvsReferenceTableResultModel> GetRejectedWeightClassCodes();
         Task<CreateKvsDummyRideResultModel> CreateKvsDummyRide();
-        Task<UnloadRideWithUnloadCodeResultModel> UnloadRideWithUnloadCode(UnloadRideWithUnloadCodeRequestModel reportKvsRideFinishedRequestModel);
+        Task<UnloadRideWithUnloadCodeResultModel> UnloadRideWithUnloadCode(UnloadRideWithUnloadCodeRequestModel unloadRideWithUnloadCodeRequestModel);
     }
 }
 

@@ -10,7 +10,7 @@ namespace BralaLor.Core.Models
         IGenericRepository<IrJob> IrJobsRepository { get; }
         IGenericRepository<BirthRegistration> BirthRegistrationsRepository { get; }
 
-        string Encrypt(string plaintText);
+        string Encrypt(string plainText);
         string Decrypt(string cipherText);
 
         void Commit();
