@@ -143,16 +143,16 @@ namespace BralaLor.Stubs.Services
                 }
                 if (error == null)
                 {
-                    var m = notification.Melding;
-                    var animal = register_.FindAnimal(m.dierLandcode, m.dierLevensnummer);
-                    m.meldingStatus = "IT";
-                    if (m.berichttype == "GEB")
+                    var melding = notification.Melding;
+                    var animal = register_.FindAnimal(melding.dierLandcode, melding.dierLevensnummer);
+                    melding.meldingStatus = "IT";
+                    if (melding.berichttype == "GEB")
                     {
                         register_.Dieren.Remove(animal);
                     }
-                    else if (m.berichttype == "AFV" && animal != null)
+                    else if (melding.berichttype == "AFV" && animal != null)
                     {
-                        animal.Verblijfplaatsen.Last(v => v.meldingeenheid == q.meldingeenheid && v.afvoerDatumME == m.gebeurtenisdatum).afvoerDatumME = null;
+                        animal.Verblijfplaatsen.Last(v => v.meldingeenheid == q.meldingeenheid && v.afvoerDatumME == melding.gebeurtenisdatum).afvoerDatumME = null;
                     }
                 }
                 return new intrekkenMeldingResponse

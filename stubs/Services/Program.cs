@@ -31,10 +31,10 @@ namespace BralaLor.Stubs.Services
             builder.WebHost.UseUrls(url ?? builder.Configuration["Url"]);
             var app = builder.Build();
             var data = JsonDocument.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "data.json"))).RootElement;
-            var json = new JsonSerializerOptions { IncludeFields = true, PropertyNameCaseInsensitive = true };
-            var register = data.Deserialize<Register>(json);
-            var kvs = data.GetProperty("kvs").Deserialize<KvsState>(json);
-            var trade = data.GetProperty("trade").Deserialize<TradeRegister>(json);
+            var jsonOptions = new JsonSerializerOptions { IncludeFields = true, PropertyNameCaseInsensitive = true };
+            var register = data.Deserialize<Register>(jsonOptions);
+            var kvs = data.GetProperty("kvs").Deserialize<KvsState>(jsonOptions);
+            var trade = data.GetProperty("trade").Deserialize<TradeRegister>(jsonOptions);
             var dispatcher = new SoapDispatcher()
                 .Add("/DierenWS_v2_0", typeof(Core.DierenWS_v2_0.DierenService), new Dieren(register))
                 .Add("/MeldingenWS_v2_0", typeof(Core.MeldingenWS_v2_0.MeldingenService), new Meldingen(register))

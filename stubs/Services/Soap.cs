@@ -39,8 +39,8 @@ namespace BralaLor.Stubs.Services
 
         public SoapDispatcher Add(string path, Type contract, object standIn)
         {
-            var sc = contract.GetCustomAttribute<ServiceContractAttribute>();
-            string ns = sc?.Namespace ?? "http://tempuri.org/", name = sc?.Name ?? contract.Name;
+            var serviceContract = contract.GetCustomAttribute<ServiceContractAttribute>();
+            string ns = serviceContract?.Namespace ?? "http://tempuri.org/", name = serviceContract?.Name ?? contract.Name;
             services_[path.TrimEnd('/')] = contract.GetMethods()
                 .Where(m => !typeof(Task).IsAssignableFrom(m.ReturnType) || !m.Name.EndsWith("Async"))
                 .Select(m => new Operation(m, ns, name, standIn)).ToList();
@@ -133,22 +133,22 @@ namespace BralaLor.Stubs.Services
 
             public Operation(MethodInfo method, string contractNs, string contractName, object standIn)
             {
-                var oc = method.GetCustomAttribute<OperationContractAttribute>();
+                var operationContract = method.GetCustomAttribute<OperationContractAttribute>();
                 contractMethod_ = method;
-                name_ = oc.Name ?? method.Name;
+                name_ = operationContract.Name ?? method.Name;
                 ns_ = contractNs;
-                Action = oc.Action ?? contractNs.TrimEnd('/') + "/" + contractName + "/" + name_;
-                replyAction_ = oc.ReplyAction == "*" || oc.ReplyAction == null ? Action + "Response" : oc.ReplyAction;
+                Action = operationContract.Action ?? contractNs.TrimEnd('/') + "/" + contractName + "/" + name_;
+                replyAction_ = operationContract.ReplyAction == "*" || operationContract.ReplyAction == null ? Action + "Response" : operationContract.ReplyAction;
                 standIn_ = standIn;
                 standInMethod_ = standIn.GetType().GetMethod(method.Name);
                 parameters_ = method.GetParameters();
                 var xml = method.GetCustomAttribute<XmlSerializerFormatAttribute>() ?? method.DeclaringType.GetCustomAttribute<XmlSerializerFormatAttribute>();
                 xmlFormat_ = xml != null;
-                var dc = new DataContractFormatAttribute();
+                var dataContractFormat = new DataContractFormatAttribute();
                 if (parameters_.Length == 1 && parameters_[0].ParameterType.GetCustomAttribute<MessageContractAttribute>() != null)
                 {
-                    requestConverter_ = xmlFormat_ ? TypedMessageConverter.Create(parameters_[0].ParameterType, Action, ns_, xml) : TypedMessageConverter.Create(parameters_[0].ParameterType, Action, ns_, dc);
-                    replyConverter_ = xmlFormat_ ? TypedMessageConverter.Create(method.ReturnType, replyAction_, ns_, xml) : TypedMessageConverter.Create(method.ReturnType, replyAction_, ns_, dc);
+                    requestConverter_ = xmlFormat_ ? TypedMessageConverter.Create(parameters_[0].ParameterType, Action, ns_, xml) : TypedMessageConverter.Create(parameters_[0].ParameterType, Action, ns_, dataContractFormat);
+                    replyConverter_ = xmlFormat_ ? TypedMessageConverter.Create(method.ReturnType, replyAction_, ns_, xml) : TypedMessageConverter.Create(method.ReturnType, replyAction_, ns_, dataContractFormat);
                     Element = BodyElement(parameters_[0].ParameterType);
                     return;
                 }
@@ -163,10 +163,10 @@ namespace BralaLor.Stubs.Services
 
             private string BodyElement(Type messageContract)
             {
-                var mc = messageContract.GetCustomAttribute<MessageContractAttribute>();
-                if (mc.IsWrapped)
+                var wrapper = messageContract.GetCustomAttribute<MessageContractAttribute>();
+                if (wrapper.IsWrapped)
                 {
-                    return "{" + (mc.WrapperNamespace ?? ns_) + "}" + (mc.WrapperName ?? messageContract.Name);
+                    return "{" + (wrapper.WrapperNamespace ?? ns_) + "}" + (wrapper.WrapperName ?? messageContract.Name);
                 }
                 var first = messageContract.GetMembers().Select(m => (Member: m, Body: m.GetCustomAttribute<MessageBodyMemberAttribute>()))
                     .Where(m => m.Body != null).OrderBy(m => m.Body.Order).First();
