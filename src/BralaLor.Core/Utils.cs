@@ -98,7 +98,7 @@ namespace BralaLor.Core
 
         public static void DebugLog(int logLevel, string logMessage)
         {
-            // send wVerslagbericht to Elmah log  if Debuglevel >= log level
+            // send logMessage to Elmah log if Debuglevel >= log level
             if (Global.Debuglevel >= logLevel)
             {
                 Log(logMessage);
