@@ -208,6 +208,9 @@ namespace BralaLor.Tests
             Assert.Equal(QueryResult.ActionFailed, (await Service<RvoAuthorisationService>().CheckAuthorisation(devries, "100003")).QueryResult);
             Assert.Equal(QueryResult.ActionSucceeded, (await Service<RvoAuthorisationService>().AcquireAuthorisation(devries, bakker)).QueryResult);
             Assert.Equal("100003", (await Service<RvoAuthorisationService>().CheckAuthorisation(devries, "100003")).RvoWarranters.Single().RelationNumber);
+            var refused = await Service<RvoAuthorisationService>().AcquireAuthorisation(devries, new RvoAccount { RelationNumber = "999999" });
+            Assert.Equal(QueryResult.ActionFailed, refused.QueryResult);
+            Assert.StartsWith("Foutcode:MCH-00030", refused.ErrorMessage);
         }
 
         [Fact]

@@ -146,9 +146,18 @@ namespace BralaLor.Core.Services
                     requestID = DateTime.Now.Ticks.ToString(System.Globalization.CultureInfo.InvariantCulture)
                 };
 
-                await machtigingenServiceClient_.vastleggenMachtigingenAsync(vastleggenMachtigingenRequest);
+                var response = await machtigingenServiceClient_.vastleggenMachtigingenAsync(vastleggenMachtigingenRequest);
+                var verwerkingsresultaat = response?.vastleggenMachtigingenResponse1?.machtigingenResponse?.FirstOrDefault()?.verwerkingsresultaat;
 
-                queryResultModel.QueryResult = QueryResult.ActionSucceeded;
+                if (verwerkingsresultaat?.succesIndicator == "J")
+                {
+                    queryResultModel.QueryResult = QueryResult.ActionSucceeded;
+                }
+                else
+                {
+                    queryResultModel.QueryResult = QueryResult.ActionFailed;
+                    queryResultModel.ErrorMessage = $"Foutcode:{verwerkingsresultaat?.foutcode}{Environment.NewLine}Foutmelding:{verwerkingsresultaat?.foutmelding}{Environment.NewLine}Foutindicator:{verwerkingsresultaat?.soortFoutIndicator}";
+                }
             }
             catch (Exception ex)
             {
